@@ -576,4 +576,9 @@ namespace Microsoft.Office.Interop.Excel
         [return: MarshalAs(UnmanagedType.Interface)]
         Workbook Add([Optional, In, MarshalAs(UnmanagedType.Struct)] object Template);
     }
+
+    [ComImport, Guid("000208DA-0000-0000-C000-000000000046"), TypeIdentifier, InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    public interface Workbook
+    {
+    }
 }
