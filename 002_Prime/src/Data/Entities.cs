@@ -8,7 +8,7 @@ namespace Prime.Data
     /// Database-first EF6 context; the model comes from the mapping named by the "Entities"
     /// connection string, not from these classes.
     /// </summary>
-    public class Entities : DbContext
+    public class Entities : System.Data.Entity.DbContext
     {
         public Entities()
             : base("name=Entities")

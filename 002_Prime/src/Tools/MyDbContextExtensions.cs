@@ -49,6 +49,30 @@ namespace Prime.Tools
 
             return result;
         }
+        /// <summary>
+        /// The bare store table of entity T as named in the model (e.g. "saccount" for saccount),
+        /// for use inside raw SQL.
+        /// </summary>
+        public static string GetTableName<T>(this System.Data.Entity.DbContext ctx) where T : class
+        {
+            var objectContext = ((IObjectContextAdapter)ctx).ObjectContext;
+            var set = objectContext.CreateObjectSet<T>().EntitySet;
+            var mapping = objectContext.MetadataWorkspace.GetItems<System.Data.Entity.Core.Mapping.EntityContainerMapping>(System.Data.Entity.Core.Metadata.Edm.DataSpace.CSSpace).Single();
+            var table = mapping.EntitySetMappings.Single(s => s.EntitySet == set).EntityTypeMappings.Single().Fragments.Single().StoreEntitySet;
+            return table.Table ?? table.Name;
+        }
+
+        /// <summary>
+        /// Switches this context to another database on the same server. The connection is opened
+        /// here and stays open, so every later query and command of the context uses dbName.
+        /// </summary>
+        public static void ChangeDatabase(this System.Data.Entity.DbContext ctx, string dbName)
+        {
+            var connection = ctx.Database.Connection;
+            if (connection.State != System.Data.ConnectionState.Open) connection.Open();
+            connection.ChangeDatabase(dbName);
+        }
+
         public static void TrackChanges(this DbContext ctx, DbEntityEntry e)
         {
             try
