@@ -140,7 +140,7 @@ namespace Prime.Details
                 });
                 pivotGridControl1.PivotColumns.Add(new PivotItem { FieldMappingName = @"Year", TotalHeader = Properties.Resources.msg_Year });
                 pivotGridControl1.PivotColumns.Add(new PivotItem { FieldMappingName = @"Month", TotalHeader = Properties.Resources.msg_Month });
-                pivotGridControl1.PivotCalculations.Add(new PivotComputationInfo { FieldName = "Balance", Format = "#,##0.00", SummaryType = SummaryType.DoubleTotalSum });
+                pivotGridControl1.PivotCalculations.Add(new PivotComputationInfo { FieldName = "Balance", Format = "#,##0.00", SummaryType = Syncfusion.PivotAnalysis.Base.SummaryType.DoubleTotalSum });
 
                 // Quantity groupped by Item and Warehouse
 
