@@ -8,7 +8,7 @@ namespace NorviLin
     /// Lenient number parsing and formatting. Null, blank or unreadable input gives 0; with showMessage
     /// set, unreadable (not blank) input is also reported to the user.
     /// </summary>
-    public static class ElveVoNumbers
+    public static class CodeTecNumbers
     {
         public static string GetDecimalSeparator()
         {
@@ -68,9 +68,9 @@ namespace NorviLin
             return (total - discountAmount) * 100 / total;
         }
 
-        public static string SetCommas(this double value, int decimals = 2)
+        public static string SetCommas(this double value, double decimals = 2)
         {
-            return value.ToString("N" + decimals, CultureInfo.CurrentCulture);
+            return value.ToString("N" + (int)decimals, CultureInfo.CurrentCulture);
         }
 
         /// <summary>
@@ -94,17 +94,16 @@ namespace NorviLin
     }
 
     /// <summary>
-    /// The newer name of ElveVoNumbers; every member hands on to it.
+    /// The older name of CodeTecNumbers, as plain methods (callers import it with using static).
     /// </summary>
-    public static class CodeTecNumbers
+    public static class ElveVoNumbers
     {
-        public static string GetDecimalSeparator() => ElveVoNumbers.GetDecimalSeparator();
-        public static int GetIntegerNumber(object value, bool showMessage = true) => ElveVoNumbers.GetIntegerNumber(value, showMessage);
-        public static double GetDoubleNumber(object value, int decimals = -1, bool showMessage = true) => ElveVoNumbers.GetDoubleNumber(value, decimals, showMessage);
-        public static double SetDiscount(double amount, double discountPercent, int decimals = 2) => ElveVoNumbers.SetDiscount(amount, discountPercent, decimals);
-        public static double GetDiscountPercentage(double total, double discountAmount) => ElveVoNumbers.GetDiscountPercentage(total, discountAmount);
-        public static string SetCommas(double value, int decimals = 2) => ElveVoNumbers.SetCommas(value, decimals);
-        public static void SetOnlyDigit(object sender, KeyPressEventArgs e) => ElveVoNumbers.SetOnlyDigit(sender, e);
-        public static void SetOnlyDigitWithDot(object sender, KeyPressEventArgs e) => ElveVoNumbers.SetOnlyDigitWithDot(sender, e);
+        public static string GetDecimalSeparator() => CodeTecNumbers.GetDecimalSeparator();
+        public static int GetIntegerNumber(object value, bool showMessage = true) => CodeTecNumbers.GetIntegerNumber(value, showMessage);
+        public static double GetDoubleNumber(object value, int decimals = -1, bool showMessage = true) => CodeTecNumbers.GetDoubleNumber(value, decimals, showMessage);
+        public static double SetDiscount(double amount, double discountPercent, int decimals = 2) => CodeTecNumbers.SetDiscount(amount, discountPercent, decimals);
+        public static double GetDiscountPercentage(double total, double discountAmount) => CodeTecNumbers.GetDiscountPercentage(total, discountAmount);
+        public static string SetCommas(double value, double decimals = 2) => CodeTecNumbers.SetCommas(value, decimals);
+        public static void SetOnlyDigit(object sender, KeyPressEventArgs e) => CodeTecNumbers.SetOnlyDigit(sender, e);
     }
 }

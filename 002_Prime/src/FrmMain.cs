@@ -28,7 +28,7 @@ using Prime.Pivots;
 using Prime.Reports;
 using Prime.Tools;
 using Prime.Uc;
-using Prime.Tools.MyClasses;
+using static Prime.Tools.MyClasses;
 
 namespace Prime;
 
@@ -1430,13 +1430,13 @@ public partial class FrmMain : XtraForm, ICodeTecUpdater
                 MyInformation.Settings.Company);
             switch (res)
             {
-                case CodeTecMail.Response.Succeed:
+                case CodeTecMail.Response.Success:
                     MyInformation.Msg.ShowOkMessage();
                     break;
-                case CodeTecMail.Response.NoInternetConnection:
+                case CodeTecMail.Response.CheckConnection:
                     MyInformation.Msg.ShowWarningMessage("Check Internet Connection");
                     break;
-                case CodeTecMail.Response.InvalidEmailAddress:
+                case CodeTecMail.Response.CheckEmail:
                     MyInformation.Msg.ShowWarningMessage("Check Email");
                     break;
                 default:

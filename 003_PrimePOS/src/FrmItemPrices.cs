@@ -3,8 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Prime;
 using Prime.Tools;
-using Prime.Tools.MyEvents;
-using Prime.Tools.MyInformation;
+using static Prime.Tools.MyEvents;
+using static Prime.Tools.MyInformation;
 using Syncfusion.Windows.Forms;
 
 namespace PrimePOS

@@ -7,9 +7,9 @@ using Prime;
 using Prime.Data;
 using Prime.Properties;
 using Prime.Tools;
-using Prime.Tools.MyClasses;
-using Prime.Tools.MyEvents;
-using Prime.Tools.MyInformation;
+using static Prime.Tools.MyClasses;
+using static Prime.Tools.MyEvents;
+using static Prime.Tools.MyInformation;
 using PagedList;
 using Syncfusion.Windows.Forms;
 

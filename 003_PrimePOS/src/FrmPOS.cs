@@ -13,9 +13,9 @@ using Prime.Manage;
 using Prime.Properties;
 using Prime.Reports;
 using Prime.Tools;
-using Prime.Tools.MyClasses;
-using Prime.Tools.MyEvents;
-using Prime.Tools.MyTypes;
+using static Prime.Tools.MyClasses;
+using static Prime.Tools.MyEvents;
+using static Prime.Tools.MyTypes;
 using Syncfusion.Windows.Forms;
 
 

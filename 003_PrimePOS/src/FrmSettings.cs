@@ -1,7 +1,7 @@
 using Prime.General;
 using Prime.Properties;
 using Prime.Tools;
-using Prime.Tools.MyXml;
+using static Prime.Tools.MyXml;
 using Syncfusion.Windows.Forms;
 using System;
 using System.Drawing;

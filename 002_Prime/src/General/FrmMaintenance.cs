@@ -142,7 +142,7 @@ namespace Prime.General
                 if (result != DialogResult.Yes) return;
                 // Here the registration check comes after the yes/no question. The delete-by-date
                 // action checks registration first.
-                if (!MyFunctions.CheckRegistration(bShowMsg: true)) return;
+                if (!MyFunctions.CheckRegistration(true)) return;
 
                 TextBox txt = new TextBox();
                 new FrmInputDialog(txt, false).ShowDialog();
@@ -153,9 +153,9 @@ namespace Prime.General
 
                 using (DbContext ctx = new DbContext())
                 {
-                    // Removes every stock row whose StockID matches no item's ItemID. The rows are
+                    // Removes every stock row whose Item matches no item's Item. The rows are
                     // removed one by one through the context and saved together.
-                    ctx.stocks.Where(s => !ctx.items.Any(t => t.ItemID == s.StockID)).ToList().ForEach(s => ctx.stocks.Remove(s));
+                    ctx.stocks.Where(s => !ctx.items.Any(t => t.Item1 == s.Item)).ToList().ForEach(s => ctx.stocks.Remove(s));
 
                     ctx.SaveChanges();
                 }
@@ -175,7 +175,7 @@ namespace Prime.General
         {
             // Registration is checked before anything is asked, so an unregistered copy never
             // reaches the confirmation.
-            if (!MyFunctions.CheckRegistration(bShowMsg: true)) return;
+            if (!MyFunctions.CheckRegistration(true)) return;
 
             try
             {
@@ -345,7 +345,7 @@ namespace Prime.General
 
                 lblSplash.BackColor = System.Drawing.Color.Gray;
 
-                MyDb.FixDebitsAndCredits();
+                MyDb.FixDebitsAndCredits(true, true, true);
 
                 lblSplash.BackColor = System.Drawing.Color.Green;
             }
@@ -635,7 +635,7 @@ namespace Prime.General
         private void BtnOk_Click(object sender, EventArgs e)
         {
             // Refreshes the main form so it reflects what these actions changed.
-            MyInformation.FrmMain.RefreshData();
+            MyInformation.FrmMain.RefreshData(true, true, true, true);
         }
         #endregion
 

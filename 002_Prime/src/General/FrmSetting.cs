@@ -2,14 +2,13 @@ using NorviLin;
 using Prime.Data;
 using Prime.Reports;
 using Prime.Tools;
-using Prime.Tools.MyClasses;
+using static Prime.Tools.MyClasses;
 using System;
 using System.Collections;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using static NorviLin.CodeTecNumbers;
-using static Prime.Tools.MyCRUD;
 using static Prime.Tools.MyHelperExtensions;
 using static Prime.Tools.MyInformation;
 using static Prime.Tools.MyStyles;
@@ -32,7 +31,7 @@ namespace Prime.General
             InitializeComponent();
 
             // Styles
-            ApplyFormStyle(this);
+            MyStyles.ApplyFormStyle(this);
 
             // Context
             _ctx = new DbContext();
@@ -150,7 +149,7 @@ namespace Prime.General
 
                 // The selected price type id is stored as an integer; the combo box is bound to
                 // PID in LoadDefaults.
-                _option.PIDPos = GetIntegerNumber(cbxPriceType.SelectedValue);
+                _option.PIDPos = CodeTecNumbers.GetIntegerNumber(cbxPriceType.SelectedValue);
 
                 // Menu write
                 var myMenu = new ClsMenuItems
@@ -321,7 +320,7 @@ namespace Prime.General
                 txtChangeAutoBackupPath.Text = SettingsGeneral.BackupPath;
 
                 // Controls for currency
-                ControlDecimalStyle(tblShowHide, LcCurrencyName);
+                MyStyles.ControlDecimalStyle(tblShowHide, LcCurrencyName);
 
                 chkUseAccountByCurrency.Checked = _option.AccountByCurrency == 1;
                 chkVatIncluded.Checked = _option.VatIncluded == 1;

@@ -1,5 +1,5 @@
 using Prime.Tools;
-using Prime.Tools.MyEvents;
+using static Prime.Tools.MyEvents;
 using System;
 using System.Collections.Generic;
 using static Prime.Tools.MyTypes;

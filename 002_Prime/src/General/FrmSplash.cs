@@ -4,6 +4,7 @@ using Prime.Properties;
 using Prime.Tools;
 using static Prime.Tools.MyInformation;
 using static Prime.Tools.MyXml;
+using Settings = Prime.Properties.Settings;
 using Syncfusion.WinForms.Core.Utils;
 using System;
 using System.ComponentModel;
@@ -127,7 +128,7 @@ namespace Prime.General
 
                 // On failure the wizard is shown and startup stops here; neither the worker nor
                 // the timer is started.
-                if (!MyConnection.TryConnect(ConnectDb: false))
+                if (!MyConnection.TryConnect(withDb: false))
                 {
                     var frmWizard = new FrmWizard(startUp: true);
                     frmWizard.ShowDialog();
@@ -202,7 +203,7 @@ namespace Prime.General
             try
             {
                 busyIndicator.Show(this);
-                MyInformation.ElveVoMail.SendErrorLogsByEmail("errors@vendor.example", Application.ProductName, Application.CompanyName);
+                MyInformation.CodeTecMail.SendErrorLogsByEmail("errors@vendor.example", Application.ProductName, Application.CompanyName);
             }
             catch (Exception ex)
             {
@@ -302,7 +303,7 @@ namespace Prime.General
                         if (databaseExists)
                             MyPatches.RunPatches(); // database already exists, run patches first
 
-                        MyConnection.RunTransaction(MyConnection.ConString(), MyConnection.Query()); // create database if it doesn't exist
+                        MyConnection.RunTransaction(MyConnection.ConString(false), MyConnection.Query()); // create database if it doesn't exist
 
                         MyPatches.RunPatches(); // run patches
 

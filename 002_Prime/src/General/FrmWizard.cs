@@ -52,13 +52,13 @@ public class FrmWizard : Form
     private IContainer components = null;
 
     /// <summary>
-    /// exitOnClose defaults to true, so closing the wizard ends the whole application unless false
+    /// startUp defaults to true, so closing the wizard ends the whole application unless false
     /// is passed.
     /// </summary>
-    public FrmWizard(bool exitOnClose = true)
+    public FrmWizard(bool startUp = true)
     {
         InitializeComponent();
-        _exitOnClose = exitOnClose;
+        _exitOnClose = startUp;
     }
 
     /// <summary>

@@ -17,7 +17,6 @@ using JOU = Prime.Data.journal;
 using TRAN = Prime.Data.transfer;
 using ITE = Prime.Data.item;
 using VOU = Prime.Data.voucher;
-using static Prime.Tools.MyInformation.PrimeMethods;
 
 
 namespace Prime.LiteDb

@@ -12,7 +12,7 @@ using Prime.Tools;
 using Syncfusion.Windows.Forms.Grid;
 using Syncfusion.Windows.Forms.Tools;
 using static Prime.Tools.MyTypes;
-using Msg = Prime.Tools.MyInformation.Msg;
+using static Prime.Tools.MyInformation;
 
 namespace Prime.Manage
 {

@@ -9,17 +9,13 @@ using FastReport;
 using FastReport.Table;
 using Prime.Choose;
 using Prime.Data;
-using Prime.Forms;
-using Prime.Print;
 using Prime.Properties;
-using Prime.Report;
 using Prime.Tools;
-using Prime.Tools.MyClasses;
+using static Prime.Tools.MyClasses;
 using NorviLin;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
 using FireSharp.Response;
-using GemBox.Spreadsheet.Charts;
 using MySql.Data.MySqlClient;
 
 namespace Prime.Manage

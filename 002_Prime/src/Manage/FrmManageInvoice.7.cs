@@ -1,8 +1,6 @@
 using DevExpress.XtraEditors;
 using FastReport;
-using Prime.Classes;
 using Prime.Properties;
-using PrimeLibrary;
 using System;
 using System.Collections.Generic;
 using System.Data;

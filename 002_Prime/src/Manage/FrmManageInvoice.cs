@@ -3,7 +3,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using Prime.Data;
 using Prime.Tools;
-using Prime.Tools.MyTypes;
+using static Prime.Tools.MyTypes;
 using Syncfusion.Windows.Forms.Tools;
 using System;
 using System.Collections.Generic;

@@ -9,8 +9,8 @@ using Prime.Controls;
 using Prime.Data;
 using Prime.Properties;
 using Prime.Tools;
-using Prime.Tools.MyClasses;
-using Prime.Tools.MyEvents;
+using static Prime.Tools.MyClasses;
+using static Prime.Tools.MyEvents;
 using NorviLin;
 
 namespace Prime.Manage
@@ -26,7 +26,7 @@ namespace Prime.Manage
         public FrmManageItem(MyTypes.State state, BindingSource bindingSource = null, string item = "")
         {
             InitializeComponent();
-            MyStyles.Office2010FormStyle(this, useNavigator:false, useResizeControl:false, useTimer:true);
+            MyStyles.Office2010FormStyle(this);
             MyStyles.ControlDecimalStyle(tblCosts, MyInformation.LcCurrencyName);
             MyStyles.ControlDecimalStyle(tblGeneral, MyInformation.LcCurrencyName);
             MyStyles.ControlDecimalStyle(tblInfo, MyInformation.LcCurrencyName);

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NorviLin;
-using NorviLin.Data;
 using Prime.Choose;
 using Prime.Data;
 using Prime.General;

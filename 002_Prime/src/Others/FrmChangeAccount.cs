@@ -5,9 +5,9 @@ using System.Windows.Forms;
 using Prime.Choose;
 using Prime.Data;
 using Prime.Tools;
-using Prime.Tools.MyEvents;
-using Prime.Tools.MyInformation;
-using Prime.Tools.MyTypes;
+using static Prime.Tools.MyEvents;
+using static Prime.Tools.MyInformation;
+using static Prime.Tools.MyTypes;
 using Syncfusion.Windows.Forms;
 
 namespace Prime.Others

@@ -6,7 +6,7 @@ using DevExpress.XtraEditors;
 using Prime.Manage;
 using Prime.Tools;
 using Prime.Data;
-using Prime.Tools.MyTransactions;
+using static Prime.Tools.MyTransactions;
 
 namespace Prime.Others
 {

@@ -320,6 +320,43 @@ namespace Prime.Others
             CodeTecFunctions.OpenInExcel(this.dataGridView1);
         }
 
+        /// <summary>
+        /// Reads a sheet whose columns follow the grid's column order (row 1 is the header) and
+        /// shows its rows in the grid, ready for Save. Empty numbers are read as 0.
+        /// </summary>
+        private void btnImport_Click(object sender, System.EventArgs e)
+        {
+            try
+            {
+                var dt = new DataTable();
+                foreach (DataGridViewColumn column in this.dataGridView1.Columns)
+                    dt.Columns.Add(column.DataPropertyName, typeof(string));
+                MyFunctions.ImportExcel(dt);
+                if (dt.Rows.Count == 0) return;
+
+                this._stocks = dt.Rows.Cast<DataRow>().Select(r => new stock
+                {
+                    Item = r["Item"] as string,
+                    Description = r["Description"] as string,
+                    Description2 = r["Description2"] as string,
+                    Qty = CodeTecNumbers.GetDoubleNumber(r["Qty"]),
+                    Pack = CodeTecNumbers.GetDoubleNumber(r["Pack"]),
+                    Cost_Price = CodeTecNumbers.GetDoubleNumber(r["Cost_Price"]),
+                    Sale_Price1 = CodeTecNumbers.GetDoubleNumber(r["Sale_Price1"]),
+                    Sale_Price2 = CodeTecNumbers.GetDoubleNumber(r["Sale_Price2"]),
+                    Sale_Price3 = CodeTecNumbers.GetDoubleNumber(r["Sale_Price3"]),
+                    Color = r["Color"] as string,
+                    Length = CodeTecNumbers.GetDoubleNumber(r["Length"]),
+                    Code = r["Code"] as string
+                }).ToList();
+                this.dataGridView1.DataSource = this._stocks;
+            }
+            catch (Exception ex)
+            {
+                MyInformation.Msg.ShowErrorMessageWithLog(ex, true);
+            }
+        }
+
         private void btnLoad_Click(object sender, System.EventArgs e)
         {
             CodeTecProgress progress = new CodeTecProgress();

@@ -49,10 +49,10 @@ namespace Prime.Reports
                         // TranxID filter, unlike the listed rows. It is read even when the start
                         // picker is unchecked and is then zeroed below.
                         var oldSaccounts = db.saccounts.Where(s => s.AID == _aid && s.Date < dteFrom.Value.Date).ToList();
-                        // A row whose Debit or Credit is null gives a null difference, which Sum
-                        // skips. Rows (100, 40) and (0, 25) give 35.
-                        var balance1 = oldSaccounts.Sum(s => (s.Debit1 - s.Credit1)) ?? 0;
-                        var balance2 = oldSaccounts.Sum(s => (s.Debit2 - s.Credit2)) ?? 0;
+                        // The columns are never null, so every row counts.
+                        // Rows (100, 40) and (0, 25) give 35.
+                        var balance1 = oldSaccounts.Sum(s => (s.Debit1 - s.Credit1));
+                        var balance2 = oldSaccounts.Sum(s => (s.Debit2 - s.Credit2));
 
                         if (dteFrom.Checked)
                         {

@@ -62,16 +62,16 @@ namespace Prime.Tools
                 double result = 0;
                 switch (priceType)
                 {
-                    case (int)MyConstants.TypePrices.CostPrice:
+                    case (int)MyTypes.TypePrice.CostPrice:
                         result = item.Cost_Price;
                         break;
-                    case (int)MyConstants.TypePrices.SalePrice1:
+                    case (int)MyTypes.TypePrice.SalePrice1:
                         result = item.Sale_Price1;
                         break;
-                    case (int)MyConstants.TypePrices.SalePrice2:
+                    case (int)MyTypes.TypePrice.SalePrice2:
                         result = item.Sale_Price2;
                         break;
-                    case (int)MyConstants.TypePrices.SalePrice3:
+                    case (int)MyTypes.TypePrice.SalePrice3:
                         result = item.Sale_Price3;
                         break;
                 }

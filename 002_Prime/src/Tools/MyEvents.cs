@@ -1,6 +1,6 @@
 using System;
 using Prime.Data;
-using static Prime.MyTypes;
+using static Prime.Tools.MyTypes;
 
 namespace Prime.Tools
 {

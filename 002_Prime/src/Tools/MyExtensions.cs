@@ -1,15 +1,12 @@
 using System;
 using System.Linq;
-using CodeTec.Export;
 using System.Data.Entity;
 
 using System.Windows.Forms;
 using System.Windows;
 using DevExpress.XtraGrid.Views.Grid;
 using Syncfusion.Windows.Forms.Grid.Grouping;
-using CodeTec.Share;
 using DevExpress.XtraDataLayout;
-using CodeTec.SysMessageENM;
 using System.Data.Entity.Core.Objects;
 using Syncfusion.Windows.Forms.Grid;
 using DevExpress.Office.Utils;
@@ -17,8 +14,6 @@ using Prime.Data;
 using System.Data.Entity.Infrastructure;
 using Dapper;
 using System.Data;
-using MyProcedure;
-using static MyTypes;
 using Syncfusion.Windows.Forms.Tools;
 
 

@@ -460,7 +460,7 @@ public static class MyFunctions
     /// <param name="number"></param>
     /// <param name="currency"></param>
     /// <returns></returns>
-    public static string SetCurrencyFormat(double number, string currency)
+    public static string SetCurrencyFormat(this double number, string currency)
     {
         return number.SetCommas() + @" " + currency;
     }
@@ -501,7 +501,7 @@ public static class MyFunctions
     /// </summary>
     /// <typeparam name="T"></typeparam>
     /// <param name="obj"></param>
-    public static void XmlWrite<T>(T obj)
+    public static void XmlWrite<T>(this T obj)
     {
         string path = Application.StartupPath + "/" + typeof(T).Name + ".xml";
         XmlSerializer serializer = new XmlSerializer(typeof(T));

@@ -3,11 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using Prime.Properties;
 using NorviLin;
-using static Prime.MyEvents;
+using static Prime.Tools.MyEvents;
 using Prime.Data;
 using System.Drawing;
 using System.Drawing.Printing;
-using Prime.Views;
 
 namespace Prime.Tools
 {

@@ -4,7 +4,6 @@ using MySql.Data.MySqlClient;
 using System.Data.Entity;
 using System.Linq;
 using Dapper;
-using Prime.My;
 
 namespace Prime.Tools
 {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
-using MyClasses;
+using static Prime.Tools.MyClasses;
+using AccGrps = Prime.Tools.MyTypes.TypeAccountGroup;
 
 namespace Prime.Tools
 {

@@ -603,7 +603,7 @@ namespace Prime.Tools
         /// <summary>
         /// Apply currency style to numeric controls
         /// </summary>
-        public static void ControlDecimalStyle(System.Windows.Forms.Control control, string currency)
+        public static void ControlDecimalStyle(this System.Windows.Forms.Control control, string currency)
         {
             foreach (System.Windows.Forms.Control childControl in control.Controls)
             {

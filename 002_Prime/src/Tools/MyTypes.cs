@@ -52,7 +52,7 @@ namespace Prime.Tools
         };
 
         // حالة الشاشة
-        public enum State { Insert = 1, Select, Update, View };
+        public enum State { Insert = 1, Select, Update, View, Create = Insert, Modify = Update, Task = Select };
         
         // انواع الحسابات
         public enum TypeAccount
@@ -88,7 +88,7 @@ namespace Prime.Tools
             Income = 778
         }
         // القروبات
-        public enum TypeAccountGroup { None = 0, Loans = 1, Employee = 2, Customer = 3, Supplier = 4, Cash = 5, Bank = 6, Income = 7, Expense = 8 };
+        public enum TypeAccountGroup { None = 0, Loans = 1, Employee = 2, Customer = 3, Supplier = 4, Cash = 5, Bank = 6, Income = 7, Expense = 8, All = None };
 
         // المستويات 
         public enum TypeCategory { Cat = 1, Sub1 = 2, Sub2 = 3 };
@@ -98,7 +98,7 @@ namespace Prime.Tools
         
 
         // اسعار المخزون
-        public enum TypePrice { CostPrice = 1, SalePrice1, SalePrice2, SalePrice3 };        
+        public enum TypePrice { CostPrice = 1, SalePrice1, SalePrice2, SalePrice3, WholeSale = SalePrice1, Retail = SalePrice2, OnLine = SalePrice3 };        
         
 
         // الصلاحيات
@@ -106,6 +106,10 @@ namespace Prime.Tools
         {
             Account = 1, Invoice, Voucher, Stock, Report, User, Other
         }
+
+        // Fixed accounts: SG is the stock account type, Liabilities the employees' group (salaries due)
+        public enum SettingsAccountsFixed { SG = (int)TypeAccount.Stock };
+        public enum SettingsAccountsGroupFixed { Liabilities = (int)TypeAccountGroup.Employee };
         
 
     }

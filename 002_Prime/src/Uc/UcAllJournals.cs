@@ -95,7 +95,7 @@ namespace Prime.Uc
 
         private void btnExport_Click(object sender, EventArgs e)
         {
-            gridGroupingControl1.ExportGridToExcel();
+            MyFunctions.ExportGridToExcel(gridGroupingControl1);
         }
 
         private void btnSearch_Click(object sender, EventArgs e)

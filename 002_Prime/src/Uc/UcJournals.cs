@@ -68,7 +68,7 @@ namespace Prime.Uc
         // within a day.
         using (DbContext ctx = new DbContext())
           list = !this._all ? ((IQueryable<view_journals>) ctx.view_journals).OrderByDescending<view_journals, DateTime>((Expression<Func<view_journals, DateTime>>) (s => s.Date)).ThenByDescending<view_journals, int>((Expression<Func<view_journals, int>>) (s => s.JID)).Where<view_journals>((Expression<Func<view_journals, bool>>) (s => s.Date >= this.dteFrom.Value.Date)).Where<view_journals>((Expression<Func<view_journals, bool>>) (s => s.Date <= this.dteTo.Value.Date)).ToList<view_journals>() : ((IQueryable<view_journals>) ctx.view_journals).OrderByDescending<view_journals, DateTime>((Expression<Func<view_journals, DateTime>>) (s => s.Date)).ThenByDescending<view_journals, int>((Expression<Func<view_journals, int>>) (s => s.JID)).ToList<view_journals>();
-        MyFunctions.SetBindingSourceDataSource((ISupportInitialize) this, this.viewjournalsBindingSource, (object) list);
+        MyFunctions.SetBindingSourceDataSource(this, this.viewjournalsBindingSource, (object) list);
       }
       catch (Exception ex)
       {
@@ -282,7 +282,7 @@ namespace Prime.Uc
       this.tableLayoutPanel1.SuspendLayout();
       this.gridGroupingControl1.BeginInit();
       this.contextMenuStripEx1.SuspendLayout();
-      this.viewjournalsBindingSource.BeginInit();
+      ((ISupportInitialize) this.viewjournalsBindingSource).BeginInit();
       this.SuspendLayout();
       resources.ApplyResources((object) this.tableLayoutPanel1, "tableLayoutPanel1");
       this.tableLayoutPanel1.Controls.Add((Control) this.lblFromDate, 0, 0);
@@ -429,7 +429,7 @@ namespace Prime.Uc
       this.tableLayoutPanel1.PerformLayout();
       this.gridGroupingControl1.EndInit();
       this.contextMenuStripEx1.ResumeLayout(false);
-      this.viewjournalsBindingSource.EndInit();
+      ((ISupportInitialize) this.viewjournalsBindingSource).EndInit();
       this.ResumeLayout(false);
     }
   }
