@@ -91,9 +91,10 @@ namespace DevExpress.XtraVerticalGrid
         protected override void OnSelectedObjectsChanged(EventArgs e)
         {
             base.OnSelectedObjectsChanged(e);
+            if (SelectedObject == _described) return;
             if (_provider != null) TypeDescriptor.RemoveProvider(_provider, _described);
             _described = SelectedObject;
-            _provider = _described == null ? null : new Provider(this, TypeDescriptor.GetProvider(_described));
+            _provider = _described == null ? null : new Provider(this, TypeDescriptor.GetProvider(_described.GetType()));
             if (_provider == null) return;
             TypeDescriptor.AddProvider(_provider, _described);
             Refresh();
