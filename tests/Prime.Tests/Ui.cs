@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Prime.Tests
+{
+    /// <summary>
+    /// Runs the program's own handlers the way a click does, answering the modal windows they open
+    /// (message boxes, dialogs) so a test never waits for a user.
+    /// </summary>
+    public static class Ui
+    {
+        /// <summary>
+        /// Runs action; every modal window it opens is handed to answer (default: closed) and its text
+        /// and message are returned in order.
+        /// </summary>
+        public static List<string> Run(Action action, Func<Form, bool> answer = null)
+        {
+            var seen = new List<string>();
+            var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !before.Contains(f)).ToList())
+                {
+                    before.Add(form);
+                    // Mono's message box draws its text itself and keeps it in msgbox_text
+                    var message = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form) as string;
+                    seen.Add(string.Join(" ", new[] { form.Text, message }.Concat(form.Controls.Cast<Control>().SelectMany(All).Select(c => c.Text)).Where(t => !string.IsNullOrEmpty(t))));
+                    if (answer == null || !answer(form)) form.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return seen;
+        }
+
+        private static IEnumerable<Control> All(Control control)
+        {
+            return new[] { control }.Concat(control.Controls.Cast<Control>().SelectMany(All));
+        }
+
+        /// <summary>Calls the private handler name of target, e.g. a button's Click handler.</summary>
+        public static void Click(object target, string name)
+        {
+            var method = target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            try
+            {
+                method.Invoke(target, new object[] { target, EventArgs.Empty });
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
+        /// <summary>A private field of target, e.g. a control made by the designer.</summary>
+        public static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+    }
+}
