@@ -45,6 +45,14 @@ namespace Prime.Tests
             return seen;
         }
 
+        /// <summary>An answer for Run: clicks the window's "Yes" button where it has one.</summary>
+        public static bool Yes(Form form)
+        {
+            var yes = All(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+            yes?.PerformClick();
+            return yes != null;
+        }
+
         private static IEnumerable<Control> All(Control control)
         {
             return new[] { control }.Concat(control.Controls.Cast<Control>().SelectMany(All));
