@@ -11,7 +11,8 @@ namespace Prime.Tests
     /// </summary>
     public class PrimeDatabase
     {
-        public const string Name = "prime_test";
+        /// <summary>PRIME_TEST_DB names another database, so that two test runs don't share one.</summary>
+        public static readonly string Name = Environment.GetEnvironmentVariable("PRIME_TEST_DB") ?? "prime_test";
 
         public PrimeDatabase()
         {
