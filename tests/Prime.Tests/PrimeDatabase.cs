@@ -22,10 +22,10 @@ namespace Prime.Tests
             MyInformation.SettingsStyling = new MyXml.MyStyling();
             MyInformation.DbPassword = "root";
             MyConnection.DbName = Name;
+            MyConfigManager.ModifyConfigurationManager();
             MyConnection.ExecuteQuery(MyConnection.ConString(false), $"DROP DATABASE IF EXISTS `{Name}`");
             MyConnection.RunTransaction(MyConnection.ConString(false), MyConnection.Query());
             MyPatches.RunPatches();
-            MyConfigManager.ModifyConfigurationManager();
             Assert.True(MyDb.LoadStartUpData());
         }
 

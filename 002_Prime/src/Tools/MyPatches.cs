@@ -166,7 +166,7 @@ AND CONSTRAINT_NAME = @keyName;
         {
             try
             {
-                using (MySqlConnection connection = new MySqlConnection(MyConnection.ConString()))
+                using (MySqlConnection connection = new MySqlConnection(MyConnection.ConString(false)))
                 {
                     connection.Open();
 
