@@ -95,6 +95,8 @@ namespace Prime.Invoices
                 rpt.SetParameterValue("ShowBank", options.ShowInvoiceBankDetails);
                 rpt.SetParameterValue("BankDetails", string.Join("\r\n", bank.Where(s => !string.IsNullOrEmpty(s.Item2)).Select(s => $"{s.Item1}: {s.Item2}")));
                 rpt.SetParameterValue("StretchImage", options.UseInvoiceStretchImage);
+                // The template holds an invoice line and a voucher line; only the one that applies shows.
+                if (rpt.FindObject(voucher ? "txtInvoice" : "txtVoucher") is FastReport.TextObject other) other.Visible = false;
                 Cursor.Current = Cursors.Default;
                 if (options.DesignReport)
                     rpt.Design();

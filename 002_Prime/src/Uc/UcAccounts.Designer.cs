@@ -69,6 +69,7 @@ namespace Prime.Uc
             this.gridControl1.DoubleClick += new System.EventHandler(this.gridControl1_DoubleClick);
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
+            Prime.Uc.UcAccounts.AddColumns(this.gridView1, typeof(Prime.Data.view_accounts), "AID", "Name", Prime.Tools.MyInformation.SettingsOptions.EnglishTranslations ? "TypeEN" : "TypeAR", "Currency", "Debit", "Credit", "Balance", "Phone", "Address", "Email", "Contact", "Department", "Category", "Job", "Notes");
             this.viewaccountsBindingSource.DataSource = typeof(Prime.Data.view_accounts);
             // 
             // contextMenuStrip1

@@ -27,8 +27,6 @@ namespace Prime.Uc
             InitializeComponent();
             _group = group;
             MyStyles.UserControlStyle(this);
-            AddColumns(gridView1, typeof(view_accounts), "AID", "Name", MyInformation.SettingsOptions.EnglishTranslations ? "TypeEN" : "TypeAR",
-                "Currency", "Debit", "Credit", "Balance", "Phone", "Address", "Email", "Contact", "Department", "Category", "Job", "Notes");
             var caption = MySeeds.ListAccountGroups().FirstOrDefault(s => s.Id == (int)group)?.Name ?? group.ToString();
             MyStyles.ApplyGridStyle(gridView1, "UcAccounts" + group, caption);
             // The report items are left out while the settings ask for the simple context menu, and

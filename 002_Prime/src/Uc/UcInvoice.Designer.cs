@@ -85,6 +85,7 @@ namespace Prime.Uc
             this.gridControl1.DoubleClick += new System.EventHandler(this.tlEdit_Click);
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
+            Prime.Uc.UcAccounts.AddColumns(this.gridView1, typeof(Prime.Data.view_invoices), "Date", "Ref", Prime.Tools.MyInformation.SettingsOptions.EnglishTranslations ? "TypeEN" : "TypeAR", "AID", "Account1", "Gross", "Discount", "Others", "Vat", "Total", "Currency", "Rate", "TotalLC", "AAID", "Account2", "DueDate", "Warehouse", "Department", "Contact", "Username", "Notes");
             this.viewinvoicesBindingSource.DataSource = typeof(Prime.Data.view_invoices);
             // 
             // contextMenuStrip1

@@ -26,9 +26,6 @@ namespace Prime.Uc
         {
             InitializeComponent();
             MyStyles.UserControlStyle(this);
-            UcAccounts.AddColumns(gridView1, typeof(view_invoices), "Date", "Ref", MyInformation.SettingsOptions.EnglishTranslations ? "TypeEN" : "TypeAR",
-                "AID", "Account1", "Gross", "Discount", "Others", "Vat", "Total", "Currency", "Rate", "TotalLC", "AAID", "Account2",
-                "DueDate", "Warehouse", "Department", "Contact", "Username", "Notes");
             MyStyles.ApplyGridStyle(gridView1, "UcInvoice", "Invoices");
             // A PastDetailsMonths of 0 starts with every date, as Clear does.
             _all = Settings.Default.PastDetailsMonths == 0;

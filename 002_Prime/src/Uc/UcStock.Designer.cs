@@ -73,6 +73,7 @@ namespace Prime.Uc
             this.gridControl1.DoubleClick += new System.EventHandler(this.gridControl1_DoubleClick);
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
+            Prime.Uc.UcAccounts.AddColumns(this.gridView1, typeof(Prime.Data.view_stock), "Item", "Code", "Description", "Description2", "Category", "Sub1", "Qty", "Unit", "Pack", "Price_1", "Price_2", "Price_3", "Cost1", "Supplier", "Color", "GeneratedBarcode");
             this.viewstockBindingSource.DataSource = typeof(Prime.Data.view_stock);
             // 
             // contextMenuStrip1

@@ -21,8 +21,6 @@ namespace Prime.Uc
         {
             InitializeComponent();
             MyStyles.UserControlStyle(this);
-            UcAccounts.AddColumns(gridView1, typeof(view_stock), "Item", "Code", "Description", "Description2", "Category", "Sub1",
-                "Qty", "Unit", "Pack", "Price_1", "Price_2", "Price_3", "Cost1", "Supplier", "Color", "GeneratedBarcode");
             MyStyles.ApplyGridStyle(gridView1, "UcStock", Properties.Resources.msg_Items);
         }
 

@@ -84,6 +84,7 @@ namespace Prime.Uc
             this.gridControl1.DoubleClick += new System.EventHandler(this.tlEdit_Click);
             this.gridView1.GridControl = this.gridControl1;
             this.gridView1.Name = "gridView1";
+            Prime.Uc.UcAccounts.AddColumns(this.gridView1, typeof(Prime.Data.view_vouchers), "Date", "Ref", Prime.Tools.MyInformation.SettingsOptions.EnglishTranslations ? "TypeEN" : "TypeAR", "AID", "Account1", "Amount", "Currency", "Rate", "AmountLC", "AAID", "Account2", "CheckNum", "Bank", "DueDate", "Department", "Contact", "Username", "Notes");
             this.viewvouchersBindingSource.DataSource = typeof(Prime.Data.view_vouchers);
             // 
             // contextMenuStrip1

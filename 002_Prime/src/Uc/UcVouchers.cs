@@ -21,9 +21,6 @@ namespace Prime.Uc
         {
             InitializeComponent();
             MyStyles.UserControlStyle(this);
-            UcAccounts.AddColumns(gridView1, typeof(view_vouchers), "Date", "Ref", MyInformation.SettingsOptions.EnglishTranslations ? "TypeEN" : "TypeAR",
-                "AID", "Account1", "Amount", "Currency", "Rate", "AmountLC", "AAID", "Account2", "CheckNum", "Bank", "DueDate",
-                "Department", "Contact", "Username", "Notes");
             MyStyles.ApplyGridStyle(gridView1, "UcVouchers", "Vouchers");
             // A PastDetailsMonths of 0 starts with every date, as Clear does.
             _all = Settings.Default.PastDetailsMonths == 0;
