@@ -61,7 +61,8 @@ public partial class FrmMain : XtraForm, ICodeTecUpdater
     public string ApplicationName => Application.ProductName;
     public Version ApplicationVersion => new(Application.ProductVersion);
     public Form Context => this;
-    public Uri UpdateXmlLocation => new("http://vendor.example/Apps/update.xml");
+    // The UpdateXmlUrl application setting points the check elsewhere (e.g. at this machine).
+    public Uri UpdateXmlLocation => new(System.Configuration.ConfigurationManager.AppSettings["UpdateXmlUrl"] ?? "http://vendor.example/Apps/update.xml");
     private CodeTecUpdater _updater;
 
     #endregion
@@ -638,7 +639,8 @@ public partial class FrmMain : XtraForm, ICodeTecUpdater
     {
         tlDate.Text = DateTime.Now.ToString(CultureInfo.CurrentCulture);
         tlCaps.BackColor = Control.IsKeyLocked(Keys.Capital) ? Color.LightSkyBlue : Color.White;
-        tlIns.BackColor = Control.IsKeyLocked(Keys.Insert) ? Color.LightSkyBlue : Color.White;
+        // Mono tells only the Caps, Num and Scroll lock states
+        try { tlIns.BackColor = Control.IsKeyLocked(Keys.Insert) ? Color.LightSkyBlue : Color.White; } catch (NotSupportedException) { }
         tlScroll.BackColor = Control.IsKeyLocked(Keys.Scroll) ? Color.LightSkyBlue : Color.White;
         tlNum.BackColor = Control.IsKeyLocked(Keys.NumLock) ? Color.LightSkyBlue : Color.White;
         if (DateTime.Now.Minute % 30 == 0)
