@@ -352,27 +352,36 @@ namespace NorviLin
         {
             // ShowDialog runs the form's own message loop on this separate thread, so the caller's
             // thread keeps working while it shows.
+            _form = null;
             _th = new Thread(ShowProgressForm) { Name = "first" };
             _th.Start();
         }
 
         private static void ShowProgressForm()
         {
-            var f = new FrmProgress();
-            f.ShowDialog();
+            _form = new FrmProgress();
+            _form.ShowDialog();
         }
 
         /// <summary>
-        /// Ends the thread that runs the form, and with it the form.
+        /// Closes the form on its own thread, which then ends (aborting the thread would leave the
+        /// window on screen, and modal, under Mono).
         /// </summary>
         public void StopProgress()
         {
             if (_th != null)
             {
-                _th.Abort();
+                while (_th.IsAlive && !(_form?.IsHandleCreated ?? false)) Thread.Sleep(10);
+                if (_th.IsAlive)
+                {
+                    _form.BeginInvoke((Action)_form.Close);
+                    if (!_th.Join(5000)) _th.Abort();
+                }
                 _th = null;
             }
         }
+
+        private static volatile FrmProgress _form;
 
         /// <summary>
         /// Static, so every ElveVoProgress instance starts and stops the same thread.

@@ -48,7 +48,7 @@ namespace PrimePOS
 
                 MyInformation.User = user;
                 if (!MyFunctions.HavePrivilege(MyPrivileges.P2Invoice.Pos, true)) return;
-                var frm = new FrmPos();
+                Form frm = MyInformation.SettingsPos.ShowPosDesign1 ? new FrmPos() : new FrmPosTouch();
                 if (MyInformation.Defaults.DeptID == 0)
                 {
                     MyInformation.Msg.ShowWarningMessage("Select default warehouse from admin!");
@@ -97,6 +97,8 @@ namespace PrimePOS
                 MyInformation.SettingsPos = MyFunctions.XmlRead<MyXml.MyPos>();
                 MyInformation.SettingsStyling = MyFunctions.XmlRead<MyXml.MyStyling>();
                 MyInformation.SettingsOptions = MyFunctions.XmlRead<MyXml.MyOptions>();
+                // The password is stored Base64-encoded in the general settings, as FrmSplash reads it.
+                MyInformation.DbPassword = ElveVoCodec.Base64Decode(MyInformation.SettingsGeneral.DbPassword);
 
                 if (MyInformation.SettingsOptions.AllowMultiData)
                 {

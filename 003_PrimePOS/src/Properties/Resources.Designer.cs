@@ -75,6 +75,13 @@ namespace PrimePOS.Properties {
             }
         }
         
+        internal static System.Drawing.Bitmap elvevo {
+            get {
+                object obj = ResourceManager.GetObject("elvevo", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         internal static System.Drawing.Bitmap img_Add_Blue {
             get {
                 object obj = ResourceManager.GetObject("img_Add_Blue", resourceCulture);
