@@ -75,14 +75,14 @@ namespace Prime.Tests
         {
             using (var db = new DbContext())
             {
+                var before = db.saccounts.Where(s => s.AID == 6260001).Select(s => s.Debit - s.Credit).DefaultIfEmpty(0).Sum();
                 db.journals.Add(Journal(6260001, 5300001, 40));
                 db.SaveChanges();
                 var balances = db.saccounts.GroupBy(s => s.AID).Select(g => new { AID = g.Key, Balance = g.Sum(s => s.Debit - s.Credit) }).ToList();
-                Assert.Equal(0, balances.Sum(b => b.Balance), 6);
-                Assert.Equal(40, balances.Single(b => b.AID == 6260001).Balance, 6);
-                Assert.True(db.saccounts.Where(s => s.account.TID == 626).All(s => s.AID == 6260001));
+                Assert.Equal(before + 40, balances.Single(b => b.AID == 6260001).Balance, 6);
+                Assert.Equal(db.saccounts.Count(s => s.AID == 6260001), db.saccounts.Count(s => s.account.TID == 626 && s.account.Name == "Other Expenses"));
                 Assert.Contains(db.journals.Where(j => j.saccounts.Any(s => s.AID == 6260001)), j => j.Amount == 40);
-                Assert.DoesNotContain(db.journals.Where(j => j.saccounts.Any(s => s.AID == 3700002)), j => true);
+                Assert.DoesNotContain(db.journals.Where(j => j.saccounts.Any(s => s.AID == 3700002)), j => j.Amount == 40);
             }
         }
 

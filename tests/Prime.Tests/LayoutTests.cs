@@ -16,9 +16,9 @@ namespace Prime.Tests
         [Fact]
         public void EveryLocalizableForm_BuildsItsControlsFromItsResources()
         {
-            var assembly = typeof(FrmMain).Assembly;
-            var localizable = assembly.GetTypes().Where(t => typeof(Control).IsAssignableFrom(t) && assembly.GetManifestResourceInfo(t.FullName + ".resources") != null).ToList();
-            Assert.True(localizable.Count >= 37);
+            var localizable = new[] { typeof(FrmMain).Assembly, typeof(PrimePOS.FrmLogin).Assembly }
+                .SelectMany(a => a.GetTypes().Where(t => typeof(Control).IsAssignableFrom(t) && a.GetManifestResourceInfo(t.FullName + ".resources") != null)).ToList();
+            Assert.True(localizable.Count >= 44);
             var failures = localizable.Select(Build).Where(f => f != null).ToList();
             Assert.True(failures.Count == 0, string.Join("\n", failures));
         }

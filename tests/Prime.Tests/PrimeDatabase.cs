@@ -16,6 +16,7 @@ namespace Prime.Tests
 
         public PrimeDatabase()
         {
+            Ui.Watch();
             MyInformation.SettingsGeneral = new MyXml.MyGeneral { DbPassword = NorviLin.ElveVoCodec.Base64Encode("root") };
             MyInformation.SettingsOptions = new MyXml.MyOptions();
             MyInformation.SettingsPos = new MyXml.MyPos();

@@ -12,6 +12,32 @@ namespace Prime.Tests
     /// </summary>
     public static class Ui
     {
+        private static System.Threading.Timer _watchdog;
+
+        /// <summary>
+        /// Closes any modal window left open for ten seconds outside Ui.Run (an unexpected message box
+        /// would otherwise hold the whole run), so the test that opened it goes on and fails instead.
+        /// </summary>
+        public static void Watch()
+        {
+            var seen = new Dictionary<Form, DateTime>();
+            _watchdog = _watchdog ?? new System.Threading.Timer(_ =>
+            {
+                try
+                {
+                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.IsHandleCreated).ToList())
+                    {
+                        if (!seen.ContainsKey(form)) seen[form] = DateTime.Now;
+                        else if (DateTime.Now - seen[form] > TimeSpan.FromSeconds(10)) form.BeginInvoke((Action)form.Close);
+                    }
+                }
+                catch (InvalidOperationException)
+                {
+                    // the list of forms changed while it was read: next round
+                }
+            }, null, 2000, 2000);
+        }
+
         /// <summary>
         /// Runs action; every modal window it opens is handed to answer (default: closed) and its text
         /// and message are returned in order.
