@@ -652,7 +652,7 @@ namespace PrimePOS
                 if (!e.Success) return;
 
                 var item = _ctx.stocks.First(i => i.Item == e.ItemId);
-                AddItem(false, true, item, item.Item, item.Pack, 0, 0, 0, e.Qty);
+                AddItem(false, true, item, item.Item, item.Pack, e.SalePrice, 0, 0, e.Qty);
             }
             catch (Exception ex)
             {

@@ -164,6 +164,8 @@ namespace PrimePOS
                 ret = 0;
 
             this.txtDiscountAmount.DoubleValue = ret;
+            // The focus tells _Calculate which box is the source; Mono does not give it back after the calculator.
+            this.btnDiscountAmount.Focus();
             this._Calculate();
         }
 
@@ -184,7 +186,7 @@ namespace PrimePOS
                 ret = 0;
 
             this.txtDiscountPerc.PercentValue = ret;
-
+            this.btnDiscountPerc.Focus();
             this._Calculate();
         }
 

@@ -105,7 +105,12 @@ namespace Prime.Choose
             }
         }
 
-        private void FrmChooseAccount_Load(object sender, EventArgs e) => _Load();
+        private void FrmChooseAccount_Load(object sender, EventArgs e)
+        {
+            // Typing goes to the search box first, which Up, Down and Enter drive.
+            ActiveControl = txtSearch;
+            _Load();
+        }
 
         private void btnOK_Click(object sender, EventArgs e) => _Choose();
 

@@ -33,6 +33,7 @@ namespace Prime.Choose
 
         private void FrmChooseInvoice_Load(object sender, EventArgs e)
         {
+            ActiveControl = txtSearch;
             try
             {
                 var aid = _accountId;

@@ -53,6 +53,7 @@ namespace Prime.General
         private SaveFileDialog dlgSaveDb;
         private System.Windows.Forms.Button btnRAllDataSQL;
         private System.Windows.Forms.Button btnBAllDataSQL;
+        private System.Windows.Forms.Button btnFtp;
         private IContainer components = null;
 
         public FrmBackup()
@@ -84,6 +85,8 @@ namespace Prime.General
         {
             if (this._restart)
             {
+                // Application.Exit and Restart raise this event again: ask once
+                this._restart = false;
                 if (MyInformation.Msg.ShowQuestionMessage(Resources.msg_RestartApp, MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     Application.Restart();
@@ -351,6 +354,13 @@ namespace Prime.General
             }
         }
 
+        /// <summary>The FTP backup and restore; FrmFtp closes itself when offline or without a unique FTP id.</summary>
+        private void btnFtp_Click(object sender, EventArgs e)
+        {
+            var frm = new FrmFtp();
+            if (!frm.IsDisposed) frm.ShowDialog();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (this.components != null))
@@ -366,6 +376,7 @@ namespace Prime.General
             this.tblMain = new TableLayoutPanel();
             this.btnRAllDataSQL = new System.Windows.Forms.Button();
             this.btnBAllDataSQL = new System.Windows.Forms.Button();
+            this.btnFtp = new System.Windows.Forms.Button();
             this.btnRTransactions = new System.Windows.Forms.Button();
             this.btnBTransactions = new System.Windows.Forms.Button();
             this.dteTo = new DateTimePicker();
@@ -399,6 +410,7 @@ namespace Prime.General
             resources.ApplyResources(this.tblMain, "tblMain");
             this.tblMain.Controls.Add(this.btnRAllDataSQL, 2, 10);
             this.tblMain.Controls.Add(this.btnBAllDataSQL, 0, 10);
+            this.tblMain.Controls.Add(this.btnFtp, 0, 12);
             this.tblMain.Controls.Add(this.btnRTransactions, 2, 5);
             this.tblMain.Controls.Add(this.btnBTransactions, 0, 5);
             this.tblMain.Controls.Add(this.dteTo, 2, 4);
@@ -432,6 +444,10 @@ namespace Prime.General
             this.btnBAllDataSQL.Name = "btnBAllDataSQL";
             this.btnBAllDataSQL.UseVisualStyleBackColor = true;
             this.btnBAllDataSQL.Click += new EventHandler(this.btnBAllDataSQL_Click);
+            resources.ApplyResources(this.btnFtp, "btnFtp");
+            this.btnFtp.Name = "btnFtp";
+            this.btnFtp.UseVisualStyleBackColor = true;
+            this.btnFtp.Click += new EventHandler(this.btnFtp_Click);
             resources.ApplyResources(this.btnRTransactions, "btnRTransactions");
             this.btnRTransactions.Image = Resources.img_Restore;
             this.btnRTransactions.Name = "btnRTransactions";

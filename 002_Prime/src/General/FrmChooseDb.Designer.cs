@@ -8,6 +8,7 @@ namespace Prime.General
             this.cbxDatabases = new System.Windows.Forms.ComboBox();
             this.btnOK = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
+            this.btnDelete = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // lblDatabase
             this.lblDatabase.Location = new System.Drawing.Point(15, 18);
@@ -30,11 +31,17 @@ namespace Prime.General
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(80, 28);
             this.btnCancel.Text = "Cancel";
+            // btnDelete
+            this.btnDelete.Location = new System.Drawing.Point(15, 52);
+            this.btnDelete.Name = "btnDelete";
+            this.btnDelete.Size = new System.Drawing.Size(80, 28);
+            this.btnDelete.Text = "Delete";
+            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             // FrmChooseDb
             this.AcceptButton = this.btnOK;
             this.CancelButton = this.btnCancel;
             this.ClientSize = new System.Drawing.Size(290, 95);
-            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblDatabase, this.cbxDatabases, this.btnOK, this.btnCancel });
+            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblDatabase, this.cbxDatabases, this.btnOK, this.btnCancel, this.btnDelete });
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -50,5 +57,6 @@ namespace Prime.General
         public System.Windows.Forms.ComboBox cbxDatabases;
         private System.Windows.Forms.Button btnOK;
         private System.Windows.Forms.Button btnCancel;
+        private System.Windows.Forms.Button btnDelete;
     }
 }

@@ -38,7 +38,7 @@ namespace Prime.General
         private string _all                 = "ftp_all",
                        _stockAcc            = "ftp_stock_acc",
                        _transactions        = "ftp_transactions",
-                       _host                = @"backup-host.example",
+                       _host                = System.Configuration.ConfigurationManager.AppSettings["FtpHost"] ?? @"backup-host.example",
                        _pswd                = "<FTP_PASSWORD>",
                        _user                = "backup@backup-host.example";
 
@@ -80,13 +80,13 @@ namespace Prime.General
                 progress.StartProgress();
                 _ftpClient.Connect();
 
-                var save = MyInformation.SettingsGeneral.BackupPath + _all + ".elvevo";
+                var save = MyInformation.SettingsGeneral.BackupPath + _all + ".codetec";
 
                 _ftpClient.AutoConnect();
                 var f = _ftpClient.FileExists(_MyPath(_all));
                 if (f)
                 {
-                    var d = _ftpClient.DownloadFile(save, _MyPath(_all), FtpLocalExists.Resume, FtpVerify.Retry);
+                    var d = _ftpClient.DownloadFile(save, _MyPath(_all), FtpLocalExists.Overwrite, FtpVerify.Retry);
                     if (d == FtpStatus.Success)
                     {
                         MyBackup.RestoreByFileName(_all, false, true);
@@ -116,12 +116,12 @@ namespace Prime.General
                 progress.StartProgress();
                 _ftpClient.Connect();
 
-                var save = MyInformation.SettingsGeneral.BackupPath + _stockAcc + ".elvevo";
+                var save = MyInformation.SettingsGeneral.BackupPath + _stockAcc + ".codetec";
                 _ftpClient.AutoConnect();
                 var f = _ftpClient.FileExists(_MyPath(_stockAcc));
                 if (f)
                 {
-                    var d = _ftpClient.DownloadFile(save, _MyPath(_stockAcc), FtpLocalExists.Resume, FtpVerify.Retry);
+                    var d = _ftpClient.DownloadFile(save, _MyPath(_stockAcc), FtpLocalExists.Overwrite, FtpVerify.Retry);
                     if (d == FtpStatus.Success)
                     {
                         MyBackup.RestoreByFileName(_stockAcc, false, true);
@@ -155,7 +155,7 @@ namespace Prime.General
                 var f = _ftpClient.FileExists(_MyPath(_transactions));
                 if (f)
                 {
-                    var d = _ftpClient.DownloadFile(save, _MyPath(_transactions), FtpLocalExists.Resume, FtpVerify.Retry);
+                    var d = _ftpClient.DownloadFile(save, _MyPath(_transactions), FtpLocalExists.Overwrite, FtpVerify.Retry);
                     if (d == FtpStatus.Success)
                     {
                         var liteDbclass = new LiteDbClasses();
@@ -190,7 +190,7 @@ namespace Prime.General
                 _ftpClient.Connect();
                 MyBackup.BackupFtp(_all, true);
 
-                var save = MyInformation.SettingsGeneral.BackupPath + _all + ".elvevo";
+                var save = MyInformation.SettingsGeneral.BackupPath + _all + ".codetec";
 
                 _ftpClient.AutoConnect();
                 var u = _ftpClient.UploadFile(save, _MyPath(_all), FtpRemoteExists.Overwrite, true, FtpVerify.Retry);
@@ -216,7 +216,7 @@ namespace Prime.General
                 _ftpClient.Connect();
                 MyBackup.BackupFtp(_stockAcc, false);
 
-                var save = MyInformation.SettingsGeneral.BackupPath + _stockAcc + ".elvevo";
+                var save = MyInformation.SettingsGeneral.BackupPath + _stockAcc + ".codetec";
 
                 _ftpClient.AutoConnect();
                 var u = _ftpClient.UploadFile(save, _MyPath(_stockAcc), FtpRemoteExists.Overwrite, true, FtpVerify.Retry);
@@ -265,6 +265,7 @@ namespace Prime.General
             Settings.Default.Save();
 
             if (!_restart) return;
+            _restart = false; // Application.Exit and Restart raise this event again: ask once
 
             var dr = MyInformation.Msg.ShowQuestionMessage(Resources.msg_RestartApp, MessageBoxButtons.YesNo);
             if (dr == DialogResult.Yes)

@@ -105,7 +105,8 @@ public class FrmWizard : Form
 
     private void FrmWizard_FormClosing(object sender, FormClosingEventArgs e)
     {
-        if (_exitOnClose)
+        // Application.Exit and Restart raise this event again
+        if (_exitOnClose && e.CloseReason != CloseReason.ApplicationExitCall)
             Application.Exit();
     }
 

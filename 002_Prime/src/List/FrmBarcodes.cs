@@ -23,7 +23,9 @@ public partial class FrmBarcodes : Office2010Form
     {
         InitializeComponent();
         MyStyles.Office2010FormStyle(this, false, false, true);
-        MyStyles.DataGridViewStyle(dataGridView1, "Barcodes", true, true);
+        // Editing starts on a key, not on entering a cell: a saved barcode refuses editing with a
+        // message, which editing on enter would show as soon as the list takes the focus.
+        MyStyles.DataGridViewStyle(dataGridView1, "Barcodes", false, true);
     }
 
     private void FrmBarcodes_Load(object sender, EventArgs e) => LoadData();

@@ -47,7 +47,11 @@ public class FrmCurrencies : Office2010Form
             base.OnLoad(e);
             _ctx = new Entities();
             _ctx.currencies.Load();
+            // The grid is bound again once the list is in: Mono's grid otherwise keeps a current cell
+            // of the rows it drops while the list is reset, and throws.
+            dataGridView1.DataSource = null;
             currencyBindingSource.DataSource = _ctx.currencies.Local.ToBindingList();
+            dataGridView1.DataSource = currencyBindingSource;
             // Row 0 is the main currency, so its rate against itself is locked. With no rows this
             // line throws and the catch below reports it.
             dataGridView1.Rows[0].Cells[colRate.Index].ReadOnly = true;

@@ -248,7 +248,7 @@ namespace Prime.LiteDb
 
 
                 // Must be the path the backup above writes and the same name import restores from.
-                string FileString = MyInformation.SettingsGeneral.BackupPath + "stock_accounts.elvevo"; 
+                string FileString = MyInformation.SettingsGeneral.BackupPath + FileName + ".codetec"; 
 
                 // Reopened after the first using closed the database, so the journal data is
                 // already committed before the upload.
@@ -287,7 +287,7 @@ namespace Prime.LiteDb
 
                 using (var db = new LiteDatabase(LiteDbConnectionString(path)))
                 {
-                    string targetFileName = MyInformation.SettingsGeneral.BackupPath + "stock_accounts.elvevo";
+                    string targetFileName = MyInformation.SettingsGeneral.BackupPath + FileName + ".codetec";
                     // If the file has no attached backup, file is null and nothing is saved, but
                     // the restore below still runs.
                     var file = db.FileStorage.FindById(FileName); 

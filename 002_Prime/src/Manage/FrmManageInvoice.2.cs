@@ -46,6 +46,9 @@ namespace Prime.Manage
                 cbxCategory.InitCbxOthers(MyTypes.TypeOthers.Categories);
                 cbxJob.InitCbxOthers(MyTypes.TypeOthers.Job);
                 cbxShift.InitCbxShift();
+                // Both warehouse lists show the same list; a binding context of its own keeps the
+                // "from" selection apart from the "to" one, as a transfer needs.
+                cbxFromWarehouse.BindingContext = new BindingContext();
                 cbxFromWarehouse.InitCbxWarehouse();
                 cbxToWarehouse.InitCbxWarehouse();
 

@@ -143,10 +143,14 @@ namespace Prime.Manage
                         try
                         {
                             // Existing lines whose account has TID 442 are replaced by one new VAT
-                            // line. This happens only when VAT is above zero.
+                            // line. This happens only when VAT is above zero. The lines of a new
+                            // journal have no account yet. The replaced line is kept in oldVat for
+                            // the reversal below.
+                            saccount oldVat = null;
                             if (_vat != null && txtVat.DecimalValue > 0)
                             {
-                                var ace = _journal.saccounts.Where(s => s.account.TID == 442).ToList();
+                                var ace = _journal.saccounts.Where(s => s.account?.TID == 442).ToList();
+                                oldVat = ace.FirstOrDefault();
                                 if (ace.Count > 0)
                                     _ctx.saccounts.RemoveRange(ace);
                                 _sAccountVat = new saccount();
@@ -172,11 +176,10 @@ namespace Prime.Manage
                                         _account1.Credit -= _sAccount1.CreditCurrency;
                                         _account2Old.Debit -= _sAccount2.DebitCurrency;
                                         // _sAccountVat was just replaced with a new, empty
-                                        // saccount whenever VAT is present. In that case this
-                                        // subtraction uses its default amounts, not the previously
-                                        // posted VAT.
-                                        if (_vatOld != null && _sAccountVat != null)
-                                            _vatOld.Debit -= _sAccountVat.DebitCurrency;
+                                        // saccount whenever VAT is present, so the VAT posted
+                                        // before is taken from the replaced line.
+                                        if (_vatOld != null && oldVat != null)
+                                            _vatOld.Debit -= oldVat.DebitCurrency;
                                         _account1.Credit += total1Curr;
                                         _account2New.Debit += total2Curr;
                                         if (_vat != null) _vat.Debit += totalVatCurr;
@@ -202,8 +205,8 @@ namespace Prime.Manage
                                     {
                                         _account1.Debit -= _sAccount1.DebitCurrency;
                                         _account2Old.Credit -= _sAccount2.CreditCurrency;
-                                        if (_vatOld != null && _sAccountVat != null)
-                                            _vatOld.Credit -= _sAccountVat.CreditCurrency;
+                                        if (_vatOld != null && oldVat != null)
+                                            _vatOld.Credit -= oldVat.CreditCurrency;
                                         _account1.Debit += total1Curr;
                                         _account2New.Credit += total2Curr;
                                         if (_vat != null) _vat.Credit += totalVatCurr;
@@ -386,6 +389,7 @@ namespace Prime.Manage
                             _invoice.Notes = rtxNotes.Text;
                             _invoice.Others = ElveVoNumbers.GetDoubleNumber(txtOthers.DecimalValue);
                             _invoice.Vat = ElveVoNumbers.GetDoubleNumber(txtVat.DecimalValue);
+                            _invoice.Vat_ID = _vat?.AID ?? 0;
                             _invoice.Ref = invRef;
                             _invoice.Total = recordSum;
                             _invoice.TranxID = _tranx.TranxID;
@@ -671,7 +675,8 @@ namespace Prime.Manage
 
         private void btnOptions_Click(object sender, EventArgs e)
         {
-            contextMenuStrip1.Show(PointToScreen(new Point(Cursor.Position.X, Cursor.Position.Y)));
+            // The cursor position is already in screen coordinates.
+            contextMenuStrip1.Show(Cursor.Position);
         }
 
         private void cbxAccount2_SelectedIndexChanged(object sender, EventArgs e)

@@ -180,6 +180,8 @@ namespace Prime.Manage
                     _invId = _schedule.InvID;
                     cbxCurrency.SelectedValue = _schedule.CurrId;
                     txtAmount.DoubleValue = _schedule.Amount;
+                    dteDue.Value = _schedule.DueDate;
+                    rtxNotes.Text = _schedule.Notes;
                     chkPaid.Checked = _schedule.Closed == 1;
                     txtRate.Text = _schedule.Rate.ToString() ?? "";
                     txtRate2.Text = _schedule.Rate2.ToString() ?? "";

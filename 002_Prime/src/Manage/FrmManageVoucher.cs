@@ -439,10 +439,9 @@ namespace Prime.Manage
 
                 MyInformation.Msg.ShowOkMessage();
 
-                // A new context replaces the one just saved. _account1, both second-account
-                // fields, _journal, the sub-accounts and _payment still belong to the old context;
-                // only _voucher is read again below.
-                _ctx = new DbContext();
+                // The same context goes on tracking _account1, both second-account fields,
+                // _journal, the sub-accounts and _payment, so a later save or New of this window
+                // still reaches them.
                 chkIsTVA.Enabled = false;
 
                 if (_state == MyTypes.State.Insert)
@@ -474,7 +473,7 @@ namespace Prime.Manage
                     _ctx.SaveChanges();
                 }
 
-                // Reloads the saved voucher through the new context.
+                // Reads the saved voucher back through the context.
                 _voucher = _ctx.vouchers.FirstOrDefault(s => s.VID == _vid);
                 if (_account1.type_acc.AccountGroupId == 2 && !chkIsBonus.Checked)
                     GetRemain(_voucher.DueDate);
@@ -704,7 +703,7 @@ namespace Prime.Manage
                     cbxJob.SelectedValue = _voucher.Job_ID ?? MyTypes.TypesDefaults.Job;
                     rtxNotes.Text = _voucher.Notes;
                     txtCheckNumber.Text = _voucher.CheckNum ?? "";
-                    dteDueDate.Text = _voucher.DueDate.ToString();
+                    dteDueDate.Value = _voucher.DueDate;
                     txtBank.Text = _voucher.Bank ?? "";
                     chkIsBonus.Checked = _voucher.IsBonus == 1;
                     // txtRate is set before txtRate2 and txtRate3 because its TextChanged handler

@@ -96,15 +96,17 @@ public partial class FrmProfits : Office2010Form
     }
 
     /// <summary>
-    /// A new currency brings its current rate.
+    /// A new currency brings its current rate; any edit updates the total (the rows raise no change of their own).
     /// </summary>
     private void dataGridView1_CellValueChanged(object sender, DataGridViewCellEventArgs e)
     {
-        if (e.RowIndex < 0 || e.ColumnIndex != colCurrency.Index || !(dataGridView1.Rows[e.RowIndex].DataBoundItem is profit_loss row)) return;
-        var currency = MyInformation.Currencies.FirstOrDefault(s => Equals(s.CurID, dataGridView1[e.ColumnIndex, e.RowIndex].Value));
-        if (currency == null) return;
-        row.CurrRate = currency.CurRate;
-        dataGridView1.InvalidateRow(e.RowIndex);
+        var currency = MyInformation.Currencies.FirstOrDefault(s => e.ColumnIndex == colCurrency.Index && e.RowIndex >= 0 && Equals(s.CurID, dataGridView1[e.ColumnIndex, e.RowIndex].Value));
+        if (currency != null && dataGridView1.Rows[e.RowIndex].DataBoundItem is profit_loss row)
+        {
+            row.CurrRate = currency.CurRate;
+            dataGridView1.InvalidateRow(e.RowIndex);
+        }
+        UpdateTotal(sender, null);
     }
 
     /// <summary>

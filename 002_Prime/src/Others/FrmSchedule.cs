@@ -127,7 +127,7 @@ public class FrmSchedule : Syncfusion.Windows.Forms.Office2010Form
         try
         {
             if (viewschedulesBindingSource.Current is not view_schedules view) return;
-            var dr = MyInformation.Msg.ShowQuestionMessage(Properties.Resources.msg_AddedSuccessfully + ".\n" + Properties.Resources.msg_AddNew, MessageBoxButtons.YesNo);
+            var dr = MyInformation.Msg.ShowQuestionMessage(Properties.Resources.msg_ConfirmDelete + " { Ref: " + view.Ref + " } ", MessageBoxButtons.YesNo);
             if (dr == DialogResult.No) return;
 
             // First throws if the row is gone since the last load; the catch reports it.

@@ -102,7 +102,7 @@ namespace Prime.Others
                             account = db.accounts.Add(new account
                             {
                                 AID = aid, TID = tid, Name = "", Phone = "", Address = "", Email = "", Notes = "",
-                                Active = 1, CurId = 1, Dept_ID = 0, Contact_ID = 0
+                                Active = 1, CurId = 1, Dept_ID = -1, Contact_ID = -1
                             });
                         }
                         // Empty cells leave the stored values as they are.

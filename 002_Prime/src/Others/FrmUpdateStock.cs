@@ -322,7 +322,7 @@ namespace Prime.Others
 
         /// <summary>
         /// Reads a sheet whose columns follow the grid's column order (row 1 is the header) and
-        /// shows its rows in the grid, ready for Save. Empty numbers are read as 0.
+        /// shows its rows in the grid, ready for Save. Empty numbers are read as 0 and empty texts as "".
         /// </summary>
         private void btnImport_Click(object sender, System.EventArgs e)
         {
@@ -336,18 +336,18 @@ namespace Prime.Others
 
                 this._stocks = dt.Rows.Cast<DataRow>().Select(r => new stock
                 {
-                    Item = r["Item"] as string,
-                    Description = r["Description"] as string,
-                    Description2 = r["Description2"] as string,
+                    Item = r["Item"] as string ?? "",
+                    Description = r["Description"] as string ?? "",
+                    Description2 = r["Description2"] as string ?? "",
                     Qty = CodeTecNumbers.GetDoubleNumber(r["Qty"]),
                     Pack = CodeTecNumbers.GetDoubleNumber(r["Pack"]),
                     Cost_Price = CodeTecNumbers.GetDoubleNumber(r["Cost_Price"]),
                     Sale_Price1 = CodeTecNumbers.GetDoubleNumber(r["Sale_Price1"]),
                     Sale_Price2 = CodeTecNumbers.GetDoubleNumber(r["Sale_Price2"]),
                     Sale_Price3 = CodeTecNumbers.GetDoubleNumber(r["Sale_Price3"]),
-                    Color = r["Color"] as string,
+                    Color = r["Color"] as string ?? "",
                     Length = CodeTecNumbers.GetDoubleNumber(r["Length"]),
-                    Code = r["Code"] as string
+                    Code = r["Code"] as string ?? ""
                 }).ToList();
                 this.dataGridView1.DataSource = this._stocks;
             }

@@ -100,7 +100,8 @@ namespace Prime.Reports
                     r.Cells[colOpen_Balance.Index].Value = i.b.OpenBalanceLC;
                     r.Cells[colClose_Date.Index].Value = i.b.CloseDate;
                     r.Cells[colClose_Balance.Index].Value = i.b.CloseBalanceLC;
-                    r.Cells[colClosed.Index].Value = i.b.Closed;
+                    // A check box cell shows a bool; the stored int 1 alone leaves it empty.
+                    r.Cells[colClosed.Index].Value = i.b.Closed == 1;
 
                     // Adding through the property also pushes each running total into its box, so
                     // the boxes follow the rows as they are added.

@@ -68,6 +68,7 @@ namespace Prime.Reports
 
         private void btnExport_Click(object sender, EventArgs e)
         {
+            MyFunctions.ExportGridToExcel(gridGroupingControl1);
         }
 
         private void btnSearch_Click(object sender, EventArgs e)

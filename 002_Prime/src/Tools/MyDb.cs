@@ -117,13 +117,13 @@ namespace Prime.Tools
                         var res = MyInformation.Msg.ShowQuestionMessage(Resources.msg_ConfirmDelete + " { Ref: " + journal.Ref + " } ");
                         if (res != DialogResult.Yes) return false;
                     }
-                    // Each posting is taken off its own account using the stored Debit and Credit,
-                    // without any rate conversion, before the posting row is removed.
+                    // Each posting is taken off its own account in local currency (Debit and Credit
+                    // times the line's rate, as the journal posted them) before the row is removed.
                     var saccounts = journal.saccounts.ToList();
                     saccounts.ForEach(s =>
                     {
-                        s.account.Debit -= s.Debit;
-                        s.account.Credit -= s.Credit;
+                        s.account.Debit -= s.Debit * s.CurrRate;
+                        s.account.Credit -= s.Credit * s.CurrRate;
                         s.account.Balance = s.account.Debit - s.account.Credit;
                         ctx.saccounts.Remove(s);
                     });

@@ -235,8 +235,8 @@ public static class MyFunctions
     public static MyXml.MyGridColumns GridReadXml(string fileName)
     {
         string path = Application.StartupPath + @"/Grids/Grid_" + fileName + ".xml";
-        // A missing file is first created from an empty MyGridColumns, so the read that follows
-        // always finds a file. The Grids folder must already exist, or File.Create throws.
+        // A missing file is first created from an empty MyGridColumns (and the Grids folder with
+        // it), so the read that follows always finds a file.
         if (!File.Exists(path)) GridWriteXml(new MyXml.MyGridColumns(), fileName);
 
         XmlSerializer serializer = new XmlSerializer(typeof(MyXml.MyGridColumns));
@@ -255,6 +255,7 @@ public static class MyFunctions
     public static void GridWriteXml(MyXml.MyGridColumns columns, string fileName)
     {
         string path = Application.StartupPath + @"/Grids/Grid_" + fileName + ".xml";
+        Directory.CreateDirectory(Application.StartupPath + @"/Grids");
         XmlSerializer serializer = new XmlSerializer(typeof(MyXml.MyGridColumns));
         FileStream stream = File.Create(path);
         serializer.Serialize(stream, columns);

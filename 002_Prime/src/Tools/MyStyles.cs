@@ -205,8 +205,9 @@ namespace Prime.Tools
                 };
                 tv.Click += (a, b) =>
                 {
-                    // Overwrites both layout files. They are restored the next time this method
-                    // runs for the same fileName.
+                    // Overwrites both layout files (making the Styles folder when missing). They are
+                    // restored the next time this method runs for the same fileName.
+                    Directory.CreateDirectory(Application.StartupPath + "/Styles");
                     var xw = new XmlTextWriter(stylePath, System.Text.Encoding.UTF8);
                     var xw1 = new XmlTextWriter(stylePath1, System.Text.Encoding.UTF8);
                     gridGroupingControl.WriteXmlSchema(xw);
@@ -388,7 +389,8 @@ namespace Prime.Tools
                     if (saveFileDialog.ShowDialog() == DialogResult.OK)
                         pivotGridControl.Serialize(saveFileDialog.FileName);
                     // Runs whether or not the dialog was confirmed, so the current layout always
-                    // becomes the one reloaded for this name.
+                    // becomes the one reloaded for this name (in the Pivots folder, made when missing).
+                    Directory.CreateDirectory(Application.StartupPath + "\\Pivots");
                     pivotGridControl.Serialize(Application.StartupPath + "\\Pivots\\" + name + ".xml");
                 };
                 var toLoad = new ToolStripMenuItem
@@ -407,6 +409,7 @@ namespace Prime.Tools
                         pivotGridControl.Deserialize(openFileDialog.FileName);
                     // Saves after a load so the loaded layout becomes the default for this name on
                     // the next start.
+                    Directory.CreateDirectory(Application.StartupPath + "\\Pivots");
                     pivotGridControl.Serialize(Application.StartupPath + "\\Pivots\\" + name + ".xml");
                 };
                 if (pivotGridControl.ContextMenuStrip == null)

@@ -51,6 +51,8 @@ namespace Prime.Uc
             this.lblSearch.Text = "Search";
             this.txtSearch.Name = "txtSearch";
             this.txtSearch.Size = new System.Drawing.Size(250, 25);
+            // Mono lays a tool strip text box out at its box's minimum size
+            this.txtSearch.TextBox.MinimumSize = new System.Drawing.Size(250, 0);
             this.txtSearch.TextChanged += new System.EventHandler(this.txtSearch_TextChanged);
             this.btnAdd.Image = global::Prime.Properties.Resources.img_Add16;
             this.btnAdd.Text = "Add";

@@ -1,0 +1,597 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Entity;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Prime.Choose;
+using Prime.Data;
+using Prime.Manage;
+using Prime.Tools;
+using Xunit;
+using Xunit.Abstractions;
+
+namespace Prime.Tests
+{
+    /// <summary>
+    /// Trade and stock jobs: invoices, stock documents, invoice output, items, bulk stock, barcodes, and
+    /// the rules they post by (VAT, discounts, rates, quantities, average cost, journal lines).
+    /// </summary>
+    [Collection("db")]
+    public class TradeTests
+    {
+        private readonly ITestOutputHelper _out;
+
+        public TradeTests(ITestOutputHelper output)
+        {
+            _out = output;
+            using (var db = new DbContext())
+                MyInformation.User = db.user_login.First(u => u.UID == 1);
+            MyReports.ReportsPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "frx");
+        }
+
+        /// <summary>A new stock item with its quantity, cost and first sale price.</summary>
+        public static string Item(double qty, double cost, double price, double vat = 0, double discount = 0)
+        {
+            var code = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var db = new DbContext())
+            {
+                db.stocks.Add(new stock { Item = code, Code = "", Description = "Item " + code, Description2 = "", Category_ID = -4, Supplier_ID = 4010001, Pack = 1, Qty = qty,
+                    Unit = "", Color = "", Cost_Price = cost, LastCostLC = cost, Sale_Price1 = price, VatPerc = vat, Sales_Discount_Perc = discount, UID = 1 });
+                db.SaveChanges();
+            }
+            return code;
+        }
+
+        /// <summary>A new account of the type (411 customers, 401 suppliers) in the currency.</summary>
+        public static int Account(int tid, int curId = 1, double discPerc = 0)
+        {
+            using (var db = new DbContext())
+            {
+                var aid = (db.accounts.Where(s => s.TID == tid).Select(s => (int?)s.AID).Max() ?? tid * 10000) + 1;
+                db.accounts.Add(new account { AID = aid, TID = tid, Name = "Account " + aid, Phone = "", Address = "", Email = "", Notes = "", Active = 1, UID = 1, CurId = curId,
+                    DiscPerc = discPerc, Dept_ID = -1, Contact_ID = -1, Category_ID = -3, Job_ID = -4 });
+                db.SaveChanges();
+                return aid;
+            }
+        }
+
+        private static T Open<T>(T form) where T : Form
+        {
+            Ui.Run(() => { form.Show(); Application.DoEvents(); });
+            return form;
+        }
+
+        private static FrmManageInvoice Invoice(int tranxId, int aid, int aAid) => Open(new FrmManageInvoice(MyTypes.State.Insert, tranxId, aid, aAid));
+
+        private static DataGridView Grid(Form form) => Ui.Field<DataGridView>(form, "dataGridView1");
+
+        /// <summary>Finds the item by code as the Find box does, then types quantity, price, discount.</summary>
+        private static void Line(FrmManageInvoice form, string item, double qty, double? price = null, double? discount = null)
+        {
+            Ui.Field<ToolStripTextBox>(form, "bdgItem").Text = item;
+            Ui.Run(() => Ui.Click(form, "bdgFind_Click"));
+            var row = Grid(form).Rows[Grid(form).Rows.Count - 1];
+            row.Cells["colMyQty"].Value = qty;
+            if (price != null) row.Cells["colUnit_Price"].Value = price;
+            if (discount != null) row.Cells["colDiscountPerc"].Value = discount;
+        }
+
+        private List<string> Save(Form form, string handler = "btnSave_Click")
+        {
+            var seen = Ui.Run(() => Ui.Click(form, handler));
+            seen.ForEach(_out.WriteLine);
+            return seen;
+        }
+
+        private static double Balance(int aid) => PrimeDatabase.Scalar<double>($"SELECT Balance FROM accounts WHERE AID={aid}");
+
+        private static double Qty(string item) => PrimeDatabase.Scalar<double>($"SELECT Qty FROM stock WHERE Item='{item}'");
+
+        private static invoice LastInvoice(DbContext db, int aid) => db.invoices.Include(s => s.items).Include(s => s.journal.saccounts).Where(s => s.AID == aid).OrderByDescending(s => s.InvID).First();
+
+        [Fact]
+        public void SalesInvoice_FromTheChooser_TwoItems_PostsJournalStockAndBalances()
+        {
+            var a = Item(10, 5, 8);
+            var b = Item(4, 20, 30);
+            var customer = Account(411);
+            var sales = Balance(7010001);
+            var chooser = new FrmChooseAccount(MyTypes.State.View, MyTypes.TypeAccountGroup.Customer, 1, MyInformation.Defaults.SalesID, false);
+            var seen = Ui.Run(() => chooser.ShowDialog(), form =>
+            {
+                if (form is FrmChooseAccount)
+                {
+                    Ui.Field<TextBox>(form, "txtSearch").Text = customer.ToString();
+                    form.BeginInvoke((Action)(() => Ui.Click(form, "btnOK_Click")));
+                }
+                else if (form is FrmManageInvoice invoice)
+                {
+                    Line(invoice, a, 3);
+                    Line(invoice, b, 2, 25);
+                    Save(invoice);
+                    invoice.Close();
+                }
+                else return false;
+                return true;
+            });
+            seen.ForEach(_out.WriteLine);
+            using (var db = new DbContext())
+            {
+                var inv = LastInvoice(db, customer);
+                Assert.Equal(1, inv.TranxID);
+                Assert.Equal(74, inv.Total);
+                Assert.Equal(new[] { 3.0, 2 }, inv.items.OrderBy(s => s.Item1 == a ? 0 : 1).Select(s => s.Qty));
+                var lines = inv.journal.saccounts.ToDictionary(s => s.AID);
+                Assert.Equal(74, lines[customer].Debit);
+                Assert.Equal(74, lines[7010001].Credit);
+            }
+            Assert.Equal(7, Qty(a));
+            Assert.Equal(2, Qty(b));
+            Assert.Equal(74, Balance(customer));
+            Assert.Equal(sales - 74, Balance(7010001));
+        }
+
+        [Fact]
+        public void Invoices_ReturnSalesPurchaseInUsdReturnPurchaseAndOrders_MoveStockAndBalancesByType()
+        {
+            var item = Item(0, 0, 10);
+            var supplier = Account(401, 2);
+            var purchases = Balance(6010001);
+            var form = Invoice(3, supplier, 6010001);
+            Assert.Equal("2", Ui.Field<ComboBox>(form, "cbxCurr").SelectedValue.ToString());
+            Line(form, item, 10, 2);
+            Save(form);
+            form.Close();
+            Assert.Equal(10, Qty(item));
+            Assert.Equal(-20, Balance(supplier));
+            Assert.Equal(purchases + 30000, Balance(6010001));
+            using (var db = new DbContext())
+                Assert.Equal((3000.0, 2.0), db.stocks.Where(s => s.Item == item).ToList().Select(s => (s.LastCostLC, s.LastCost2)).First());
+
+            var customer = Account(411);
+            foreach (var (type, other) in new[] { (2, 7010001), (12, 7010001) })
+            {
+                form = Invoice(type, customer, other);
+                Line(form, item, 4, 1000);
+                Save(form);
+                form.Close();
+            }
+            foreach (var type in new[] { 4, 13 })
+            {
+                form = Invoice(type, supplier, 6010001);
+                Line(form, item, 1, 2);
+                Save(form);
+                form.Close();
+            }
+            Assert.Equal(13, Qty(item));
+            Assert.Equal(-4000, Balance(customer));
+            Assert.Equal(-18, Balance(supplier));
+            using (var db = new DbContext())
+                Assert.Equal(0, db.saccounts.Where(s => s.AID == customer && s.TranxID == 12).Sum(s => s.Debit + s.Credit));
+        }
+
+        [Fact]
+        public void Purchases_AverageTheCostOfAnItem()
+        {
+            var item = Item(0, 0, 10);
+            foreach (var (qty, price) in new[] { (10, 5.0), (30, 7.0) })
+            {
+                var form = Invoice(3, 4010001, 6010001);
+                Line(form, item, qty, price);
+                Save(form);
+                form.Close();
+            }
+            using (var db = new DbContext())
+            {
+                var s = db.stocks.First(t => t.Item == item);
+                Assert.Equal(40, s.Qty);
+                Assert.Equal(6.5, s.Cost_Price);
+                Assert.Equal(7, s.LastCostLC);
+            }
+        }
+
+        [Fact]
+        public void Vat_IncludedInTheLine_PostsToTheVatAccount_AndEditingTheInvoicePostsOnce()
+        {
+            var item = Item(10, 50, 110, vat: 10);
+            var customer = Account(411);
+            var vat = Balance(4427001);
+            var sales = Balance(7010001);
+            var form = Invoice(1, customer, 7010001);
+            Line(form, item, 2);
+            Save(form);
+            Save(form);
+            form.Close();
+            Assert.Equal(vat - 20, Balance(4427001));
+            invoice inv;
+            using (var db = new DbContext())
+                inv = LastInvoice(db, customer);
+            form = Open(new FrmManageInvoice(MyTypes.State.Update, 1, customer, 7010001, inv.JID, inv.InvID));
+            Grid(form).Rows[0].Cells["colMyQty"].Value = 3;
+            Save(form);
+            form.Close();
+            using (var db = new DbContext())
+            {
+                inv = LastInvoice(db, customer);
+                Assert.Equal(new[] { 330.0, 30, 300 }, new[] { inv.Total, inv.Vat, inv.Gross });
+                Assert.Equal(30, inv.journal.saccounts.Single(s => s.AID == 4427001).Credit);
+                Assert.Equal(4427001, inv.Vat_ID);
+            }
+            Assert.Equal(330, Balance(customer));
+            Assert.Equal(sales - 300, Balance(7010001));
+            Assert.Equal(vat - 30, Balance(4427001));
+            Assert.Equal(7, Qty(item));
+        }
+
+        [Fact]
+        public void Rates_AnInvoiceInAnotherCurrencyPostsTheTypedRateAndEachAccountInItsOwnCurrency()
+        {
+            var item = Item(10, 5, 8);
+            var customer = Account(411);
+            var sales = Balance(7010001);
+            var form = Invoice(1, customer, 7010001);
+            Ui.Field<ComboBox>(form, "cbxCurr").SelectedValue = 2;
+            Ui.Field<TextBox>(form, "txtRate").Text = "1600";
+            Line(form, item, 2, 5);
+            Save(form);
+            form.Close();
+            Assert.Equal(16000, Balance(customer));
+            Assert.Equal(sales - 16000, Balance(7010001));
+            using (var db = new DbContext())
+            {
+                var inv = LastInvoice(db, customer);
+                Assert.Equal((10.0, 2, 1600.0), (inv.Total, inv.CurrID, inv.CurrRate));
+                Assert.Equal(16000, inv.journal.saccounts.Single(s => s.AID == customer).Debit1);
+            }
+
+            var euro = Account(411, 3);
+            form = Invoice(1, euro, 7010001);
+            Ui.Field<ComboBox>(form, "cbxCurr").SelectedValue = 1;
+            Line(form, item, 1, 15500);
+            Save(form);
+            form.Close();
+            Assert.Equal(10, Balance(euro));
+            Assert.Equal(sales - 31500, Balance(7010001));
+        }
+
+        [Fact]
+        public void Discounts_OfTheItemLineAndOfTheCustomer_LowerTheTotal()
+        {
+            var item = Item(10, 50, 100, discount: 10);
+            var customer = Account(411, discPerc: 5);
+            var form = Invoice(1, customer, 7010001);
+            Line(form, item, 2);
+            Save(form);
+            form.Close();
+            using (var db = new DbContext())
+            {
+                var inv = LastInvoice(db, customer);
+                Assert.Equal(9, inv.Discount);
+                Assert.Equal(171, inv.Total);
+                Assert.Equal(180, inv.items.Single().Total);
+            }
+            Assert.Equal(171, Balance(customer));
+        }
+
+        [Fact]
+        public void StockDocuments_OpeningAdjustInOutTransferAndProduction_MoveQuantities()
+        {
+            var item = Item(0, 4, 10);
+            var made = Item(0, 0, 50);
+            int warehouse;
+            using (var db = new DbContext())
+            {
+                var w = db.warehouses.Add(new warehouse { Name = "Second", Address = "", Notes = "", Active = 1 });
+                db.SaveChanges();
+                warehouse = w.ID;
+            }
+            MyDb.LoadStartUpData();
+            var stock = MyInformation.Defaults.StockID;
+            var options = MyInformation.SettingsOptions;
+            foreach (var (type, other, qty) in new[] { (7, stock, 20), (6, options.AccountAdjustIn, 3), (5, options.AccountAdjustOut, 5) })
+            {
+                var form = Invoice(type, stock, other);
+                Line(form, item, qty);
+                Save(form);
+                form.Close();
+            }
+            Assert.Equal(18, Qty(item));
+
+            var transfer = Invoice(11, stock, stock);
+            Ui.Field<ComboBox>(transfer, "cbxToWarehouse").SelectedValue = warehouse;
+            Line(transfer, item, 8);
+            Save(transfer);
+            transfer.Close();
+            Assert.Equal(18, Qty(item));
+            using (var db = new DbContext())
+            {
+                var inv = LastInvoice(db, stock);
+                Assert.Equal(11, inv.TranxID);
+                Assert.Equal(new[] { (1, 8.0, 0.0), (warehouse, 0, 8) }, inv.items.OrderBy(s => s.Warehouse_ID).Select(s => (s.Warehouse_ID, s.CrQty, s.DrQty)));
+            }
+
+            var production = Invoice(14, stock, options.AccountProduction);
+            Ui.Field<Syncfusion.Windows.Forms.Tools.TextBoxExt>(production, "txtMainItem").Text = made;
+            Ui.Field<Syncfusion.Windows.Forms.Tools.DoubleTextBox>(production, "txtMainQty").DoubleValue = 2;
+            Line(production, item, 6);
+            Save(production);
+            production.Close();
+            Assert.Equal(12, Qty(item));
+            Assert.Equal(2, Qty(made));
+        }
+
+        [Fact]
+        public void StockDocumentHelpers_FillLinesFromOpeningQtyNegativeStockAndAnotherDatabase()
+        {
+            var opening = Item(0, 1, 2);
+            var negative = Item(-4, 1, 2);
+            using (var db = new DbContext())
+            {
+                db.stocks.Find(opening).OpenQty = 6;
+                db.SaveChanges();
+            }
+            string Lines(FrmManageInvoice f, string item) => string.Join(" ", Grid(f).Rows.Cast<DataGridViewRow>().Where(r => (string)r.Cells["colItem"].Value == item).Select(r => r.Cells["colMyQty"].Value));
+            var stock = MyInformation.Defaults.StockID;
+            var form = Invoice(7, stock, stock);
+            Ui.Run(() => Ui.Click(form, "tlBeginningFromOpenQty_Click"));
+            Assert.Equal("6", Lines(form, opening));
+            Ui.Run(() => Ui.Click(form, "tlOpeningFromOld_Click"), choose =>
+            {
+                // The progress window belongs to its own thread and closes itself.
+                if (choose.GetType().Name == "FrmProgress") return true;
+                if (!(choose is General.FrmChooseDb)) return false;
+                Ui.Field<ComboBox>(choose, "cbxDatabases").Text = PrimeDatabase.Name;
+                Ui.Click(choose, "btnOK_Click");
+                return true;
+            });
+            Assert.Equal("6 -4", Lines(form, opening) + " " + Lines(form, negative));
+            form.Close();
+
+            form = Invoice(6, stock, MyInformation.SettingsOptions.AccountAdjustIn);
+            Ui.Click(form, "tlMakeNegativeQtyZero_Click");
+            Assert.Equal("4", Lines(form, negative));
+            form.Close();
+        }
+
+        /// <summary>Answers the file dialog of an import with the file: types its name and opens it.</summary>
+        private static Func<Form, bool> OpenFile(string path) => form =>
+        {
+            var name = All(form).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+            var open = All(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Open");
+            if (name == null || open == null) return false;
+            name.Text = path;
+            open.PerformClick();
+            return true;
+        };
+
+        private static IEnumerable<Control> All(Control control) => new[] { control }.Concat(control.Controls.Cast<Control>().SelectMany(All));
+
+        private static string Csv(params string[] lines)
+        {
+            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
+            File.WriteAllLines(path, lines);
+            return path;
+        }
+
+        /// <summary>A one-sheet xlsx of the rows; empty cells are left out, as a spreadsheet leaves them.</summary>
+        private static string Xlsx(params string[][] rows)
+        {
+            const string main = "xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\"";
+            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
+            var data = string.Concat(rows.Select((r, i) => $"<row r=\"{i + 1}\">" + string.Concat(r.Select((v, c) =>
+                v == "" ? "" : $"<c r=\"{(char)('A' + c)}{i + 1}\" t=\"inlineStr\"><is><t>{v}</t></is></c>")) + "</row>"));
+            using (var zip = new Ionic.Zip.ZipFile())
+            {
+                zip.AddEntry("xl/workbook.xml", $"<workbook {main} xmlns:r=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships\"><sheets><sheet name=\"S\" sheetId=\"1\" r:id=\"r1\"/></sheets></workbook>");
+                zip.AddEntry("xl/_rels/workbook.xml.rels", "<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"r1\" " +
+                    "Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>");
+                zip.AddEntry("xl/worksheets/sheet1.xml", $"<worksheet {main}><sheetData>{data}</sheetData></worksheet>");
+                zip.Save(path);
+            }
+            return path;
+        }
+
+        [Fact]
+        public void InvoiceOutput_PrintDeliveryPosPaymentsAndSchedule_OfASavedInvoice()
+        {
+            var item = Item(10, 5, 100);
+            var customer = Account(411);
+            var form = Invoice(1, customer, 7010001);
+            Assert.Contains(Properties.Resources.msg_SaveBeforePrint, string.Join(" ", Save(form, "BtnPrint_Click")));
+            Line(form, item, 2);
+            Save(form);
+            Assert.Contains(Save(form, "BtnPrint_Click"), s => s.StartsWith("Preview") && s.Contains($"Account {customer}, total 200 LBP"));
+            Assert.Contains(Save(form, "tlDeliveryNote_Click"), s => s.StartsWith("Preview"));
+            Assert.Contains(Save(form, "btnPrintPOS1_Click"), s => s.StartsWith("Preview"));
+            using (var page = new System.Drawing.Bitmap(400, 600))
+            using (var graphics = System.Drawing.Graphics.FromImage(page))
+            {
+                var args = new System.Drawing.Printing.PrintPageEventArgs(graphics, new System.Drawing.Rectangle(0, 0, 400, 600), new System.Drawing.Rectangle(0, 0, 400, 600), new System.Drawing.Printing.PageSettings());
+                Assert.Empty(Ui.Run(() => typeof(FrmManageInvoice).GetMethod("PrintDocument_PrintPage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { form, args })));
+                Assert.Contains(Enumerable.Range(0, 400), x => page.GetPixel(x, 10).A != 0);
+            }
+
+            Ui.Run(() => Ui.Click(form, "btnPay_Click"), voucher =>
+            {
+                Ui.Field<Syncfusion.Windows.Forms.Tools.CurrencyEdit>(voucher, "txtAmount").DecimalValue = 150;
+                Save(voucher);
+                voucher.Close();
+                return true;
+            });
+            Assert.Equal(50, Balance(customer));
+            Assert.Contains(Save(form, "btnVouchers_Click"), s => s.Contains("Paid: 150.00 LBP") && s.Contains("Remaining: 50.00 LBP"));
+
+            Ui.Run(() => Ui.Click(form, "mnuAddSchedule_Click"), schedule =>
+            {
+                Save(schedule, "btnOk_Click");
+                schedule.Close();
+                return true;
+            });
+            form.Close();
+            using (var db = new DbContext())
+            {
+                var invId = LastInvoice(db, customer).InvID;
+                Assert.Equal(150, db.payments.Where(s => s.Inv_ID == invId).Select(s => s.voucher.Amount).Sum());
+                Assert.Equal(200, db.schedules.Single(s => s.InvID == invId).Amount);
+            }
+        }
+
+        [Fact]
+        public void LineHelpers_ImportFromExcelAndFromAnInvoice_ZeroQtyAndPrice_RefreshPrices_ClearAll()
+        {
+            var a = Item(10, 5, 100);
+            var b = Item(10, 7, 200);
+            var customer = Account(411);
+            var form = Invoice(12, customer, 7010001);
+            Ui.Field<CheckBox>(form, "chkCloseInvoice").Checked = false;
+            Ui.Run(() => Ui.Click(form, "TlImportFromExcel_Click"), OpenFile(Csv("Item,Qty,Price", $"{a},3,90", $"{b},1,")));
+            var grid = Grid(form);
+            Assert.Equal(new[] { "3 90", "1 200" }, grid.Rows.Cast<DataGridViewRow>().Select(r => $"{r.Cells["colMyQty"].Value} {r.Cells["colUnit_Price"].Value}"));
+            Save(form);
+            form.Close();
+
+            form = Invoice(1, customer, 7010001);
+            Ui.Run(() => Ui.Click(form, "tlImportFromInvoice_Click"), chooser =>
+            {
+                chooser.BeginInvoke((Action)(() => Ui.Click(chooser, "btnOK_Click")));
+                return true;
+            });
+            grid = Grid(form);
+            Assert.Equal(2, grid.Rows.Count);
+            Ui.Click(form, "TlMakePriceZero_Click");
+            Assert.Equal(0, Ui.Field<Syncfusion.Windows.Forms.Tools.CurrencyTextBox>(form, "txtTotal").DecimalValue);
+            Ui.Click(form, "btnRefreshCurrencyAndPrice_Click");
+            Ui.Click(form, "TlMakeQtyZero_Click");
+            Assert.Equal(new[] { "0 100", "0 200" }, grid.Rows.Cast<DataGridViewRow>().Select(r => $"{r.Cells["colMyQty"].Value} {r.Cells["colUnit_Price"].Value}"));
+            Ui.Click(form, "clearAllToolStripMenuItem_Click");
+            Assert.Equal(0, grid.Rows.Count);
+            form.Close();
+        }
+
+        [Fact]
+        public void StockItem_AddedWithOpeningQty_RenamedAndEdited_AndGivenAQuantityDiscount()
+        {
+            var next = PrimeDatabase.Scalar<int>("SELECT NextBarcode FROM next_barcode");
+            var form = Open(new FrmManageItem(MyTypes.State.Insert));
+            var code = Ui.Field<TextBox>(form, "txtItem").Text;
+            Assert.Equal(next.ToString(), code);
+            Ui.Field<TextBox>(form, "txtDescription").Text = "Olive oil";
+            Ui.Field<Syncfusion.Windows.Forms.Tools.DoubleTextBox>(form, "txtOpenQty").DoubleValue = 5;
+            Save(form, "btnSaveAndClose_Click");
+            Assert.Equal(next + 1, PrimeDatabase.Scalar<int>("SELECT NextBarcode FROM next_barcode"));
+            using (var db = new DbContext())
+                Assert.Equal((5.0, 5.0, "Olive oil"), db.stocks.Where(s => s.Item == code).ToList().Select(s => (s.Qty, s.OpenQty, s.Description)).Single());
+
+            form = Open(new FrmManageItem(MyTypes.State.Update, null, code));
+            Assert.Equal("Olive oil", Ui.Field<TextBox>(form, "txtDescription").Text);
+            Ui.Field<TextBox>(form, "txtItem").Text = code + "9";
+            Ui.Field<TextBox>(form, "txtDescription").Text = "Olive oil 1L";
+            Assert.Empty(Save(form, "btnSaveAndClose_Click"));
+            Assert.Equal("Olive oil 1L", PrimeDatabase.Scalar<string>($"SELECT Description FROM stock WHERE Item='{code}9'"));
+
+            var discounts = Open(new List.FrmStockQtyDiscount());
+            Ui.Click(discounts, "tlAdd_Click");
+            var row = (discount)Ui.Field<BindingSource>(discounts, "bindingSource1").Current;
+            row.Item = code + "9";
+            row.Qty = 3;
+            row.Discount1 = 10;
+            Save(discounts, "tlSave_Click");
+            Assert.Equal(10, PrimeDatabase.Scalar<double>($"SELECT Discount FROM discounts WHERE Item='{code}9' AND Qty=3"));
+        }
+
+        [Fact]
+        public void UpdateStock_AddsItemsFromAFileWithAutoCodes_ThenUpdatesTheirQuantities()
+        {
+            var next = PrimeDatabase.Scalar<int>("SELECT NextBarcode FROM next_barcode");
+            var form = Open(new Others.FrmUpdateStock(false, true));
+            var path = Xlsx("Item,Description,Description2,Qty,Pack,Cost,Price1,Price2,Price3,Color,Length,Code".Split(','),
+                ",Rice bag,,12,1,3,5,0,0,,0,".Split(','), ",Salt box,,4,1,1,2,0,0,,0,".Split(','));
+            Ui.Run(() => Ui.Click(form, "btnImport_Click"), OpenFile(path));
+            Assert.Equal(2, Grid(form).Rows.Count);
+            Save(form);
+            form.Close();
+            using (var db = new DbContext())
+            {
+                var codes = new[] { next.ToString(), (next + 1).ToString() };
+                var added = db.stocks.Where(s => codes.Contains(s.Item)).OrderBy(s => s.Item).ToList();
+                Assert.Equal(new[] { "Rice bag 12 12 5", "Salt box 4 4 2" }, added.Select(s => $"{s.Description} {s.Qty} {s.OpenQty} {s.Sale_Price1}"));
+            }
+
+            form = Open(new Others.FrmUpdateStock(true, false));
+            Save(form, "btnLoad_Click");
+            var row = Grid(form).Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == next.ToString());
+            ((stock)row.DataBoundItem).Qty = 20;
+            Save(form);
+            form.Close();
+            Assert.Equal(20, Qty(next.ToString()));
+        }
+
+        [Fact]
+        public void Barcodes_AddedForAnItem_GeneratedFromCost_AndPrintedAsLabels()
+        {
+            var item = Item(0, 12.3, 20);
+            var form = Open(new List.FrmBarcodes());
+            Ui.Click(form, "tlAdd_Click");
+            var row = (barcode)Ui.Field<BindingSource>(form, "bindingSource1").Current;
+            row.Barcode1 = "L" + item;
+            row.Item = item;
+            row.Pack = 12;
+            Save(form, "tlSave_Click");
+            Assert.Equal(12, PrimeDatabase.Scalar<double>($"SELECT Pack FROM barcodes WHERE Barcode='L{item}'"));
+
+            var options = MyInformation.SettingsOptions;
+            var (left, right, markUp) = (options.BarcodeDigitsValuesLeft, options.BarcodeDigitsValuesRight, options.BarcodeCostPercentage);
+            options.BarcodeDigitsValuesLeft = options.BarcodeDigitsValuesRight = "45";
+            options.BarcodeCostPercentage = 10;
+            Ui.Run(() => Ui.Click(form, "tlGenerate_Click"), Ui.Yes);
+            (options.BarcodeDigitsValuesLeft, options.BarcodeDigitsValuesRight, options.BarcodeCostPercentage) = (left, right, markUp);
+            Assert.Equal("451445", PrimeDatabase.Scalar<string>($"SELECT GeneratedBarcode FROM stock WHERE Item='{item}'"));
+
+            Grid(form).ClearSelection();
+            Grid(form).Rows.Cast<DataGridViewRow>().Single(r => ((barcode)r.DataBoundItem).Item == item).Selected = true;
+            Assert.Contains(Save(form, "tlPrint_Click"), s => s.StartsWith("Preview") && s.Contains("Barcode labels"));
+            form.Close();
+        }
+
+        [Fact]
+        public void ItemChoosers_BothAddTheChosenItemAsALine_AndFrmSizeGivesThePriceOfTheSize()
+        {
+            var items = new[] { Item(5, 2, 9), Item(5, 3, 11) };
+            var form = Invoice(1, Account(411), 7010001);
+            try
+            {
+                foreach (var second in new[] { false, true })
+                {
+                    MyInformation.SettingsOptions.UseChooseItem2 = second;
+                    Ui.Field<ToolStripTextBox>(form, "bdgItem").Text = items[second ? 1 : 0];
+                    Ui.Run(() => Ui.Click(form, "bdgAdd_Click"), chooser =>
+                    {
+                        chooser.BeginInvoke((Action)(() =>
+                        {
+                            var rows = Ui.Field<BindingSource>(chooser, "viewstockBindingSource");
+                            for (var i = 0; i < 100 && rows.Count == 0; i++) { System.Threading.Thread.Sleep(50); Application.DoEvents(); }
+                            Ui.Click(chooser, "btnOK_Click");
+                            chooser.Close();
+                        }));
+                        return true;
+                    });
+                }
+            }
+            finally
+            {
+                MyInformation.SettingsOptions.UseChooseItem2 = false;
+            }
+            Assert.Equal(items, Grid(form).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["colItem"].Value));
+            Assert.Equal(20, Ui.Field<Syncfusion.Windows.Forms.Tools.CurrencyTextBox>(form, "txtTotal").DecimalValue);
+            form.Close();
+
+            var size = Open(new General.FrmSize(new List<MyTypes.TypePrice> { MyTypes.TypePrice.SalePrice1, MyTypes.TypePrice.SalePrice3 }));
+            Assert.Equal(new[] { true, false, true }, new[] { "btnSmall", "btnMedium", "btnLarge" }.Select(b => Ui.Field<Button>(size, b).Visible));
+            MyTypes.TypePrice chosen = 0;
+            size.chooseSize += (s, e) => chosen = e.PriceType;
+            Ui.Click(size, "btnLarge_Click");
+            Assert.Equal(MyTypes.TypePrice.SalePrice3, chosen);
+        }
+    }
+}
