@@ -1358,6 +1358,8 @@ public partial class FrmMain : XtraForm, ICodeTecUpdater
         foreach (var c in MdiChildren)
             c.Close();
         Thread.CurrentThread.CurrentUICulture = new CultureInfo(language);
+        // the MDI area is dropped with the controls, and made again by InitializeComponent
+        IsMdiContainer = false;
         Controls.Clear();
         Prime.Properties.Settings.Default.CultureUI = language;
         Prime.Properties.Settings.Default.Save();

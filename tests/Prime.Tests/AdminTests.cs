@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -16,7 +17,7 @@ namespace Prime.Tests
     [Collection("db")]
     public class AdminTests : IDisposable
     {
-        private static readonly string Dir = Path.Combine(Path.GetTempPath(), "prime_admin_tests");
+        private static readonly string Dir = Path.Combine(Path.GetTempPath(), PrimeDatabase.Name + "_admin");
 
         public AdminTests()
         {
@@ -79,13 +80,21 @@ namespace Prime.Tests
                 Assert.Single(Ui.Run(() => Ui.Click(frm, "btnBData_Click"), Answer(file)));
                 Assert.True(new FileInfo(file).Length > 0);
                 AddJournal();
+                // a wrong daily code stops the restore before the file is asked for
+                Assert.Single(Ui.Run(() => Ui.Click(frm, "btnRData_Click"), f =>
+                {
+                    Ui.Field<TextBox>(f, "txtInput").Text = "0";
+                    Ui.Click(f, "btnOK_Click");
+                    return true;
+                }));
+                Assert.Equal(before + 1, Journals());
                 var seen = Ui.Run(() => Ui.Click(frm, "btnRData_Click"), Answer(file));
                 Assert.True(seen.Count == 2, string.Join(" | ", seen));
                 Assert.Equal(before, Journals());
             }
         }
-    
-        [Fact(Skip = "The FTP backup does not reach the local FTP server yet")]
+
+        [Fact]
         public void FtpUploadAll_ThenDownloadAll_RestoresTheDatabase()
         {
             MyInformation.SettingsGeneral.UniqueFtpId = "1";
@@ -110,11 +119,11 @@ namespace Prime.Tests
             }
             Assert.Equal(before, Journals());
         }
-    
+
         private static string Name(int aid) => PrimeDatabase.Scalar<string>($"SELECT Name FROM accounts WHERE AID={aid}");
 
         [Fact]
-        public void StockAndAccountsBackup_ThenRestore_PutsBackTheAccounts()
+        public void PartialBackups_OfAccountsAndImages_ThenRestore_PutThemBack()
         {
             var name = Name(6260001);
             var file = Path.Combine(Dir, "stock_accounts.codetec");
@@ -125,8 +134,18 @@ namespace Prime.Tests
                 Assert.True(File.Exists(file));
                 MyConnection.ExecuteQuery(MyConnection.ConString(), "UPDATE accounts SET Name='Renamed' WHERE AID=6260001");
                 Assert.Equal(2, Ui.Run(() => Ui.Click(frm, "btnRStockAcc_Click"), Answer(file)).Count);
+                Assert.Equal(name, Name(6260001));
+
+                var image = Path.Combine(MyInformation.SettingsGeneral.ImagesPath, "logo.png");
+                var zip = Path.Combine(Dir, "images.zip");
+                Directory.CreateDirectory(MyInformation.SettingsGeneral.ImagesPath);
+                File.WriteAllText(image, "picture");
+                File.Delete(zip);
+                Assert.Single(Ui.Run(() => Ui.Click(frm, "btnBImages_Click"), Answer(zip)));
+                File.Delete(image);
+                Assert.Equal(2, Ui.Run(() => Ui.Click(frm, "btnRImages_Click"), Answer(zip)).Count);
+                Assert.Equal("picture", File.ReadAllText(image));
             }
-            Assert.Equal(name, Name(6260001));
         }
 
         [Fact]
@@ -150,7 +169,7 @@ namespace Prime.Tests
             }
             Assert.Equal(before, Journals());
         }
-    
+
         [Fact]
         public void Wizard_TestsTheConnectionWithTheTypedServerPortAndPassword()
         {
@@ -194,7 +213,7 @@ namespace Prime.Tests
                 MyConnection.ExecuteQuery(MyConnection.ConString(false), $"DROP DATABASE `{other}`");
             }
         }
-    
+
         [Fact]
         public void Alerts_ListAJournalWhoseInvoicesDoNotMatchItsDebits()
         {
@@ -216,7 +235,7 @@ namespace Prime.Tests
                 Assert.Contains(wrong.Cast<Prime.Data.journal>(), j => j.Amount == 75);
             }
         }
-    
+
         private static T Open<T>(T form) where T : Form
         {
             Assert.Empty(Ui.Run(() => { form.Show(); Application.DoEvents(); }));
@@ -229,11 +248,12 @@ namespace Prime.Tests
             using (var frm = Open(new FrmUsers()))
             {
                 Ui.Click(frm, "tlAdd_Click");
-                var added = (Prime.Data.user_login)Ui.Field<BindingSource>(frm, "bindingSource1").Current;
-                added.Username = "cashier";
-                added.Password = "12345";
+                var grid = Ui.Field<DataGridView>(frm, "dataGridView1");
+                var row = Ui.Field<BindingSource>(frm, "bindingSource1").Position;
+                Type(grid, row, "colPassword", "12345");
+                Type(grid, row, "colUsername", "cashier");
                 Assert.Contains("exists", Ui.Run(() => Ui.Click(frm, "tlSave_Click")).Single());
-                added.Password = "777";
+                Type(grid, row, "colPassword", "777");
                 Assert.Empty(Ui.Run(() => Ui.Click(frm, "tlSave_Click")));
             }
             using (var frm = Open(new FrmPrivileges()))
@@ -255,7 +275,7 @@ namespace Prime.Tests
             }
             Assert.Equal("888", PrimeDatabase.Scalar<string>("SELECT Password FROM user_login WHERE Username='cashier'"));
         }
-    
+
         [Fact]
         public void CompanySettingsDefaultsPreferencesAndStyling_AreSavedWhereTheProgramReadsThem()
         {
@@ -288,10 +308,9 @@ namespace Prime.Tests
 
                 using (var frm = Open(new FrmPreferences()))
                 {
-                    var row = (Prime.Data.preference)Ui.Field<BindingSource>(frm, "bindingSource1")[0];
-                    row.Notes = "checked";
+                    Type(Ui.Field<DataGridView>(frm, "dataGridView1"), 0, "colNotes", "checked");
                     Assert.Empty(Ui.Run(() => Ui.Click(frm, "tlSave_Click")));
-                    Assert.Equal("admin", PrimeDatabase.Scalar<string>($"SELECT UpdatedBy FROM preferences WHERE Id={row.Id}"));
+                    Assert.Equal("admin", PrimeDatabase.Scalar<string>("SELECT UpdatedBy FROM preferences WHERE Notes='checked'"));
                 }
 
                 using (var frm = Open(new FrmStyling()))
@@ -312,7 +331,7 @@ namespace Prime.Tests
                 MyDb.LoadStartUpData();
             }
         }
-    
+
         [Fact]
         public void Currencies_NewRateIsSavedAndShownAsAConversion()
         {
@@ -336,8 +355,20 @@ namespace Prime.Tests
                 MyDb.LoadStartUpData();
             }
         }
-    
-        [Fact(Skip = "Not passing yet")]
+
+        /// <summary>Types text into a cell of the grid, through its editor where it is being edited.</summary>
+        private static void Type(DataGridView grid, int row, string column, string text)
+        {
+            var cell = grid.Rows[row].Cells[column];
+            if (grid.IsCurrentCellInEditMode && grid.CurrentCell == cell)
+            {
+                grid.EditingControl.Text = text;
+                grid.NotifyCurrentCellDirty(true);
+            }
+            else cell.Value = text;
+        }
+
+        [Fact]
         public void ReferenceLists_EachAddsARowByItsName()
         {
             var lists = new (Form Form, string Table, string Name)[]
@@ -350,17 +381,172 @@ namespace Prime.Tests
                 using (Open(form))
                 {
                     Ui.Click(form, "tlAdd_Click");
-                    var row = Ui.Field<DataGridView>(form, "dataGridView1").Rows[Ui.Field<BindingSource>(form, "bindingSource1").Position];
-                    row.Cells["colName"].Value = "New " + table;
+                    var row = Ui.Field<BindingSource>(form, "bindingSource1").Position;
+                    Type(Ui.Field<DataGridView>(form, "dataGridView1"), row, "colName", "New " + table);
+                    if (table == "type_acc") Type(Ui.Field<DataGridView>(form, "dataGridView1"), row, "colId", "999");
                     Assert.True(Ui.Run(() => Ui.Click(form, "tlSave_Click")).Count == 0, table);
-                    Assert.Equal(1, PrimeDatabase.Scalar<int>($"SELECT COUNT(*) FROM {table} WHERE {name}='New {table}'"));
+                    Assert.Equal(1, MyConnection.ExecuteQuery(MyConnection.ConString(), $"DELETE FROM {table} WHERE {name}='New {table}'"));
                 }
+            var sales = MyInformation.TypeTranx.First().en;
             using (var frm = Open(new Prime.List.FrmTransactions()))
             {
-                Ui.Field<DataGridView>(frm, "dataGridView1").Rows[0].Cells["colName"].Value = "Sale";
+                Type(Ui.Field<DataGridView>(frm, "dataGridView1"), 0, "colName", "Cash sale");
                 Assert.Empty(Ui.Run(() => Ui.Click(frm, "tlSave_Click")));
             }
-            Assert.Equal("Sale", MyInformation.TypeTranx.First().en);
+            Assert.Equal("Cash sale", MyInformation.TypeTranx.First().en);
+            MyConnection.ExecuteQuery(MyConnection.ConString(), $"UPDATE type_tranx SET en='{sales}' WHERE TranxID=1");
+            MyDb.LoadStartUpData();
+        }
+
+        [Fact]
+        public void Translations_NewCaptionShowsInTheGrids_AndTheLanguageChoiceIsKept()
+        {
+            using (var frm = Open(new FrmTranslations()))
+            {
+                Ui.Click(frm, "tlAdd_Click");
+                var grid = Ui.Field<DataGridView>(frm, "dgvTranslations");
+                var row = Ui.Field<BindingSource>(frm, "bdsTranslations").Position;
+                Type(grid, row, "colEnglish", "Login name");
+                Type(grid, row, "colKey", "colUsername");
+                Assert.Empty(Ui.Run(() => Ui.Click(frm, "tlSave_Click")));
+            }
+            using (var frm = Open(new FrmUsers()))
+                Assert.Equal("Login name", Ui.Field<DataGridView>(frm, "dataGridView1").Columns["colUsername"].HeaderText);
+
+            MyInformation.MenuRoot = new MyClasses.ClsMenuItems { MyMenu = new System.Collections.ArrayList() };
+            try
+            {
+                using (var main = new FrmMain())
+                    Assert.Contains("restart", Ui.Run(() => Ui.Click(main, "mnuLangFrench_Click")).Single());
+                Assert.Equal("fr", Prime.Properties.Settings.Default.CultureUI);
+            }
+            finally
+            {
+                Prime.Properties.Settings.Default.CultureUI = "en";
+                Prime.Properties.Settings.Default.Save();
+                System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
+            }
+        }
+
+        /// <summary>An answer for Ui.Run: Yes to the question, and the maintenance code (day plus month).</summary>
+        private static bool YesAndCode(Form form)
+        {
+            if (!(form is FrmInputDialog)) return Ui.Yes(form);
+            Ui.Field<TextBox>(form, "txtInput").Text = $"{DateTime.Today.Day + DateTime.Today.Month}";
+            Ui.Click(form, "btnOK_Click");
+            return true;
+        }
+
+        private static double Balance(int aid) => PrimeDatabase.Scalar<double>($"SELECT Balance FROM accounts WHERE AID={aid}");
+
+        [Fact]
+        public void Maintenance_DeletesTheJournalsOfADateRangeAndPutsBalancesRight()
+        {
+            MyInformation.IsRegistered = true;
+            var day = new DateTime(2002, 2, 2);
+            using (var db = new DbContext())
+            {
+                var journal = DataLayerTests.Journal(6260001, 5300001, 90);
+                journal.Date = day;
+                db.journals.Add(journal);
+                db.SaveChanges();
+            }
+            MyDb.CheckAccounts(false);
+            var expenses = Balance(6260001);
+            using (var frm = Open(new FrmMaintenance()))
+            {
+                Ui.Field<DateTimePicker>(frm, "dteFrom").Value = Ui.Field<DateTimePicker>(frm, "dteTo").Value = day;
+                Ui.Field<CheckBox>(frm, "chkAll").Checked = true;
+                Assert.Equal(2, Ui.Run(() => Ui.Click(frm, "btnDeleteTransactionsInDateInterval_Click"), YesAndCode).Count);
+                Assert.Equal(Color.Green, Ui.Field<Label>(frm, "lblSplash").BackColor);
+            }
+            Assert.Equal(0, PrimeDatabase.Scalar<int>("SELECT COUNT(*) FROM journals WHERE Date='2002-02-02'"));
+            Assert.Equal(expenses - 90, Balance(6260001));
+        }
+
+        [Fact]
+        public void CheckAccounts_RebuildsBalancesFromThePostings()
+        {
+            AddJournal();
+            MyDb.CheckAccounts(false);
+            var cash = Balance(5300001);
+            var expenses = Balance(6260001);
+            MyConnection.ExecuteQuery(MyConnection.ConString(), "UPDATE accounts SET Debit=1, Credit=2, Balance=-1");
+            MyDb.CheckAccounts(false, 5300001);
+            Assert.Equal(cash, Balance(5300001));
+            Assert.Equal(-1, Balance(6260001));
+            MyDb.CheckAccounts(false);
+            Assert.Equal(expenses, Balance(6260001));
+        }
+
+        [Fact]
+        public void ChangeGroup_MovesAnAccountWithItsPostingsToTheNewType()
+        {
+            using (var db = new DbContext())
+            {
+                db.accounts.Add(new Prime.Data.account { AID = 6260050, TID = 626, CurId = 1, Name = "Moving", Phone = "", Address = "", Email = "", Notes = "", Active = 1, UID = 1 });
+                db.journals.Add(DataLayerTests.Journal(6260050, 5300001, 15));
+                db.SaveChanges();
+            }
+            using (var frm = Open(new Prime.Others.FrmChangeGroup()))
+            {
+                var from = Ui.Field<ComboBox>(frm, "cbxFrom");
+                from.SelectedValue = 626;
+                frm.GetType().GetMethod("LoadAccounts", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { from, EventArgs.Empty });
+                var grid = Ui.Field<DataGridView>(frm, "dataGridView1");
+                grid.ClearSelection();
+                grid.Rows.Cast<DataGridViewRow>().Single(r => ((Prime.Data.account)r.DataBoundItem).AID == 6260050).Selected = true;
+                Ui.Field<ComboBox>(frm, "cbxTo").SelectedValue = 778;
+                Assert.Equal(2, Ui.Run(() => Ui.Click(frm, "btnMove_Click"), Ui.Yes).Count);
+            }
+            var aid = PrimeDatabase.Scalar<int>("SELECT AID FROM accounts WHERE Name='Moving' AND TID=778");
+            Assert.Equal(778, aid / 10000);
+            Assert.Equal(15, PrimeDatabase.Scalar<double>($"SELECT SUM(Debit) FROM saccount WHERE AID={aid}"));
+        }
+
+        [Fact]
+        public void DeveloperPanel_SavesCountersRunsSqlAndInsertsDummyAccounts()
+        {
+            var next = PrimeDatabase.Scalar<int>("SELECT NextAutoNb FROM next");
+            using (var frm = Open(new FrmDeveloper()))
+            {
+                Ui.Field<RichTextBox>(frm, "rtxQuery").Text = "UPDATE settings SET Fax='from the panel'";
+                Assert.Equal(2, Ui.Run(() => Ui.Click(frm, "BtnExecute_Click"), Ui.Yes).Count);
+                Ui.Field<TextBox>(frm, "txtDummyCount").Text = "3";
+                Assert.Empty(Ui.Run(() => frm.GetType().GetMethod("backgroundWorker1_DoWork", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(frm, new object[] { null, new System.ComponentModel.DoWorkEventArgs(null) })));
+                Ui.Field<Syncfusion.Windows.Forms.Tools.IntegerTextBox>(frm, "txtNextAutoNb").IntegerValue = next + 100;
+                Assert.Empty(Ui.Run(() => Ui.Click(frm, "btnOk_Click")));
+            }
+            Assert.Equal("from the panel", PrimeDatabase.Scalar<string>("SELECT Fax FROM settings"));
+            Assert.Equal(3, PrimeDatabase.Scalar<int>("SELECT COUNT(*) FROM accounts WHERE AID > 8000000"));
+            Assert.Equal(next + 100, PrimeDatabase.Scalar<int>("SELECT NextAutoNb FROM next"));
+            MyConnection.ExecuteQuery(MyConnection.ConString(), "DELETE FROM accounts WHERE AID > 8000000");
+        }
+
+        [Fact]
+        public void OpenYear_MakesANewDatabaseThatStartsAtTheClosingBalances()
+        {
+            AddJournal();
+            MyDb.CheckAccounts(false);
+            var newDb = PrimeDatabase.Name + "_year";
+            MyConnection.ExecuteQuery(MyConnection.ConString(false), $"DROP DATABASE IF EXISTS `{newDb}`");
+            try
+            {
+                using (var frm = Open(new FrmOpenYear()))
+                {
+                    Ui.Field<TextBox>(frm, "txtDbName").Text = newDb;
+                    Assert.Equal(2, Ui.Run(() => Ui.Click(frm, "btnOpen_Click"), Ui.Yes).Count);
+                }
+                Assert.Equal(PrimeDatabase.Name, MyConnection.DbName);
+                Assert.Equal(1, PrimeDatabase.Scalar<int>($"SELECT COUNT(*) FROM `{newDb}`.journals WHERE TranxID=27"));
+                Assert.Equal(Balance(6260001), PrimeDatabase.Scalar<double>($"SELECT Balance FROM `{newDb}`.accounts WHERE AID=6260001"));
+                Assert.Equal(Balance(5300001), PrimeDatabase.Scalar<double>($"SELECT Balance FROM `{newDb}`.accounts WHERE AID=5300001"));
+            }
+            finally
+            {
+                MyConnection.ExecuteQuery(MyConnection.ConString(false), $"DROP DATABASE IF EXISTS `{newDb}`");
+            }
         }
     }
 }

@@ -183,7 +183,13 @@ namespace Prime.Tests
             Form pos = null;
             var keypad = Ui.Field<CodeTecControls.Keypad>(login, "keypad1");
             keypad.txtPin.Text = pin;
-            Ui.Run(keypad.btnOK.PerformClick, f => f is FrmPos || f is FrmPosTouch ? Later(pos = f, Ui.Field<Button>(f, "btnLogout").PerformClick) : false);
+            // the touch screen's buttons load on pool threads over its one context: it is left once they are in
+            Ui.Run(keypad.btnOK.PerformClick, f => f is FrmPos || f is FrmPosTouch ? Later(pos = f, () =>
+            {
+                Until(() => f is FrmPos || Ui.Field<System.Collections.IEnumerable>(f, "_listCategories") is var cats && cats != null
+                    && (!cats.Cast<object>().Any() || Ui.Field<object>(f, "_listItems") != null));
+                Ui.Field<Button>(f, "btnLogout").PerformClick();
+            }) : false);
             return pos;
         }
 

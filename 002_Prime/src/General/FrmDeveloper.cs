@@ -202,7 +202,7 @@ namespace Prime.General
                     txt += $@"
 Step {k} of {steps}";
                     MyFunctions.SetControlText(this, rtxQuery, txt);
-                    for (int i = 1; i < records; i++)
+                    for (int i = 1; i <= records; i++)
                     {
                         // lastNumber is shared by all steps, so IDs keep rising across batches
                         // without repeating.

@@ -27,7 +27,7 @@ namespace Prime.General
             this.toolStrip1 = new System.Windows.Forms.ToolStrip { Name = "toolStrip1" };
             this.tlSave = new System.Windows.Forms.ToolStripButton("Save", global::Prime.Properties.Resources.save, this.tlSave_Click) { Name = "tlSave" };
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
-            this.bindingSource1 = new System.Windows.Forms.BindingSource(this.components);
+            this.bindingSource1 = new System.Windows.Forms.BindingSource(this.components) { DataSource = typeof(global::Prime.Data.preference) };
             this.colKey = new System.Windows.Forms.DataGridViewTextBoxColumn { Name = "colKey", DataPropertyName = "Key", HeaderText = "Preference", ReadOnly = true, FillWeight = 150 };
             this.colValue = new System.Windows.Forms.DataGridViewTextBoxColumn { Name = "colValue", DataPropertyName = "Value", HeaderText = "Value" };
             this.colType = new System.Windows.Forms.DataGridViewTextBoxColumn { Name = "colType", DataPropertyName = "Type", HeaderText = "Type", ReadOnly = true, FillWeight = 50 };

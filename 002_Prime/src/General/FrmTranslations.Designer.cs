@@ -47,8 +47,8 @@ namespace Prime.General
             this.tlDelete = new System.Windows.Forms.ToolStripButton("Delete", global::Prime.Properties.Resources.Trash16, this.tlDelete_Click) { Name = "tlDelete" };
             this.tlSave = new System.Windows.Forms.ToolStripButton("Save", global::Prime.Properties.Resources.save, this.tlSave_Click) { Name = "tlSave" };
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.tlAdd, this.tlDelete, this.tlSave });
-            this.bdsTranslations = new System.Windows.Forms.BindingSource(this.components);
-            this.bdsFields = new System.Windows.Forms.BindingSource(this.components);
+            this.bdsTranslations = new System.Windows.Forms.BindingSource(this.components) { DataSource = typeof(global::Prime.Data.translation) };
+            this.bdsFields = new System.Windows.Forms.BindingSource(this.components) { DataSource = typeof(global::Prime.Data.field) };
             this.colKey = new System.Windows.Forms.DataGridViewTextBoxColumn { Name = "colKey", DataPropertyName = "Key", HeaderText = "Key" };
             this.dgvTranslations = NewGrid("dgvTranslations", this.bdsTranslations, this.colKey);
             this.dgvFields = NewGrid("dgvFields", this.bdsFields, new System.Windows.Forms.DataGridViewTextBoxColumn { Name = "colFieldKey", DataPropertyName = "Key", HeaderText = "Key", ReadOnly = true });

@@ -29,7 +29,7 @@ namespace Prime.General
             this.tlDelete = new System.Windows.Forms.ToolStripButton("Delete", global::Prime.Properties.Resources.Trash16, this.tlDelete_Click) { Name = "tlDelete" };
             this.tlSave = new System.Windows.Forms.ToolStripButton("Save", global::Prime.Properties.Resources.save, this.tlSave_Click) { Name = "tlSave" };
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
-            this.bindingSource1 = new System.Windows.Forms.BindingSource(this.components);
+            this.bindingSource1 = new System.Windows.Forms.BindingSource(this.components) { DataSource = typeof(global::Prime.Data.user_login) };
             this.colId = new System.Windows.Forms.DataGridViewTextBoxColumn { Name = "colId", DataPropertyName = "UID", HeaderText = "ID", ReadOnly = true, FillWeight = 30 };
             this.colUsername = new System.Windows.Forms.DataGridViewTextBoxColumn { Name = "colUsername", DataPropertyName = "Username", HeaderText = "User name" };
             this.colPassword = new System.Windows.Forms.DataGridViewTextBoxColumn { Name = "colPassword", DataPropertyName = "Password", HeaderText = "Password" };

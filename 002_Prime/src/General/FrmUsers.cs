@@ -28,7 +28,9 @@ namespace Prime.General
         {
             try
             {
+                // Plain entities, no proxies: the grid reads every row, loaded or added here, as one type.
                 _ctx = new DbContext();
+                _ctx.Configuration.ProxyCreationEnabled = false;
                 _ctx.user_login.Load();
                 bindingSource1.DataSource = _ctx.user_login.Local.ToBindingList();
             }
@@ -41,8 +43,7 @@ namespace Prime.General
         private void tlAdd_Click(object sender, EventArgs e)
         {
             if (!MyFunctions.HavePrivilege(MyPrivileges.P6User.Add)) return;
-            // Create() gives the same proxy type as the loaded rows, which the bound list requires.
-            var user = _ctx.user_login.Create();
+            var user = new user_login();
             user.Username = user.Password = user.Privilege = "";
             user.Active = 1;
             user.DateCreated = DateTime.Now;
