@@ -21,11 +21,12 @@ namespace Prime.Tests
         public static void Watch()
         {
             var seen = new Dictionary<Form, DateTime>();
+            // the progress window belongs to a thread of its own and closes itself
             _watchdog = _watchdog ?? new System.Threading.Timer(_ =>
             {
                 try
                 {
-                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.IsHandleCreated).ToList())
+                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.IsHandleCreated && f.GetType().Name != "FrmProgress").ToList())
                     {
                         if (!seen.ContainsKey(form)) seen[form] = DateTime.Now;
                         else if (DateTime.Now - seen[form] > TimeSpan.FromSeconds(10)) form.BeginInvoke((Action)form.Close);
