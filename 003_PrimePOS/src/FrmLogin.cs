@@ -114,7 +114,7 @@ namespace PrimePOS
                         MyConfigManager.ModifyConfigurationManager();
                     }
                     else
-                        MyConnection.DbName = "prime";
+                        MyConnection.DbName = MyInformation.SettingsGeneral.Database;
                 }
 
                 progress.StartProgress();

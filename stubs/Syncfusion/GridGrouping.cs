@@ -47,7 +47,7 @@ namespace Syncfusion.Windows.Forms.Grid.Grouping
 
     public class GridVisibleColumnDescriptor
     {
-        internal readonly string Name;
+        public string Name { get; }
         public GridVisibleColumnDescriptor(string name) { Name = name; }
     }
 

@@ -152,7 +152,9 @@ namespace Prime.Tests
         public void TransactionsExport_ThenImport_AddsBackTheMissingJournal()
         {
             AddJournal();
+            MyDb.CheckAccounts(false);
             var before = Journals();
+            var expenses = Balance(6260001);
             var file = Path.Combine(Dir, "transactions.db");
             File.Delete(file);
             using (var frm = new FrmBackup())
@@ -168,6 +170,8 @@ namespace Prime.Tests
                 Assert.Contains(seen, s => s.Contains("successfully"));
             }
             Assert.Equal(before, Journals());
+            // the import rebuilds the balances from the lines' per-currency columns
+            Assert.Equal(expenses, Balance(6260001));
         }
 
         [Fact]

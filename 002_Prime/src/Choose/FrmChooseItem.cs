@@ -134,6 +134,9 @@ namespace Prime.Choose
 
                 else if (!_hidden)
                     vStocks = _ctx.view_stock.OrderBy(s => s.Item).Where(s => s.Show_In_Stock == 1).ToList();
+                // Hidden categories ticked: the items of every category.
+                else
+                    vStocks = _ctx.view_stock.OrderBy(s => s.Item).ToList();
 
 
                 if (!string.IsNullOrEmpty(txtSearch.Text))

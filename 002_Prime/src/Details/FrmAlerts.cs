@@ -446,7 +446,7 @@ namespace Prime.Details
             new GridVisibleColumnDescriptor("Price_1"),
             new GridVisibleColumnDescriptor("Price_2"),
             new GridVisibleColumnDescriptor("Price_3"),
-            new GridVisibleColumnDescriptor("Cost"),
+            new GridVisibleColumnDescriptor("Cost1"),
             new GridVisibleColumnDescriptor("Qty")});
             this.gridFalseItems.Text = "gridGroupingControl4";
             this.gridFalseItems.UseRightToLeftCompatibleTextBox = true;

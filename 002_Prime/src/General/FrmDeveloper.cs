@@ -189,7 +189,9 @@ namespace Prime.General
                 // done in long so it cannot overflow int. Example: 2500 records in portions of
                 // 1000 gives 3 steps; the defaults of 500 and 1000 give 1 step.
                 long steps = (records + (long) portions - 1) / portions;
-                // From here on, records is the size of one step, at most one portion.
+                // From here on, records is the size of one step, at most one portion; the last
+                // step takes only what is left of total, e.g. 5 in portions of 2 gives 2, 2 and 1.
+                var total = records;
                 records = records < portions ? records : portions;
 
                 // txt builds up the whole log, because each call replaces the text box contents
@@ -202,7 +204,7 @@ namespace Prime.General
                     txt += $@"
 Step {k} of {steps}";
                     MyFunctions.SetControlText(this, rtxQuery, txt);
-                    for (int i = 1; i <= records; i++)
+                    for (int i = 1; i <= records && (k - 1L) * records + i <= total; i++)
                     {
                         // lastNumber is shared by all steps, so IDs keep rising across batches
                         // without repeating.

@@ -40,7 +40,7 @@ namespace Prime.General
                 var names = (_grid.DataSource as ITypedList)?.GetItemProperties(null).Cast<PropertyDescriptor>().Select(p => p.Name).ToList() ?? new List<string>();
                 names.AddRange(_grid.TableDescriptor.Columns.Select(c => c.MappingName));
                 foreach (var name in names.Where(n => !string.IsNullOrEmpty(n)).Distinct(StringComparer.OrdinalIgnoreCase))
-                    clbColumns.Items.Add(new KeyValuePair<string, string>(name, _grid.TableDescriptor.Columns[name]?.HeaderText ?? name), !hidden.Contains(name));
+                    clbColumns.Items.Add(new KeyValuePair<string, string>(name, _grid.TableDescriptor.Columns[name]?.HeaderText ?? name), !hidden.Contains(name) && Shown(name));
                 chkAutoFill.Checked = _settings.AutoFill;
                 chkExcelFilter.Checked = _settings.GridExcelFilter;
             }
@@ -49,6 +49,10 @@ namespace Prime.General
                 MyInformation.Msg.ShowErrorMessageWithLog(ex, true);
             }
         }
+
+        // An empty VisibleColumns shows every column.
+        private bool Shown(string name) => _grid.TableDescriptor.VisibleColumns.Count == 0
+            || _grid.TableDescriptor.VisibleColumns.Any(v => string.Equals(v.Name, name, StringComparison.OrdinalIgnoreCase));
 
         private void btnOk_Click(object sender, EventArgs e)
         {
@@ -61,8 +65,9 @@ namespace Prime.General
                 _settings.AutoFill = chkAutoFill.Checked;
                 _settings.GridExcelFilter = chkExcelFilter.Checked;
                 MyFunctions.GridWriteXml(_settings, _file);
-                // HideShowColumns only removes columns, so the ones shown again are put back here.
-                foreach (var name in shown.Where(oldHidden.Contains))
+                // HideShowColumns only removes columns, so the ones shown again (hidden by the file or
+                // by the form) are put back here.
+                foreach (var name in shown.Where(n => oldHidden.Contains(n) || !Shown(n)))
                     _grid.TableDescriptor.VisibleColumns.Add(new GridVisibleColumnDescriptor(name));
                 DialogResult = DialogResult.OK;
             }

@@ -136,7 +136,7 @@ namespace Prime.General
                 }
 
                 // Without multi-data, or with no name set yet, "retail_shop" is used if it exists,
-                // otherwise "prime".
+                // otherwise MyGeneral.Database ("prime" by default).
                 if (!SettingsOptions.AllowMultiData || string.IsNullOrEmpty(MyConnection.DbName))
                 {
                     if (MyPatches.DbExists("retail_shop"))
@@ -146,7 +146,7 @@ namespace Prime.General
                         MyConfigManager.ModifyConfigurationManager();
                     }
                     else
-                        MyConnection.DbName = "prime";
+                        MyConnection.DbName = SettingsGeneral.Database;
                 }
 
                 // With multi-data on, the database is chosen in a modal dialog before the worker

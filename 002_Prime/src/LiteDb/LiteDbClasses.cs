@@ -119,6 +119,10 @@ namespace Prime.LiteDb
                                 ID = s.ID,
                                 Credit = s.Credit,
                                 Debit = s.Debit,
+                                // the per-currency columns, which CheckAccounts sums after the import
+                                Debit1 = s.Debit1, Credit1 = s.Credit1, Debit2 = s.Debit2, Credit2 = s.Credit2,
+                                DebitCurrency = s.DebitCurrency, CreditCurrency = s.CreditCurrency,
+                                CurrRate2 = s.CurrRate2, CurrRate3 = s.CurrRate3, DueDate = s.DueDate,
                                 Notes = string.IsNullOrEmpty(s.Notes) ? "" : s.Notes,
                                 Ref = s.Ref,
                                 AutoNb = s.AutoNb,
@@ -350,6 +354,9 @@ namespace Prime.LiteDb
                                     ID = s.ID,
                                     Credit = s.Credit,
                                     Debit = s.Debit,
+                                    Debit1 = s.Debit1, Credit1 = s.Credit1, Debit2 = s.Debit2, Credit2 = s.Credit2,
+                                    DebitCurrency = s.DebitCurrency, CreditCurrency = s.CreditCurrency,
+                                    CurrRate2 = s.CurrRate2, CurrRate3 = s.CurrRate3, DueDate = s.DueDate,
                                     Notes = s.Notes ?? "",
                                     Ref = s.Ref,
                                     AutoNb = s.AutoNb ?? "",
@@ -597,10 +604,19 @@ namespace Prime.LiteDb
             public int AID { get; set; }
             public double Debit { get; set; }
             public double Credit { get; set; }
+            public double Debit1 { get; set; }
+            public double Credit1 { get; set; }
+            public double Debit2 { get; set; }
+            public double Credit2 { get; set; }
+            public double DebitCurrency { get; set; }
+            public double CreditCurrency { get; set; }
             public string Notes { get; set; }
             public DateTime Date { get; set; }
+            public DateTime DueDate { get; set; }
             public int CurrID { get; set; }
             public double CurrRate { get; set; }
+            public double CurrRate2 { get; set; }
+            public double CurrRate3 { get; set; }
             public int DeptID { get; set; }
             public string AutoNb { get; set; }
             public Journal Journals { get; set; }

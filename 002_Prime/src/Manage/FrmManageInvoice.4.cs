@@ -476,8 +476,9 @@ namespace Prime.Manage
                                     // Before the old item rows are deleted, their effect on stock
                                     // is undone. CrQty adds back and DrQty takes away. This has to
                                     // run before the RemoveRange below and use _items from the
-                                    // last save. Transfers (11) are not reversed here.
-                                    s.stock.Qty += s.CrQty - s.DrQty;
+                                    // last save. Transfers (11) are not reversed here, nor
+                                    // order rows (12, 13), which never moved stock.
+                                    if (s.TranxID != 12 && s.TranxID != 13) s.stock.Qty += s.CrQty - s.DrQty;
                                 });
                             }
 

@@ -632,7 +632,8 @@ namespace Prime.Manage
                 e.ColumnIndex != colCreditLC.Index && e.ColumnIndex != colDebit2.Index && e.ColumnIndex != colCredit2.Index
                 && e.ColumnIndex != colRate1.Index) || e.ColumnIndex == colRate2.Index)
             {
-                var row = dataGridView1.SelectedCells[0].OwningRow;
+                // The row of the cell being left: Mono has already cleared the selection here.
+                var row = dataGridView1.Rows[e.RowIndex];
                 var debit = (row.Cells[colDebit.Index].Value ?? 0).GetDoubleNumber();
                 var credit = (row.Cells[colCredit.Index].Value ?? 0).GetDoubleNumber();
                 var debitLC = (row.Cells[colDebitLC.Index].Value ?? 0).GetDoubleNumber();

@@ -102,7 +102,8 @@ namespace Prime.Others
                             account = db.accounts.Add(new account
                             {
                                 AID = aid, TID = tid, Name = "", Phone = "", Address = "", Email = "", Notes = "",
-                                Active = 1, CurId = 1, Dept_ID = -1, Contact_ID = -1
+                                Active = 1, CurId = 1, Dept_ID = -1, Contact_ID = -1,
+                                Category_ID = MyTypes.TypesDefaults.Categories, Job_ID = MyTypes.TypesDefaults.Job
                             });
                         }
                         // Empty cells leave the stored values as they are.
