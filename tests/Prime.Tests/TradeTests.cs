@@ -168,6 +168,8 @@ namespace Prime.Tests
                 form = Invoice(type, supplier, 6010001);
                 Line(form, item, 1, 2);
                 Save(form);
+                // saved again, an order still leaves stock as it was
+                if (type == 13) Save(form);
                 form.Close();
             }
             Assert.Equal(13, Qty(item));
