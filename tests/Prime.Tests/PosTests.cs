@@ -170,12 +170,12 @@ namespace Prime.Tests
             return string.Concat(Regex.Matches(ps, @"\[(.*)\]\s*TJ").Cast<Match>().Select(m => Regex.Replace(m.Groups[1].Value, @"\)-?\d*\(", "").Trim('(', ')')));
         }
 
-        /// <summary>Starts the PIN login as Program.Main does; the progress window closes on its own.</summary>
+        /// <summary>Starts the PIN login as Program.Main does.</summary>
         private static List<string> Start(FrmLogin login) => Ui.Run(() =>
         {
             login.Show();
             Application.DoEvents();
-        }, f => f.GetType().Name == "FrmProgress");
+        });
 
         /// <summary>Enters the PIN; returns the POS screen it opened, logged out of at once.</summary>
         private static Form Pin(FrmLogin login, string pin)

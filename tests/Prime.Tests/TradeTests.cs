@@ -77,15 +77,9 @@ namespace Prime.Tests
             if (discount != null) row.Cells["colDiscountPerc"].Value = discount;
         }
 
-        /// <summary>
-        /// The progress window runs on a thread of its own and closes itself; closing it from here
-        /// corrupts Mono's window state, so the answers leave it alone.
-        /// </summary>
-        private static bool Progress(Form form) => form.GetType().Name == "FrmProgress";
-
         private List<string> Save(Form form, string handler = "btnSave_Click")
         {
-            var seen = Ui.Run(() => Ui.Click(form, handler), Progress);
+            var seen = Ui.Run(() => Ui.Click(form, handler));
             seen.ForEach(_out.WriteLine);
             return seen;
         }
@@ -346,7 +340,6 @@ namespace Prime.Tests
             Assert.Equal("6", Lines(form, opening));
             Ui.Run(() => Ui.Click(form, "tlOpeningFromOld_Click"), choose =>
             {
-                if (Progress(choose)) return true;
                 if (!(choose is General.FrmChooseDb)) return false;
                 Ui.Field<ComboBox>(choose, "cbxDatabases").Text = PrimeDatabase.Name;
                 Ui.Click(choose, "btnOK_Click");
@@ -364,7 +357,6 @@ namespace Prime.Tests
         /// <summary>Answers the file dialog of an import with the file: types its name and opens it.</summary>
         private static Func<Form, bool> OpenFile(string path) => form =>
         {
-            if (Progress(form)) return true;
             var name = All(form).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
             var open = All(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Open");
             if (name == null || open == null) return false;

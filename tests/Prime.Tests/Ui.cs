@@ -21,12 +21,11 @@ namespace Prime.Tests
         public static void Watch()
         {
             var seen = new Dictionary<Form, DateTime>();
-            // the progress window belongs to a thread of its own and closes itself
             _watchdog = _watchdog ?? new System.Threading.Timer(_ =>
             {
                 try
                 {
-                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.IsHandleCreated && f.GetType().Name != "FrmProgress").ToList())
+                    foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.IsHandleCreated && !Progress(f)).ToList())
                     {
                         if (!seen.ContainsKey(form)) seen[form] = DateTime.Now;
                         else if (DateTime.Now - seen[form] > TimeSpan.FromSeconds(10)) form.BeginInvoke((Action)form.Close);
@@ -40,6 +39,12 @@ namespace Prime.Tests
         }
 
         /// <summary>
+        /// The progress window runs on a thread of its own and closes itself; closing it from here
+        /// corrupts Mono's window state, so neither Run nor the watchdog touches it.
+        /// </summary>
+        private static bool Progress(Form form) => form.GetType().Name == "FrmProgress";
+
+        /// <summary>
         /// Runs action; every modal window it opens is handed to answer (default: closed) and its text
         /// and message are returned in order.
         /// </summary>
@@ -50,7 +55,7 @@ namespace Prime.Tests
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !before.Contains(f)).ToList())
+                foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !before.Contains(f) && !Progress(f)).ToList())
                 {
                     before.Add(form);
                     // Mono's message box draws its text itself and keeps it in msgbox_text
