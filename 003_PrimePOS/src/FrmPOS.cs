@@ -84,7 +84,8 @@ namespace PrimePOS
         /// Adds a grid line for a stock item. When GroupQtyByItem is on and the barcode is already
         /// in the grid, it adds qty to that row instead. isPlu marks a scale-label sale, and
         /// fromItems marks a pick from the item list or name search. A nonzero price replaces the
-        /// price-type price, and zero costs fall back to the stock item's costs.
+        /// price-type price, except on a scale label, whose amount buys price / item price of the item,
+        /// and zero costs fall back to the stock item's costs.
         /// </summary>
         private void AddItem(bool isPlu, bool fromItems, stock item, string barcode, double pack, double price,
             double cost1, double cost2, double qty = 1)
@@ -92,7 +93,7 @@ namespace PrimePOS
             try
             {
                 var itemPrice = ClsTypePrice.GetPriceTypeValue(MyInformation.Options.PIDPos, item);
-                if (Math.Abs(price) > 0) itemPrice = price;
+                if (Math.Abs(price) > 0 && !isPlu) itemPrice = price;
                 // A price of zero or less, or a quantity above stock, is refused unless the
                 // matching POS setting allows it. Either way focus goes back to the barcode box.
                 if (itemPrice <= 0 && !MyInformation.SettingsPos.AllowPosZeroPrice)

@@ -296,6 +296,25 @@ namespace Prime.Tests
         }
 
         [Fact]
+        public void ScaleLabel_SellsTheWeightItsAmountBuysAtTheItemPrice()
+        {
+            var a = Item(10, 10000);
+            using (var db = new DbContext())
+            {
+                db.stocks.First(s => s.Item == a).Code = "12345";
+                db.SaveChanges();
+            }
+            using (var pos = Open(new FrmPos()))
+            {
+                Assert.Empty(Scan(pos, "2012345050000"));
+                var row = Grid(pos).Rows.Cast<DataGridViewRow>().Single();
+                Assert.Equal((0.5, 10000.0), (row.Cells["colMyQty"].Value.GetDoubleNumber(), row.Cells["colUnit_Price"].Value.GetDoubleNumber()));
+                Assert.Empty(Pay(pos, NoPrint));
+            }
+            Assert.Equal(9.5, Qty(a));
+        }
+
+        [Fact]
         public void Receipt_IsPrintedOnTheReceiptPrinter_AsIsTheDrawerJob()
         {
             var a = Item(10, 5);
