@@ -21,11 +21,14 @@ namespace Syncfusion.Windows.Forms.Tools
         void ISupportInitialize.EndInit() { }
     }
 
-    /// Shared plumbing of the number boxes: the value lives in Text, parsed on read and formatted on write.
+    /// Shared plumbing of the number boxes: the value lives in Text, parsed on read and formatted on write; a value
+    /// given in code is kept as given while Text still shows it.
     public class NumberTextBox : TextBoxExt
     {
         protected readonly NumberFormatInfo Nfi = (NumberFormatInfo)NumberFormatInfo.CurrentInfo.Clone();
         protected decimal? Min;
+        decimal kept;
+        string keptText;
         public Color BackGroundColor { get; set; }
         public bool EnableTouchMode { get; set; }
         public string NullString { get; set; }
@@ -35,8 +38,8 @@ namespace Syncfusion.Windows.Forms.Tools
 
         protected decimal Number
         {
-            get => Parse(Text, Nfi, out var d) ? d : 0m;
-            set => Text = Show(value);
+            get => Text == keptText ? kept : Parse(Text, Nfi, out var d) ? d : 0m;
+            set => Text = keptText = Show(kept = value);
         }
 
         protected static decimal D(double v) => double.IsNaN(v) || Math.Abs(v) > 7.9e28 ? 0m : (decimal)v;
@@ -64,7 +67,7 @@ namespace Syncfusion.Windows.Forms.Tools
 
         protected override void OnLeave(EventArgs e)
         {
-            if (Parse(Text, Nfi, out var d)) Number = Min.HasValue && d < Min.Value ? Min.Value : d;
+            if (Parse(Text, Nfi, out _) && Number is var d) Number = Min.HasValue && d < Min.Value ? Min.Value : d;
             base.OnLeave(e);
         }
     }

@@ -315,6 +315,33 @@ namespace Prime.Tests
         }
 
         [Fact]
+        public void Payment_ADiscountAmount_IsSavedAsGiven()
+        {
+            var a = Item(10, 7000);
+            var myRef = NextRef();
+            using (var pos = Open(new FrmPos()))
+            {
+                Scan(pos, a);
+                Pay(pos, p =>
+                {
+                    NoPrint(p);
+                    Ui.Click(p, "btnDiscountAmount_Click");
+                }, f => f is FrmCalculator c && Later(c, () =>
+                {
+                    Key(c, "5");
+                    Key(c, "0");
+                    Key(c, "0");
+                    Key(c, "OK");
+                }));
+            }
+            using (var db = new DbContext())
+            {
+                var inv = Sale(db, myRef);
+                Assert.Equal((7000.0, 500.0, 6500.0), (inv.Gross, inv.Discount, inv.Total));
+            }
+        }
+
+        [Fact]
         public void Receipt_IsPrintedOnTheReceiptPrinter_AsIsTheDrawerJob()
         {
             var a = Item(10, 5);
