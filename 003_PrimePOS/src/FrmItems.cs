@@ -117,9 +117,9 @@ namespace PrimePOS
                     SalePrice = e.PriceValue
                 });
 
-                // This closes the picker. The price dialog closes itself after this handler
-                // returns.
-                Close();
+                // This closes the picker once the price dialog, which closes itself after this handler
+                // returns, is gone: Mono ignores Close() on the picker while that dialog is up.
+                DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
             {

@@ -253,6 +253,7 @@ namespace Prime.Tests
             var cat = Category();
             var item = Item(10, 5, 4, category: cat);
             MyInformation.Options.AllowMultiPrice = 1;
+            bool closing = false, closedOnAdd = false;
             using (var pos = Open(new FrmPos()))
             {
                 Ui.Run(() => Ui.Click(pos, "btnItems_Click"), f => f is FrmItems items
@@ -261,13 +262,14 @@ namespace Prime.Tests
                         Until(() => Ui.Field<object>(items, "_listItems") != null);
                         Buttons(items, "flwCategories").Single(b => b.Name == cat.ToString()).PerformClick();
                         Until(() => Buttons(items, "flwItems").Any(b => ((stock)b.Tag).Item == item));
+                        items.FormClosing += (s, e) => closing = true;
                         Buttons(items, "flwItems").Single().PerformClick();
-                        // Mono keeps the picker open when it is closed from under the price dialog
-                        Ui.Click(items, "btnCancel_Click");
+                        closedOnAdd = closing;
                     })
                     : f is FrmItemPrices prices && Later(prices, Ui.Field<Button>(prices, "btnPrice2").PerformClick));
                 var row = Grid(pos).Rows.Cast<DataGridViewRow>().Single();
                 Assert.Equal((item, 4.0), ((string)row.Cells["colItem"].Value, row.Cells["colUnit_Price"].Value.GetDoubleNumber()));
+                Assert.True(closedOnAdd);
             }
         }
 
