@@ -1040,9 +1040,10 @@ namespace PrimePOS
 			try
 			{
 				if (dataGridView1.RowCount == 0) return;
-				int rowIndex = dataGridView1.SelectedCells[0].OwningRow.Index;
+				int rowIndex = dataGridView1.CurrentRow.Index;
 				if (rowIndex == dataGridView1.RowCount - 1) return;
-				dataGridView1.Rows[++rowIndex].Selected = true;
+				dataGridView1.CurrentCell = dataGridView1.Rows[++rowIndex].Cells[dataGridView1.CurrentCell.ColumnIndex];
+				dataGridView1.Rows[rowIndex].Selected = true;
 			}
 			catch (Exception ex)
 			{
@@ -1055,7 +1056,7 @@ namespace PrimePOS
 			try
 			{
 				if (dataGridView1.RowCount == 0) return;
-				DataGridViewRow row = dataGridView1.SelectedCells[0].OwningRow;
+				DataGridViewRow row = dataGridView1.CurrentRow;
 				int qty = CodeTecNumbers.GetIntegerNumber(row.Cells[colMyQty.Index].Value);
 				// Quantity never goes below 1 through this button; use remove to drop a row.
 				if (qty < 2) return;
@@ -1074,7 +1075,7 @@ namespace PrimePOS
 			try
 			{
 				if (dataGridView1.RowCount == 0) return;
-				DataGridViewRow row = dataGridView1.SelectedCells[0].OwningRow;
+				DataGridViewRow row = dataGridView1.CurrentRow;
 				double qty = CodeTecNumbers.GetDoubleNumber(row.Cells[colMyQty.Index].Value);
 				var btn = (Button)sender;
 				double inc;
@@ -1137,9 +1138,10 @@ namespace PrimePOS
 			try
 			{
 				if (dataGridView1.RowCount == 0) return;
-				int rowIndex = dataGridView1.SelectedCells[0].OwningRow.Index;
+				int rowIndex = dataGridView1.CurrentRow.Index;
 				if (rowIndex == 0) return;
-				dataGridView1.Rows[--rowIndex].Selected = true;
+				dataGridView1.CurrentCell = dataGridView1.Rows[--rowIndex].Cells[dataGridView1.CurrentCell.ColumnIndex];
+				dataGridView1.Rows[rowIndex].Selected = true;
 			}
 			catch (Exception ex)
 			{

@@ -479,5 +479,27 @@ namespace Prime.Tests
             }
             Assert.Equal((9.0, 9.0, myRef + 1), (Qty(a), Qty(b), NextRef()));
         }
+
+        [Fact]
+        public void TouchPlusAndMinus_ChangeTheRowMovedToByDownAndUp()
+        {
+            var a = Item(10, 6);
+            var b = Item(10, 7);
+            using (var touch = Open(new FrmPosTouch()))
+            {
+                Until(() => Ui.Field<object>(touch, "_listItems") != null);
+                Assert.Empty(Ui.Run(() =>
+                {
+                    foreach (var code in new[] { a, b, a })
+                    {
+                        Ui.Field<TextBox>(touch, "txtItem").Text = code;
+                        Ui.Click(touch, "btnSearch_Click");
+                    }
+                    foreach (var button in new[] { "btnDown", "btnPlus", "btnPlus", "btnMinus", "btnUp", "btnPlus" })
+                        Ui.Field<Button>(touch, button).PerformClick();
+                }));
+                Assert.Equal(new[] { 2.0, 2.0, 1.0 }, Grid(touch).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colMyQty"].Value.GetDoubleNumber()));
+            }
+        }
     }
 }
