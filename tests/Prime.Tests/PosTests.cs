@@ -253,6 +253,7 @@ namespace Prime.Tests
             var cat = Category();
             var item = Item(10, 5, 4, category: cat);
             MyInformation.Options.AllowMultiPrice = 1;
+            bool closing = false, closedOnAdd = false;
             using (var pos = Open(new FrmPos()))
             {
                 Ui.Run(() => Ui.Click(pos, "btnItems_Click"), f => f is FrmItems items
@@ -261,13 +262,14 @@ namespace Prime.Tests
                         Until(() => Ui.Field<object>(items, "_listItems") != null);
                         Buttons(items, "flwCategories").Single(b => b.Name == cat.ToString()).PerformClick();
                         Until(() => Buttons(items, "flwItems").Any(b => ((stock)b.Tag).Item == item));
+                        items.FormClosing += (s, e) => closing = true;
                         Buttons(items, "flwItems").Single().PerformClick();
-                        // Mono keeps the picker open when it is closed from under the price dialog
-                        Ui.Click(items, "btnCancel_Click");
+                        closedOnAdd = closing;
                     })
                     : f is FrmItemPrices prices && Later(prices, Ui.Field<Button>(prices, "btnPrice2").PerformClick));
                 var row = Grid(pos).Rows.Cast<DataGridViewRow>().Single();
                 Assert.Equal((item, 4.0), ((string)row.Cells["colItem"].Value, row.Cells["colUnit_Price"].Value.GetDoubleNumber()));
+                Assert.True(closedOnAdd);
             }
         }
 
@@ -293,6 +295,52 @@ namespace Prime.Tests
                     inv.journal.saccounts.OrderBy(s => s.AID).Select(s => (s.AID, Math.Round(s.Debit, 3), Math.Round(s.Credit, 3))));
             }
             Assert.Equal((9.0, 8.0, myRef + 1), (Qty(a), Qty(b), NextRef()));
+        }
+
+        [Fact]
+        public void ScaleLabel_SellsTheWeightItsAmountBuysAtTheItemPrice()
+        {
+            var a = Item(10, 10000);
+            using (var db = new DbContext())
+            {
+                db.stocks.First(s => s.Item == a).Code = "12345";
+                db.SaveChanges();
+            }
+            using (var pos = Open(new FrmPos()))
+            {
+                Assert.Empty(Scan(pos, "2012345050000"));
+                var row = Grid(pos).Rows.Cast<DataGridViewRow>().Single();
+                Assert.Equal((0.5, 10000.0), (row.Cells["colMyQty"].Value.GetDoubleNumber(), row.Cells["colUnit_Price"].Value.GetDoubleNumber()));
+                Assert.Empty(Pay(pos, NoPrint));
+            }
+            Assert.Equal(9.5, Qty(a));
+        }
+
+        [Fact]
+        public void Payment_ADiscountAmount_IsSavedAsGiven()
+        {
+            var a = Item(10, 7000);
+            var myRef = NextRef();
+            using (var pos = Open(new FrmPos()))
+            {
+                Scan(pos, a);
+                Pay(pos, p =>
+                {
+                    NoPrint(p);
+                    Ui.Click(p, "btnDiscountAmount_Click");
+                }, f => f is FrmCalculator c && Later(c, () =>
+                {
+                    Key(c, "5");
+                    Key(c, "0");
+                    Key(c, "0");
+                    Key(c, "OK");
+                }));
+            }
+            using (var db = new DbContext())
+            {
+                var inv = Sale(db, myRef);
+                Assert.Equal((7000.0, 500.0, 6500.0), (inv.Gross, inv.Discount, inv.Total));
+            }
         }
 
         [Fact]
@@ -430,6 +478,28 @@ namespace Prime.Tests
                 Assert.Equal(new[] { (5300001, 9.0, 0.0), (7010001, 0.0, 9.0) }, inv.journal.saccounts.OrderBy(s => s.AID).Select(s => (s.AID, s.Debit, s.Credit)));
             }
             Assert.Equal((9.0, 9.0, myRef + 1), (Qty(a), Qty(b), NextRef()));
+        }
+
+        [Fact]
+        public void TouchPlusAndMinus_ChangeTheRowMovedToByDownAndUp()
+        {
+            var a = Item(10, 6);
+            var b = Item(10, 7);
+            using (var touch = Open(new FrmPosTouch()))
+            {
+                Until(() => Ui.Field<object>(touch, "_listItems") != null);
+                Assert.Empty(Ui.Run(() =>
+                {
+                    foreach (var code in new[] { a, b, a })
+                    {
+                        Ui.Field<TextBox>(touch, "txtItem").Text = code;
+                        Ui.Click(touch, "btnSearch_Click");
+                    }
+                    foreach (var button in new[] { "btnDown", "btnPlus", "btnPlus", "btnMinus", "btnUp", "btnPlus" })
+                        Ui.Field<Button>(touch, button).PerformClick();
+                }));
+                Assert.Equal(new[] { 2.0, 2.0, 1.0 }, Grid(touch).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colMyQty"].Value.GetDoubleNumber()));
+            }
         }
     }
 }
