@@ -148,30 +148,64 @@ namespace Prime.Tests
             }
         }
 
+        /// <summary>The rows the query gives as text, without the keys another installation gives anew.</summary>
+        private static string Rows(string sql)
+        {
+            var table = new System.Data.DataTable();
+            using (var adapter = new MySql.Data.MySqlClient.MySqlDataAdapter(sql, MyConnection.ConString())) adapter.Fill(table);
+            var columns = table.Columns.Cast<System.Data.DataColumn>().Where(c => c.ColumnName != "ID" && c.ColumnName != "InvID" && c.ColumnName != "JID").ToList();
+            return string.Join("\n", table.Rows.Cast<System.Data.DataRow>().Select(r => string.Join(",", columns.Select(c => $"{c.ColumnName}={r[c]}"))));
+        }
+
         [Fact]
-        public void TransactionsExport_ThenImport_AddsBackTheMissingJournal()
+        public void TransactionsExport_ThenImport_AddsBackTheMissingJournalAndInvoice()
         {
             AddJournal();
+            var jid = PrimeDatabase.Scalar<int>("SELECT MAX(JID) FROM journals");
+            // a sales invoice of two items, one with VAT, as the invoice form saves it
+            var a = TradeTests.Item(10, 5, 8);
+            var b = TradeTests.Item(10, 50, 110, vat: 10);
+            var customer = TradeTests.Account(411);
+            using (var invoice = TradeTests.Invoice(1, customer, 7010001))
+            {
+                TradeTests.Line(invoice, a, 3);
+                TradeTests.Line(invoice, b, 2);
+                Assert.Contains("successfully", Ui.Run(() => Ui.Click(invoice, "btnSave_Click")).Single());
+            }
             MyDb.CheckAccounts(false);
+            MyDb.CheckStock(false);
             var before = Journals();
             var expenses = Balance(6260001);
+            var balance = Balance(customer);
+            var stock = Rows($"SELECT Item, Qty FROM stock WHERE Item IN ('{a}','{b}')");
+            var invoices = Rows($"SELECT * FROM journals JOIN invoices USING (JID) WHERE invoices.AID={customer}");
+            var lines = Rows($"SELECT * FROM items WHERE Item IN ('{a}','{b}') ORDER BY Item");
             var file = Path.Combine(Dir, "transactions.db");
             File.Delete(file);
             using (var frm = new FrmBackup())
             {
                 var seen = Ui.Run(() => Ui.Click(frm, "btnBTransactions_Click"), Answer(file));
                 Assert.Contains(seen, s => s.Contains("successfully"));
-                var jid = PrimeDatabase.Scalar<int>("SELECT MAX(JID) FROM journals");
-                MyConnection.ExecuteQuery(MyConnection.ConString(), $"DELETE FROM saccount WHERE JID={jid}; DELETE FROM journals WHERE JID={jid}");
-                Assert.Equal(before - 1, Journals());
+                MyConnection.ExecuteQuery(MyConnection.ConString(), $"DELETE FROM items WHERE InvID IN (SELECT InvID FROM invoices WHERE JID>{jid}); DELETE FROM invoices WHERE JID>{jid}; " +
+                    $"DELETE FROM saccount WHERE JID>={jid}; DELETE FROM journals WHERE JID>={jid}");
+                Assert.Equal(before - 2, Journals());
                 // as on another installation: the master-data backup comes out of the file
                 File.Delete(MyInformation.SettingsGeneral.BackupPath + "stock_accounts.codetec");
+                seen = Ui.Run(() => Ui.Click(frm, "btnRTransactions_Click"), Answer(file));
+                Assert.True(seen.Any(s => s.Contains("successfully")), string.Join(" | ", seen));
+                Assert.Equal(before, Journals());
+                Assert.Equal(invoices, Rows($"SELECT * FROM journals JOIN invoices USING (JID) WHERE invoices.AID={customer}"));
+                Assert.Equal(lines, Rows($"SELECT * FROM items WHERE Item IN ('{a}','{b}') ORDER BY Item"));
+                // the second import of the same file adds nothing
                 seen = Ui.Run(() => Ui.Click(frm, "btnRTransactions_Click"), Answer(file));
                 Assert.Contains(seen, s => s.Contains("successfully"));
             }
             Assert.Equal(before, Journals());
-            // the import rebuilds the balances from the lines' per-currency columns
+            Assert.Equal(lines, Rows($"SELECT * FROM items WHERE Item IN ('{a}','{b}') ORDER BY Item"));
+            // the import rebuilds the balances and the stock from the lines
             Assert.Equal(expenses, Balance(6260001));
+            Assert.Equal(balance, Balance(customer));
+            Assert.Equal(stock, Rows($"SELECT Item, Qty FROM stock WHERE Item IN ('{a}','{b}')"));
         }
 
         [Fact]

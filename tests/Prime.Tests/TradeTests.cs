@@ -62,12 +62,12 @@ namespace Prime.Tests
             return form;
         }
 
-        private static FrmManageInvoice Invoice(int tranxId, int aid, int aAid) => Open(new FrmManageInvoice(MyTypes.State.Insert, tranxId, aid, aAid));
+        internal static FrmManageInvoice Invoice(int tranxId, int aid, int aAid) => Open(new FrmManageInvoice(MyTypes.State.Insert, tranxId, aid, aAid));
 
         private static DataGridView Grid(Form form) => Ui.Field<DataGridView>(form, "dataGridView1");
 
         /// <summary>Finds the item by code as the Find box does, then types quantity, price, discount.</summary>
-        private static void Line(FrmManageInvoice form, string item, double qty, double? price = null, double? discount = null)
+        internal static void Line(FrmManageInvoice form, string item, double qty, double? price = null, double? discount = null)
         {
             Ui.Field<ToolStripTextBox>(form, "bdgItem").Text = item;
             Ui.Run(() => Ui.Click(form, "bdgFind_Click"));

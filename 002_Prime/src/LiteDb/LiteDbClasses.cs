@@ -103,7 +103,9 @@ namespace Prime.LiteDb
                             TranxID = j.TranxID,
                             UID = j.UID,
                             AutoNb = j.AutoNb,
-                            Ref = j.Ref
+                            Ref = j.Ref,
+                            // the other columns of journals, so the journal comes back as saved
+                            AutoRef = j.AutoRef, IsTVA = j.IsTVA, DueDate = j.DueDate, CurrRate2 = j.CurrRate2, CurrRate3 = j.CurrRate3
                         };
 
                         j.saccounts.ToList().ForEach(s =>
@@ -193,7 +195,10 @@ namespace Prime.LiteDb
                                 Total = i.Total,
                                 TranxID = i.TranxID,
                                 UID = i.UID,
-                                Warehouse_ID = i.Warehouse_ID
+                                Warehouse_ID = i.Warehouse_ID,
+                                // the other columns of invoices, so the invoice comes back as saved
+                                IsTVA = i.IsTVA, DueDate = i.DueDate, CurrRate2 = i.CurrRate2, Vat = i.Vat, Contact_ID = i.Contact_ID,
+                                Vat_ID = i.Vat_ID, Category_ID = i.Category_ID, Job_ID = i.Job_ID
                             };
 
                             i.items.ToList().ForEach(d =>
@@ -219,7 +224,10 @@ namespace Prime.LiteDb
                                     Qty = d.Qty,
                                     Ref = d.Ref,
                                     Subtotal = d.Subtotal,
-                                    UnitPrice = d.UnitPrice
+                                    UnitPrice = d.UnitPrice,
+                                    // the other columns of items, so the line comes back as saved
+                                    IsTVA = d.IsTVA, Barcode = d.Barcode, MyQty = d.MyQty, CurrRate2 = d.CurrRate2, Cost2 = d.Cost2,
+                                    VatPerc = d.VatPerc, VatAmount = d.VatAmount, NovTotal = d.NovTotal, Category_ID = d.Category_ID, Job_ID = d.Job_ID
                                 };
                                 dbInvoice.Items.Add(dbItem);
                             });
@@ -338,7 +346,8 @@ namespace Prime.LiteDb
                                 TranxID = j.TranxID,
                                 UID = j.UID,
                                 AutoNb = j.AutoNb ?? "",
-                                Ref = j.Ref
+                                Ref = j.Ref,
+                                AutoRef = j.AutoRef, IsTVA = j.IsTVA, DueDate = j.DueDate, CurrRate2 = j.CurrRate2, CurrRate3 = j.CurrRate3
                             };
 
                             j.SAccounts.ToList().ForEach(s =>
@@ -430,7 +439,9 @@ namespace Prime.LiteDb
                                     Total = i.Total,
                                     TranxID = i.TranxID,
                                     UID = i.UID,
-                                    Warehouse_ID = i.Warehouse_ID
+                                    Warehouse_ID = i.Warehouse_ID,
+                                    IsTVA = i.IsTVA, DueDate = i.DueDate, CurrRate2 = i.CurrRate2, Vat = i.Vat, Contact_ID = i.Contact_ID,
+                                    Vat_ID = i.Vat_ID, Category_ID = i.Category_ID, Job_ID = i.Job_ID
                                 };
 
                                 i.Items.ToList().ForEach(d =>
@@ -456,7 +467,9 @@ namespace Prime.LiteDb
                                         Qty = d.Qty,
                                         Ref = d.Ref,
                                         Subtotal = d.Subtotal,
-                                        UnitPrice = d.UnitPrice
+                                        UnitPrice = d.UnitPrice,
+                                        IsTVA = d.IsTVA, Barcode = d.Barcode ?? "", MyQty = d.MyQty, CurrRate2 = d.CurrRate2, Cost2 = d.Cost2,
+                                        VatPerc = d.VatPerc, VatAmount = d.VatAmount, NovTotal = d.NovTotal, Category_ID = d.Category_ID, Job_ID = d.Job_ID
                                     };
                                     dbInvoice.items.Add(dbItem);
 
@@ -580,10 +593,15 @@ namespace Prime.LiteDb
             public int JID { get; set; }
             public int TranxID { get; set; }
             public int Ref { get; set; }
+            public int AutoRef { get; set; }
+            public int IsTVA { get; set; }
             public DateTime Date { get; set; }
+            public DateTime DueDate { get; set; }
             public double Amount { get; set; }
             public int CurrID { get; set; }
             public double CurrRate { get; set; }
+            public double CurrRate2 { get; set; }
+            public double CurrRate3 { get; set; }
             public int AID { get; set; }
             public int AAID { get; set; }
             public int UID { get; set; }
@@ -696,15 +714,19 @@ namespace Prime.LiteDb
             public int JID { get; set; }
             public int Ref { get; set; }
             public int TranxID { get; set; }
+            public int IsTVA { get; set; }
             public DateTime Date { get; set; }
+            public DateTime DueDate { get; set; }
             public string Notes { get; set; }
             public int AID { get; set; }
             public int AAID { get; set; }
             public int CurrID { get; set; }
             public double CurrRate { get; set; }
+            public double CurrRate2 { get; set; }
             public double Gross { get; set; }
             public double Discount { get; set; }
             public double Others { get; set; }
+            public double Vat { get; set; }
             public double Total { get; set; }
             public int Closed { get; set; }
             public int UID { get; set; }
@@ -714,6 +736,10 @@ namespace Prime.LiteDb
             public int Shift_ID { get; set; }
             public int Warehouse_ID { get; set; }
             public int Dept_ID { get; set; }
+            public int Contact_ID { get; set; }
+            public int Vat_ID { get; set; }
+            public int? Category_ID { get; set; }
+            public int? Job_ID { get; set; }
             public Journal Journal { get; set; }
             public ICollection<Item> Items { get; set; }
             public ICollection<Transfer> Transfers { get; set; }
@@ -728,17 +754,25 @@ namespace Prime.LiteDb
             public int Ref { get; set; }
             public int TranxID { get; set; }
             public DateTime Date { get; set; }
+            public int IsTVA { get; set; }
             public string Item1 { get; set; }
+            public string Barcode { get; set; }
+            public double MyQty { get; set; }
             public double Pack { get; set; }
             public double Weight { get; set; }
             public int CurrID { get; set; }
             public double CurrRate { get; set; }
+            public double CurrRate2 { get; set; }
             public double CostLC { get; set; }
+            public double Cost2 { get; set; }
             public double UnitPrice { get; set; }
             public double Qty { get; set; }
             public double Subtotal { get; set; }
             public double DiscountPerc { get; set; }
             public double Total { get; set; }
+            public double VatPerc { get; set; }
+            public double VatAmount { get; set; }
+            public double NovTotal { get; set; }
             public double DrQty { get; set; }
             public double CrQty { get; set; }
             public int AID { get; set; }
@@ -746,6 +780,8 @@ namespace Prime.LiteDb
             public string Notes { get; set; }
             public int Warehouse_ID { get; set; }
             public int Dept_ID { get; set; }
+            public int? Category_ID { get; set; }
+            public int? Job_ID { get; set; }
             public Invoice Invoice { get; set; }
             
 
