@@ -153,12 +153,12 @@ namespace Prime.Tests
         {
             var table = new System.Data.DataTable();
             using (var adapter = new MySql.Data.MySqlClient.MySqlDataAdapter(sql, MyConnection.ConString())) adapter.Fill(table);
-            var columns = table.Columns.Cast<System.Data.DataColumn>().Where(c => c.ColumnName != "ID" && c.ColumnName != "InvID" && c.ColumnName != "JID").ToList();
+            var columns = table.Columns.Cast<System.Data.DataColumn>().Where(c => !new[] { "ID", "InvID", "JID", "VID" }.Contains(c.ColumnName)).ToList();
             return string.Join("\n", table.Rows.Cast<System.Data.DataRow>().Select(r => string.Join(",", columns.Select(c => $"{c.ColumnName}={r[c]}"))));
         }
 
         [Fact]
-        public void TransactionsExport_ThenImport_AddsBackTheMissingJournalAndInvoice()
+        public void TransactionsExport_ThenImport_AddsBackTheMissingJournalInvoiceAndReceipt()
         {
             AddJournal();
             var jid = PrimeDatabase.Scalar<int>("SELECT MAX(JID) FROM journals");
@@ -172,6 +172,12 @@ namespace Prime.Tests
                 TradeTests.Line(invoice, b, 2);
                 Assert.Contains("successfully", Ui.Run(() => Ui.Click(invoice, "btnSave_Click")).Single());
             }
+            // and a cash receipt from the customer
+            using (var receipt = Open(new Prime.Manage.FrmManageVoucher(MyTypes.State.Insert, 22, customer, 5300001)))
+            {
+                receipt.txtAmount.DecimalValue = 100;
+                Assert.Contains("successfully", Ui.Run(() => Ui.Click(receipt, "btnSave_Click")).Single());
+            }
             MyDb.CheckAccounts(false);
             MyDb.CheckStock(false);
             var before = Journals();
@@ -179,6 +185,7 @@ namespace Prime.Tests
             var balance = Balance(customer);
             var stock = Rows($"SELECT Item, Qty FROM stock WHERE Item IN ('{a}','{b}')");
             var invoices = Rows($"SELECT * FROM journals JOIN invoices USING (JID) WHERE invoices.AID={customer}");
+            var receipts = Rows($"SELECT * FROM vouchers WHERE AID={customer}");
             var lines = Rows($"SELECT * FROM items WHERE Item IN ('{a}','{b}') ORDER BY Item");
             var file = Path.Combine(Dir, "transactions.db");
             File.Delete(file);
@@ -187,14 +194,15 @@ namespace Prime.Tests
                 var seen = Ui.Run(() => Ui.Click(frm, "btnBTransactions_Click"), Answer(file));
                 Assert.Contains(seen, s => s.Contains("successfully"));
                 MyConnection.ExecuteQuery(MyConnection.ConString(), $"DELETE FROM items WHERE InvID IN (SELECT InvID FROM invoices WHERE JID>{jid}); DELETE FROM invoices WHERE JID>{jid}; " +
-                    $"DELETE FROM saccount WHERE JID>={jid}; DELETE FROM journals WHERE JID>={jid}");
-                Assert.Equal(before - 2, Journals());
+                    $"DELETE FROM payments WHERE VID IN (SELECT VID FROM vouchers WHERE JID>{jid}); DELETE FROM vouchers WHERE JID>{jid}; DELETE FROM saccount WHERE JID>={jid}; DELETE FROM journals WHERE JID>={jid}");
+                Assert.Equal(before - 3, Journals());
                 // as on another installation: the master-data backup comes out of the file
                 File.Delete(MyInformation.SettingsGeneral.BackupPath + "stock_accounts.codetec");
                 seen = Ui.Run(() => Ui.Click(frm, "btnRTransactions_Click"), Answer(file));
                 Assert.True(seen.Any(s => s.Contains("successfully")), string.Join(" | ", seen));
                 Assert.Equal(before, Journals());
                 Assert.Equal(invoices, Rows($"SELECT * FROM journals JOIN invoices USING (JID) WHERE invoices.AID={customer}"));
+                Assert.Equal(receipts, Rows($"SELECT * FROM vouchers WHERE AID={customer}"));
                 Assert.Equal(lines, Rows($"SELECT * FROM items WHERE Item IN ('{a}','{b}') ORDER BY Item"));
                 // the second import of the same file adds nothing
                 seen = Ui.Run(() => Ui.Click(frm, "btnRTransactions_Click"), Answer(file));

@@ -153,7 +153,9 @@ namespace Prime.LiteDb
                                 Dept_ID = v.Dept_ID,
                                 DueDate = v.DueDate,
                                 VID = v.VID,
-
+                                // the other columns of vouchers, so the voucher comes back as saved
+                                IsTVA = v.IsTVA, CurrRate2 = v.CurrRate2, Contact_ID = v.Contact_ID, Salary = v.Salary, IsBonus = v.IsBonus,
+                                Category_ID = v.Category_ID, Job_ID = v.Job_ID
                             };
 
                             v.payments.ToList().ForEach(p =>
@@ -397,7 +399,8 @@ namespace Prime.LiteDb
                                     Dept_ID = v.Dept_ID,
                                     DueDate = v.DueDate,
                                     VID = v.VID,
-
+                                    IsTVA = v.IsTVA, CurrRate2 = v.CurrRate2, Contact_ID = v.Contact_ID, Salary = v.Salary, IsBonus = v.IsBonus,
+                                    Category_ID = v.Category_ID, Job_ID = v.Job_ID
                                 };
 
                                 v.Payments.ToList().ForEach(p =>
@@ -692,6 +695,13 @@ namespace Prime.LiteDb
             public string Notes { get; set; }
             public int UID { get; set; }
             public int Dept_ID { get; set; }
+            public int IsTVA { get; set; }
+            public double CurrRate2 { get; set; }
+            public int Contact_ID { get; set; }
+            public double Salary { get; set; }
+            public int IsBonus { get; set; }
+            public int? Category_ID { get; set; }
+            public int? Job_ID { get; set; }
             public Journal Journals { get; set; }
             public ICollection<Payment> Payments { get; set; }
 
