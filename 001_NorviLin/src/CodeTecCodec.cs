@@ -53,7 +53,7 @@ namespace NorviLin
         }
 
         /// <summary>
-        /// Throws CryptographicException when the password is wrong (the padding doesn't check out).
+        /// A wrong password mostly throws CryptographicException (the padding doesn't check out); else it gives other bytes.
         /// </summary>
         public static byte[] AES_Decrypt(byte[] data, string password)
         {

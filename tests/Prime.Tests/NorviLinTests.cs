@@ -67,8 +67,13 @@ namespace Prime.Tests
             var data = Encoding.UTF8.GetBytes(new string('a', 1000) + "backup");
             var packed = CodeTecCodec.AES_Encrypt(CodeTecCodec.CompressData(data), "pw");
             Assert.True(packed.Length < data.Length);
-            Assert.Equal(data, CodeTecCodec.DecompressData(CodeTecCodec.AES_Decrypt(packed, "pw")));
-            Assert.ThrowsAny<CryptographicException>(() => CodeTecCodec.AES_Decrypt(packed, "other"));
+            var plain = CodeTecCodec.AES_Decrypt(packed, "pw");
+            Assert.Equal(data, CodeTecCodec.DecompressData(plain));
+            // A wrong key passes the padding check now and then (random salt): it must still not give the data back.
+            byte[] wrong = null;
+            try { wrong = CodeTecCodec.AES_Decrypt(packed, "other"); }
+            catch (CryptographicException) { }
+            Assert.NotEqual(plain, wrong);
             Assert.Equal("pässword", ElveVoCodec.Base64Decode(ElveVoCodec.Base64Encode("pässword")));
         }
 
