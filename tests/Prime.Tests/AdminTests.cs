@@ -403,6 +403,36 @@ namespace Prime.Tests
         }
 
         [Fact]
+        public void MainAccounts_GroupPickedInTheGrid_IsSavedOnNewAndSavedTypes()
+        {
+            void Pick(DataGridView grid, int row, string group)
+            {
+                grid.CurrentCell = grid.Rows[row].Cells["colGroup"];
+                grid.BeginEdit(true);
+                var combo = (ComboBox)grid.EditingControl;
+                combo.SelectedIndex = combo.FindStringExact(group);
+                grid.NotifyCurrentCellDirty(true);
+                grid.EndEdit();
+            }
+            using (var form = Open(new Prime.List.FrmMainAccounts()))
+            {
+                var grid = Ui.Field<DataGridView>(form, "dataGridView1");
+                var saved = grid.Rows.Cast<DataGridViewRow>().First(r => (int)r.Cells["colId"].Value == 212).Index;
+                Ui.Click(form, "tlAdd_Click");
+                var row = Ui.Field<BindingSource>(form, "bindingSource1").Position;
+                Type(grid, row, "colName", "Group test");
+                Type(grid, row, "colId", "632");
+                Pick(grid, row, Prime.Properties.Resources.TypeExpense_msg);
+                Pick(grid, saved, Prime.Properties.Resources.TypeBank_msg);
+                Assert.Equal("", grid.Rows[row].ErrorText);
+                Assert.Empty(Ui.Run(() => Ui.Click(form, "tlSave_Click")));
+            }
+            Assert.Equal(8, PrimeDatabase.Scalar<int>("SELECT AccountGroupId FROM type_acc WHERE TID=632"));
+            Assert.Equal(6, PrimeDatabase.Scalar<int>("SELECT AccountGroupId FROM type_acc WHERE TID=212"));
+            MyConnection.ExecuteQuery(MyConnection.ConString(), "DELETE FROM type_acc WHERE TID=632; UPDATE type_acc SET AccountGroupId=0 WHERE TID=212");
+        }
+
+        [Fact]
         public void Translations_NewCaptionShowsInTheGrids_AndTheLanguageChoiceIsKept()
         {
             using (var frm = Open(new FrmTranslations()))

@@ -36,8 +36,9 @@ public partial class FrmMainAccounts : Office2010Form
             _ctx = new DbContext();
             _ctx.Configuration.ProxyCreationEnabled = false;
             _ctx.type_acc.Load();
-            bindingSource1.DataSource = _ctx.type_acc.Local.ToBindingList();
+            // The groups come first: Mono gives the column's list only to the rows made after it.
             colGroup.DataSource = _groups;
+            bindingSource1.DataSource = _ctx.type_acc.Local.ToBindingList();
         }
         catch (Exception ex)
         {
@@ -128,9 +129,20 @@ public partial class FrmMainAccounts : Office2010Form
         e.FormattingApplied = true;
     }
 
+    /// <summary>
+    /// Mono parses the picked group's name as the number itself: the group's id is set on the row
+    /// instead, and the edit ends.
+    /// </summary>
     private void dataGridView1_DataError(object sender, DataGridViewDataErrorEventArgs e)
     {
-        dataGridView1.Rows[e.RowIndex].ErrorText = e.Exception.Message;
+        var group = _groups.FirstOrDefault(s => e.ColumnIndex == colGroup.Index && s.Name == dataGridView1.EditingControl?.Text);
+        if (group == null || !(dataGridView1.Rows[e.RowIndex].DataBoundItem is type_acc row))
+        {
+            dataGridView1.Rows[e.RowIndex].ErrorText = e.Exception.Message;
+            return;
+        }
+        row.AccountGroupId = group.Id;
+        dataGridView1.CancelEdit();
     }
 
     private void FrmMainAccounts_KeyDown(object sender, KeyEventArgs e)
