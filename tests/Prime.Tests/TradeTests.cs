@@ -525,6 +525,10 @@ namespace Prime.Tests
             Save(form);
             form.Close();
             Assert.Equal(20, Qty(next.ToString()));
+            var warehouses = Open(new List.FrmStockByWarehouse());
+            var byWarehouse = ((IEnumerable<view_items>)Ui.Field<BindingSource>(warehouses, "bindingSource1").DataSource).Single(s => s.Item == next.ToString());
+            warehouses.Close();
+            Assert.Equal(MyInformation.Warehouses.First(w => w.ID == MyInformation.Defaults.WarehouseID).Name + " 20", $"{byWarehouse.Warehouse} {byWarehouse.Qty}");
         }
 
         [Fact]

@@ -10,7 +10,7 @@ namespace Prime.List;
 
 /// <summary>
 /// Stock quantity per warehouse, summed from the invoice lines (view_items) as the item details
-/// do: orders (TranxID 12 and 13) move no stock.
+/// do, plus the opening quantities: orders (TranxID 12 and 13) move no stock.
 /// </summary>
 public partial class FrmStockByWarehouse : Office2010Form
 {
@@ -30,15 +30,21 @@ public partial class FrmStockByWarehouse : Office2010Form
         {
             // Index 0 is "All"; the others follow MyInformation.Warehouses.
             var id = cbxWarehouse.SelectedIndex > 0 ? MyInformation.Warehouses[cbxWarehouse.SelectedIndex - 1].ID : 0;
+            // The opening quantities (stock.OpenQty) lie in the default warehouse, as stock.Qty counts them.
+            var openId = MyInformation.Defaults.WarehouseID;
+            var open = MyInformation.Warehouses.FirstOrDefault(s => s.ID == openId)?.Name;
             using (var db = new DbContext())
             {
                 bindingSource1.DataSource = db.view_items
                     .Where(s => s.TranxID != 12 && s.TranxID != 13 && (id == 0 || s.Warehouse_ID == id))
                     .GroupBy(s => new { s.Warehouse, s.Item, s.Description })
-                    .Select(s => new { s.Key.Warehouse, s.Key.Item, s.Key.Description, Qty = s.Sum(t => t.DrQty - t.CrQty) })
-                    .OrderBy(s => s.Warehouse).ThenBy(s => s.Item).AsEnumerable()
+                    .Select(s => new { s.Key.Warehouse, s.Key.Item, s.Key.Description, Qty = s.Sum(t => t.DrQty - t.CrQty) }).AsEnumerable()
+                    .Concat(db.stocks.Where(s => s.OpenQty != 0 && (id == 0 || id == openId)).AsEnumerable()
+                        .Select(s => new { Warehouse = open, s.Item, s.Description, Qty = s.OpenQty }))
+                    .GroupBy(s => new { s.Warehouse, s.Item, s.Description })
+                    .OrderBy(s => s.Key.Warehouse).ThenBy(s => s.Key.Item)
                     // view_items carries the totals: the grid (under Mono too) binds public types only.
-                    .Select(s => new view_items { Warehouse = s.Warehouse, Item = s.Item, Description = s.Description, Qty = s.Qty }).ToList();
+                    .Select(s => new view_items { Warehouse = s.Key.Warehouse, Item = s.Key.Item, Description = s.Key.Description, Qty = s.Sum(t => t.Qty) }).ToList();
             }
         }
         catch (Exception ex)
