@@ -1,5 +1,5 @@
 // Stand-in for FastReport's preview window: the visible texts of the template (with [Parameter] and
-// [Source.Field] filled in), the parameters, and one grid per registered data source.
+// [Source.Field] filled in, VisibleExpression a Boolean parameter), the parameters, and one grid per registered data source.
 using System.Collections;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -14,7 +14,7 @@ namespace FastReport.Utils
             Text = "Preview - " + (report.Name ?? System.IO.Path.GetFileNameWithoutExtension(report.FileName));
             Width = 900; Height = 600; StartPosition = FormStartPosition.CenterScreen;
             var tabs = new TabControl { Dock = DockStyle.Fill };
-            var texts = report.Objects.OfType<TextObject>().Where(t => t.Visible).Select(t => Fill(report, t.Text)).Where(t => t.Trim() != "");
+            var texts = report.Objects.OfType<TextObject>().Where(t => t.Visible && Shown(report, t.VisibleExpression)).Select(t => Fill(report, t.Text)).Where(t => t.Trim() != "");
             var page = new TabPage("Report");
             page.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill,
                 Text = string.Join("\r\n", texts) });
@@ -36,6 +36,9 @@ namespace FastReport.Utils
             }
             Controls.Add(tabs);
         }
+
+        private static bool Shown(Report report, string expression) =>
+            expression == null || (Fill(report, expression.TrimStart('!')) == bool.TrueString) != expression.StartsWith("!");
 
         // "[Name]" takes a parameter's value, "[Source.Field]" the field of the source's first row.
         private static string Fill(Report report, string text) => Regex.Replace(text, @"\[(\w+)(?:\.(\w+))?\]", m =>

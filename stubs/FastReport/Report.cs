@@ -19,6 +19,9 @@ namespace FastReport
     public class ReportComponentBase : Base
     {
         public bool Visible { get; set; } = true;
+
+        // The template's condition for showing the object: a Boolean parameter, "!" before it for false.
+        internal string VisibleExpression;
     }
 
     public class TextObject : ReportComponentBase
@@ -52,6 +55,7 @@ namespace FastReport
                     : e.Name.LocalName == "TableObject" ? new TableObject() : new ReportComponentBase();
                 o.Name = name;
                 if (o is ReportComponentBase c) c.Visible = (string)e.Attribute("Visible") != "false";
+                if (o is ReportComponentBase v) v.VisibleExpression = (string)e.Attribute("VisibleExpression");
                 if (o is TextObject t) t.Text = (string)e.Attribute("Text") ?? "";
                 Objects.Add(o);
             }

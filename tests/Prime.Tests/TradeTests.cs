@@ -402,7 +402,7 @@ namespace Prime.Tests
             Line(form, item, 2);
             Save(form);
             Assert.Contains(Save(form, "BtnPrint_Click"), s => s.StartsWith("Preview") && s.Contains($"Account {customer}, total 200 LBP"));
-            Assert.Contains(Save(form, "tlDeliveryNote_Click"), s => s.StartsWith("Preview"));
+            Assert.Contains(Save(form, "tlDeliveryNote_Click"), s => s.StartsWith("Preview") && s.Contains($"Account {customer}") && !s.Contains("total") && !s.Contains("200"));
             Assert.Contains(Save(form, "btnPrintPOS1_Click"), s => s.StartsWith("Preview"));
             using (var page = new System.Drawing.Bitmap(400, 600))
             using (var graphics = System.Drawing.Graphics.FromImage(page))
