@@ -393,6 +393,35 @@ namespace Prime.Tests
         }
 
         [Fact]
+        public void ChangeTransactionType_ReSaved_LeavesEachAccountEqualToItsLines()
+        {
+            // Each account's totals less the sums of its lines: unchanged by a change of type.
+            string Off(int aid) => PrimeDatabase.Scalar<string>($"SELECT CONCAT(a.Debit - SUM(s.DebitCurrency), '/', a.Credit - SUM(s.CreditCurrency)) FROM accounts a JOIN saccount s ON s.AID = a.AID WHERE a.AID={aid}");
+            var item = Item(10, 5, 100);
+            var customer = Account(411);
+            var form = Invoice(1, customer, 7010001);
+            Line(form, item, 2);
+            Save(form);
+            form.Close();
+            var before = new[] { Off(customer), Off(7010001) };
+            int jid;
+            using (var db = new DbContext()) jid = LastInvoice(db, customer).JID;
+            var change = Open(new Others.FrmChangeTransactionType(jid, MyTransactions.Invoice.Sales));
+            Ui.Field<ComboBox>(change, "cbxToType").SelectedValue = (int)MyTransactions.Invoice.ReturnSales;
+            Ui.Field<DevExpress.XtraEditors.CheckEdit>(change, "chkReSaveInvoiceForm").Checked = true;
+            Ui.Run(() => Ui.Click(change, "BtnSave_Click"), f =>
+            {
+                if (!(f is FrmManageInvoice resave)) return false;
+                Save(resave);
+                resave.Close();
+                return true;
+            });
+            change.Close();
+            Assert.Equal(before, new[] { Off(customer), Off(7010001) });
+            Assert.Equal(-200, Balance(customer));
+        }
+
+        [Fact]
         public void InvoiceOutput_PrintDeliveryPosPaymentsAndSchedule_OfASavedInvoice()
         {
             var item = Item(10, 5, 100);

@@ -180,6 +180,10 @@ namespace Prime.Manage
                                         // before is taken from the replaced line.
                                         if (_vatOld != null && oldVat != null)
                                             _vatOld.Debit -= oldVat.DebitCurrency;
+                                        // Lines posted on the other sides (the type was changed since) are reversed there.
+                                        _account1.Debit -= _sAccount1.DebitCurrency;
+                                        _account2Old.Credit -= _sAccount2.CreditCurrency;
+                                        if (_vatOld != null && oldVat != null) _vatOld.Credit -= oldVat.CreditCurrency;
                                         _account1.Credit += total1Curr;
                                         _account2New.Debit += total2Curr;
                                         if (_vat != null) _vat.Debit += totalVatCurr;
@@ -207,6 +211,9 @@ namespace Prime.Manage
                                         _account2Old.Credit -= _sAccount2.CreditCurrency;
                                         if (_vatOld != null && oldVat != null)
                                             _vatOld.Credit -= oldVat.CreditCurrency;
+                                        _account1.Credit -= _sAccount1.CreditCurrency;
+                                        _account2Old.Debit -= _sAccount2.DebitCurrency;
+                                        if (_vatOld != null && oldVat != null) _vatOld.Debit -= oldVat.DebitCurrency;
                                         _account1.Debit += total1Curr;
                                         _account2New.Credit += total2Curr;
                                         if (_vat != null) _vat.Credit += totalVatCurr;
