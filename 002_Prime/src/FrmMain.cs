@@ -197,6 +197,7 @@ public partial class FrmMain : XtraForm, ICodeTecUpdater
             _ucHome.Dock = DockStyle.Fill;
         }
 
+        _ucHome.LoadData();
         _ucHome.BringToFront();
     }
 

@@ -625,8 +625,9 @@ namespace Prime.Tests
             Assert.Contains(Rows("Tl13Vouchers_Click", "viewvouchersBindingSource").Cast<view_vouchers>(), s => s.Date == day && s.Amount == 3);
             Assert.Contains(Rows("Tl14Journals_Click", "viewjournalsBindingSource").Cast<view_journals>(), s => s.Date == day && s.TranxID == 24);
             Assert.Contains(Rows("Tl15AllJournals_Click", "viewsaccountsBindingSource").Cast<view_saccounts>(), s => s.Date == day && s.AID == 6260001);
+            Sell(1, 5300001, 7010001, DateTime.Today, "RP-HOME", 1, 7);
             Ui.Click(main, "Tl01Home_Click");
-            Assert.StartsWith("Accounts:", Ui.Field<Label>(panel.Controls.OfType<UcHome>().Single(), "lblSummary").Text);
+            Assert.Contains($"Stock items: {PrimeDatabase.Scalar<int>("SELECT COUNT(*) FROM stock")}\r\n", Ui.Field<Label>(panel.Controls.OfType<UcHome>().Single(), "lblSummary").Text);
             main.Dispose();
         }
 

@@ -20,7 +20,10 @@ namespace Prime.Uc
             MyStyles.UserControlStyle(this);
         }
 
-        private void UcHome_Load(object sender, EventArgs e)
+        private void UcHome_Load(object sender, EventArgs e) => LoadData();
+
+        /// <summary>Reads the company and today's figures again; Home calls it each time it is shown.</summary>
+        public void LoadData()
         {
             try
             {
