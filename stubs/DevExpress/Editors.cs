@@ -163,7 +163,8 @@ namespace DevExpress.XtraEditors
 
         private void DropDown()
         {
-            var calendar = new MonthCalendar { MaxSelectionCount = 1 };
+            // Mono's day cells are as high as the font's Height, which leaves out the numbers of DejaVu Sans below 11 points.
+            var calendar = new MonthCalendar { MaxSelectionCount = 1, Font = new Font(Font.FontFamily, Math.Max(11, Font.Size)) };
             if (EditValue is DateTime d) calendar.SetDate(d);
             var drop = new ToolStripDropDown { Padding = Padding.Empty };
             drop.Items.Add(new ToolStripControlHost(calendar) { Padding = Padding.Empty });

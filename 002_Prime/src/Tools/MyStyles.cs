@@ -569,6 +569,21 @@ namespace Prime.Tools
             userControl.RightToLeft = MyInformation.SettingsStyling.RightToLeft ? RightToLeft.Yes : RightToLeft.No;
             userControl.ForeColor = ElveVoFunctions.ColorFromString(MyInformation.SettingsStyling.FormForeColor);
             userControl.BackColor = ElveVoFunctions.ColorFromString(MyInformation.SettingsStyling.FormBackColor);
+            CalendarFonts(userControl);
+        }
+
+        /// <summary>
+        /// Mono gives each day of a date drop-down a cell as high as the font's Height and leaves out
+        /// a number that needs more, as DejaVu Sans (the usual stand-in for the Windows fonts) does
+        /// below 11 points: the date pickers' calendars get 11 points.
+        /// </summary>
+        private static void CalendarFonts(System.Windows.Forms.Control control)
+        {
+            foreach (System.Windows.Forms.Control child in control.Controls)
+            {
+                if (child is DateTimePicker picker) picker.CalendarFont = new Font(picker.CalendarFont.FontFamily, Math.Max(11, picker.CalendarFont.Size));
+                CalendarFonts(child);
+            }
         }
         #endregion Form User Control
 
@@ -599,6 +614,7 @@ namespace Prime.Tools
             if (maximizedState) office2010Form.WindowState = FormWindowState.Maximized;
             office2010Form.StartPosition = FormStartPosition.CenterScreen;
             office2010Form.KeyPreview = true;
+            CalendarFonts(office2010Form);
         }
         #endregion Office2010Form
 
@@ -819,6 +835,7 @@ namespace Prime.Tools
             if (maximizedState) form.WindowState = FormWindowState.Maximized;
             form.StartPosition = FormStartPosition.CenterScreen;
             form.KeyPreview = true;
+            CalendarFonts(form);
         }
         #endregion Office2010Form
 
