@@ -393,6 +393,35 @@ namespace Prime.Tests
         }
 
         [Fact]
+        public void ChangeTransactionType_ReSaved_LeavesEachAccountEqualToItsLines()
+        {
+            // Each account's totals less the sums of its lines: unchanged by a change of type.
+            string Off(int aid) => PrimeDatabase.Scalar<string>($"SELECT CONCAT(a.Debit - SUM(s.DebitCurrency), '/', a.Credit - SUM(s.CreditCurrency)) FROM accounts a JOIN saccount s ON s.AID = a.AID WHERE a.AID={aid}");
+            var item = Item(10, 5, 100);
+            var customer = Account(411);
+            var form = Invoice(1, customer, 7010001);
+            Line(form, item, 2);
+            Save(form);
+            form.Close();
+            var before = new[] { Off(customer), Off(7010001) };
+            int jid;
+            using (var db = new DbContext()) jid = LastInvoice(db, customer).JID;
+            var change = Open(new Others.FrmChangeTransactionType(jid, MyTransactions.Invoice.Sales));
+            Ui.Field<ComboBox>(change, "cbxToType").SelectedValue = (int)MyTransactions.Invoice.ReturnSales;
+            Ui.Field<DevExpress.XtraEditors.CheckEdit>(change, "chkReSaveInvoiceForm").Checked = true;
+            Ui.Run(() => Ui.Click(change, "BtnSave_Click"), f =>
+            {
+                if (!(f is FrmManageInvoice resave)) return false;
+                Save(resave);
+                resave.Close();
+                return true;
+            });
+            change.Close();
+            Assert.Equal(before, new[] { Off(customer), Off(7010001) });
+            Assert.Equal(-200, Balance(customer));
+        }
+
+        [Fact]
         public void InvoiceOutput_PrintDeliveryPosPaymentsAndSchedule_OfASavedInvoice()
         {
             var item = Item(10, 5, 100);
@@ -402,7 +431,7 @@ namespace Prime.Tests
             Line(form, item, 2);
             Save(form);
             Assert.Contains(Save(form, "BtnPrint_Click"), s => s.StartsWith("Preview") && s.Contains($"Account {customer}, total 200 LBP"));
-            Assert.Contains(Save(form, "tlDeliveryNote_Click"), s => s.StartsWith("Preview"));
+            Assert.Contains(Save(form, "tlDeliveryNote_Click"), s => s.StartsWith("Preview") && s.Contains($"Account {customer}") && !s.Contains("total") && !s.Contains("200"));
             Assert.Contains(Save(form, "btnPrintPOS1_Click"), s => s.StartsWith("Preview"));
             using (var page = new System.Drawing.Bitmap(400, 600))
             using (var graphics = System.Drawing.Graphics.FromImage(page))
@@ -525,6 +554,10 @@ namespace Prime.Tests
             Save(form);
             form.Close();
             Assert.Equal(20, Qty(next.ToString()));
+            var warehouses = Open(new List.FrmStockByWarehouse());
+            var byWarehouse = ((IEnumerable<view_items>)Ui.Field<BindingSource>(warehouses, "bindingSource1").DataSource).Single(s => s.Item == next.ToString());
+            warehouses.Close();
+            Assert.Equal(MyInformation.Warehouses.First(w => w.ID == MyInformation.Defaults.WarehouseID).Name + " 20", $"{byWarehouse.Warehouse} {byWarehouse.Qty}");
         }
 
         [Fact]
