@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace NorviLin
 {
     /// <summary>
-    /// Message boxes under one caption, and the error log at C:\logs\logfile_&lt;caption&gt;.txt.
+    /// Message boxes under one caption, and the error log at C:/logs/&lt;caption&gt;/logfile_&lt;caption&gt;.txt.
     /// </summary>
     public class CodeTecMessage
     {
@@ -16,7 +16,7 @@ namespace NorviLin
             _caption = caption;
         }
 
-        public string LogFilePath => @"C:\logs\logfile_" + _caption + ".txt";
+        public string LogFilePath => $"C:/logs/{_caption}/logfile_{_caption}.txt";
 
         /// <summary>
         /// Appends the exception to the log; with showMessage it is also shown. A log that can't be

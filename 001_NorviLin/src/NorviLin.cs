@@ -105,7 +105,7 @@ namespace NorviLin
                 var fromAddress = new MailAddress(fromEmail);
                 var toAddress = new MailAddress(toEmail);
 
-                smtpClient.Host = EmailHost;
+                smtpClient.Host = System.Configuration.ConfigurationManager.AppSettings["SmtpHost"] ?? EmailHost;
                 smtpClient.Port = _emailPort;
                 // SSL is always on, matching the default port 587.
                 smtpClient.EnableSsl = true;
@@ -118,7 +118,14 @@ namespace NorviLin
                 message.IsBodyHtml = false;
                 message.Subject = subject;
                 message.Body = body;
-                smtpClient.Send(message);
+                // Sent through MailKit, which offers TLS 1.2 over STARTTLS (Mono's SmtpClient offers only TLS 1.0).
+                using (var client = new MailKit.Net.Smtp.SmtpClient { Timeout = smtpClient.Timeout })
+                {
+                    client.Connect(smtpClient.Host, smtpClient.Port, MailKit.Security.SecureSocketOptions.StartTls);
+                    if (client.Capabilities.HasFlag(MailKit.Net.Smtp.SmtpCapabilities.Authentication)) client.Authenticate(basicCredential);
+                    client.Send(MimeKit.MimeMessage.CreateFromMailMessage(message));
+                    client.Disconnect(true);
+                }
                 return Response.Success;
             }
             catch (Exception ex)
@@ -143,18 +150,18 @@ namespace NorviLin
                 {
                     return Response.CheckEmail;
                 }
-                    // The old archive is removed before C:\logs is compressed, because the archive
+                    // The old archive is removed before C:/logs is compressed, because the archive
                     // itself lives inside that folder.
-                    if (File.Exists("C:\\logs\\logs.zip"))
+                    if (File.Exists("C:/logs/logs.zip"))
                     {
-                        File.Delete("C:\\logs\\logs.zip");
+                        File.Delete("C:/logs/logs.zip");
                     }
-                ElveVoFunctions.CompressDirectory("C:\\logs", "C:\\logs\\logs.zip");
+                ElveVoFunctions.CompressDirectory("C:/logs", "C:/logs/logs.zip");
                 var subject = "Errors for " + applicationName;
                 var message = $"Errors logs files for {companyName}";
                // The configured username is used as the sender address, so it must pass
                // IsValidEmail.
-               return SendEmail(_emailUsername, toEmail, subject, message, "C:\\logs\\logs.zip");
+               return SendEmail(_emailUsername, toEmail, subject, message, "C:/logs/logs.zip");
             }
             catch (Exception ex)
             {

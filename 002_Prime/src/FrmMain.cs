@@ -149,7 +149,7 @@ public partial class FrmMain : XtraForm, ICodeTecUpdater
         if (!txt.Text.Equals($"{DateTime.Now.Day}")) return;
         try
         {
-            var dFolder = $"C:\\logs\\{Application.ProductName}";
+            var dFolder = $"C:/logs/{Application.ProductName}";
             var files = Directory.GetFiles(dFolder);
             var latestFile = files.OrderByDescending(f => new FileInfo(f).CreationTime).FirstOrDefault();
             if (latestFile == null) return;
