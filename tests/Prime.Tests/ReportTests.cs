@@ -5,11 +5,13 @@ using System.ComponentModel;
 using System.Configuration;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Net;
 using System.Net.Security;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Security.Authentication;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading.Tasks;
@@ -503,7 +505,7 @@ namespace Prime.Tests
             settings.Add(key, value);
         }
 
-        /// <summary>A one-message SMTP server on this machine's port 587 with STARTTLS (certificate made by openssl); gives the message.</summary>
+        /// <summary>A one-message SMTP server on this machine's port 587 with STARTTLS over TLS 1.2 only (certificate made by openssl); gives the message.</summary>
         private static Task<string> SmtpServer()
         {
             var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "rp-smtp")).FullName;
@@ -537,7 +539,7 @@ namespace Prime.Tests
                         {
                             writer.WriteLine("220 go ahead");
                             var ssl = new SslStream(stream);
-                            ssl.AuthenticateAsServer(certificate);
+                            ssl.AuthenticateAsServer(certificate, false, SslProtocols.Tls12, false);
                             reader = new StreamReader(ssl);
                             writer = new StreamWriter(ssl) { AutoFlush = true, NewLine = "\r\n" };
                         }
@@ -571,6 +573,33 @@ namespace Prime.Tests
             ServicePointManager.ServerCertificateValidationCallback = null;
             Assert.Contains(seen, t => t.Contains("successfully"));
             Assert.Contains("Subject: Rp statement", await received);
+        }
+
+        [Fact]
+        public async Task SendErrorLogs_MailsTheZippedLogThroughTheSmtpHost()
+        {
+            Setting("SmtpHost", "127.0.0.1");
+            MyInformation.Msg.ShowErrorMessageWithLog(new Exception("Rp logged fault"), false);
+            ServicePointManager.ServerCertificateValidationCallback = (a, b, c, d) => true;
+            var received = SmtpServer();
+            var main = Main();
+            List<string> seen;
+            using (var online = new HttpListener { Prefixes = { "http://localhost:38917/" } })
+            {
+                online.Start();
+                // checked online twice: before zipping and before sending
+                for (var i = 0; i < 2; i++) online.BeginGetContext(r => online.EndGetContext(r).Response.Close(), null);
+                seen = Ui.Run(() => Ui.Click(main, "mnuSendErrors_Click"));
+            }
+            ServicePointManager.ServerCertificateValidationCallback = null;
+            main.Dispose();
+            Assert.Contains(seen, t => t.Contains("successfully"));
+            // the attachment's base64 lines follow the blank line after its headers
+            var lines = (await received).Split('\n').Select(l => l.TrimEnd('\r'));
+            var zip = string.Concat(lines.SkipWhile(l => !l.Contains("logs.zip")).SkipWhile(l => l != "").Skip(1).TakeWhile(l => l != "" && !l.StartsWith("--")));
+            using (var archive = new ZipArchive(new MemoryStream(Convert.FromBase64String(zip))))
+            using (var log = new StreamReader(archive.Entries.Single(e => e.Name.StartsWith("logfile_")).Open()))
+                Assert.Contains("Rp logged fault", log.ReadToEnd());
         }
 
         /// <summary>The main window as the login opens it (no backup on open here).</summary>
