@@ -52,7 +52,7 @@ namespace NorviLin
 
         /// <summary>
         /// This overload and the constructor above leave EmailHost empty, so it must be set before
-        /// sending.
+        /// sending, unless the program's SmtpHost setting names the host.
         /// </summary>
         public ElveVoMail(int timeout = 20000)
         {

@@ -598,7 +598,7 @@ namespace Prime.Tests
             var lines = (await received).Split('\n').Select(l => l.TrimEnd('\r'));
             var zip = string.Concat(lines.SkipWhile(l => !l.Contains("logs.zip")).SkipWhile(l => l != "").Skip(1).TakeWhile(l => l != "" && !l.StartsWith("--")));
             using (var archive = new ZipArchive(new MemoryStream(Convert.FromBase64String(zip))))
-            using (var log = new StreamReader(archive.Entries.Single(e => e.Name.StartsWith("logfile_")).Open()))
+            using (var log = new StreamReader(archive.GetEntry(MyInformation.Msg.LogFilePath.Substring("C:/logs/".Length)).Open()))
                 Assert.Contains("Rp logged fault", log.ReadToEnd());
         }
 
