@@ -159,15 +159,14 @@ namespace Prime.Tests
 
         private static void NoPrint(FrmPayments p) => Ui.Field<CheckBox>(p, "chkPrint").Checked = false;
 
-        /// <summary>The text the receipt printer last wrote into its file, one PostScript page. (Mono's PostScript
-        /// output keeps the receipt's title but drops most text drawn into small boxes.)</summary>
+        /// <summary>The text the receipt printer last wrote into its file, one PostScript page.</summary>
         private static string Printed()
         {
             string ps = null;
             Until(() => File.Exists(ReceiptFile) && (ps = File.ReadAllText(ReceiptFile)).Contains("%%EOF"));
             File.Delete(ReceiptFile);
             Assert.Contains("%%Pages: 1", ps);
-            return string.Concat(Regex.Matches(ps, @"\[(.*)\]\s*TJ").Cast<Match>().Select(m => Regex.Replace(m.Groups[1].Value, @"\)-?\d*\(", "").Trim('(', ')')));
+            return string.Concat(Regex.Matches(ps, @"\[(\([^\[]*?)\]\s*TJ").Cast<Match>().Select(m => Regex.Replace(m.Groups[1].Value, @"\)\s*-?\d*\s*\(", "").Trim().Trim('(', ')')));
         }
 
         /// <summary>Starts the PIN login as Program.Main does.</summary>
@@ -305,7 +304,10 @@ namespace Prime.Tests
                 Scan(pos, a, a);
                 File.Delete(ReceiptFile);
                 Assert.Empty(Pay(pos));
-                Assert.StartsWith(MyInformation.Settings.Company, Printed());
+                var printed = Printed();
+                Assert.StartsWith(MyInformation.Settings.Company, printed);
+                Assert.Contains("Item " + a + "210Total10.00 LBP", printed);
+                Assert.EndsWith("Cash Tendered10.00 LBPCash Change0.00 LBP", printed);
                 Assert.Empty(Ui.Run(() => Ui.Click(pos, "btnDrawer_Click")));
                 Assert.Empty(Printed());
             }

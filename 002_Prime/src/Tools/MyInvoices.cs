@@ -39,11 +39,11 @@ namespace Prime.Tools
         public MyInvoices()
         {
             _stringFormatLeft = new StringFormat()
-                {Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Center};
+                {Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Center, FormatFlags = StringFormatFlags.NoClip};
             _stringFormatCenter = new StringFormat()
-                {Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center};
+                {Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center, FormatFlags = StringFormatFlags.NoClip};
             _stringFormatRight = new StringFormat()
-                {Alignment = StringAlignment.Far, LineAlignment = StringAlignment.Center};
+                {Alignment = StringAlignment.Far, LineAlignment = StringAlignment.Center, FormatFlags = StringFormatFlags.NoClip};
 
             _fontTitle = MyInformation.SettingsPos.InvoiceMainFont;
             _fontTitleHeight = (int) _fontTitle.GetHeight();
@@ -615,7 +615,7 @@ namespace Prime.Tools
 
                                 rec = new Rectangle(_startX, _startY + _offset, _widthInvoice, _fontBodyHeight + 10);
                                 _graphic.DrawString($"> Type : " + item.tranx,
-                                _fontBody, Brushes.Black, rec);
+                                _fontBody, Brushes.Black, rec, new StringFormat(StringFormatFlags.NoClip));
                                 _offset = _offset + _fontBodyHeight + 5;
 
                                 Tranx_ID = item.tranxId;
