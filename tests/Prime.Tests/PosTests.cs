@@ -370,9 +370,10 @@ namespace Prime.Tests
         }
 
         [Fact]
-        public void PosInvoices_ListTheSales_AndPreviewAReceipt()
+        public void PosInvoices_ListTheSales_AndReprintAReceiptFromItsPreview()
         {
             var a = Item(10, 5);
+            MyInformation.SettingsPos.Printer1 = "receipt";
             var myRef = NextRef();
             List<view_invoices> list = null;
             string total = null;
@@ -380,15 +381,22 @@ namespace Prime.Tests
             {
                 Scan(pos, a, a);
                 Pay(pos, NoPrint);
-                var seen = Ui.Run(() => Ui.Click(pos, "btnInvoices_Click"), f => f is RptPosInvoices r && Later(r, () =>
+                var seen = Ui.Run(() => Ui.Click(pos, "btnInvoices_Click"), f => f is RptPosInvoices r ? Later(r, () =>
                 {
                     list = (List<view_invoices>)Ui.Field<BindingSource>(r, "bindingSource1").DataSource;
                     total = Ui.Field<Label>(r, "lblTotal").Text;
                     Ui.Click(r, "btnPrint_Click");
                     r.Close();
+                }) : f is PrintPreviewDialog p && Later(p, () =>
+                {
+                    File.Delete(ReceiptFile);
+                    var bar = p.Controls.OfType<ToolBar>().Single();
+                    Call(bar, "OnButtonClick", new ToolBarButtonClickEventArgs(bar.Buttons[0]));
+                    p.Close();
                 }));
                 seen.ForEach(_out.WriteLine);
                 Assert.Equal(2, seen.Count);
+                Assert.Contains("Item " + a + "210Total10.00 LBP", Printed());
             }
             Assert.Equal((myRef, 10.0), (list[0].Ref, list[0].TotalLC));
             Assert.StartsWith(list.Count + " invoices, total " + list.Sum(s => s.TotalLC).SetCommas(MyInformation.Options.CurrencyDecimalDigit), total);
