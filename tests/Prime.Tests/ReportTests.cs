@@ -423,6 +423,28 @@ namespace Prime.Tests
         }
 
         [Fact]
+        public void ProfitPrint_IsALandscapePageHoldingThePictureOfTheForm()
+        {
+            var profit = Open(new RptProfit());
+            System.Drawing.Bitmap page = null;
+            Ui.Run(() => Ui.Click(profit, "btnPrint_Click"), f =>
+            {
+                var document = ((PrintPreviewDialog)f).Document;
+                document.PrintController = new System.Drawing.Printing.PreviewPrintController();
+                document.Print();
+                page = (System.Drawing.Bitmap)((System.Drawing.Printing.PreviewPrintController)document.PrintController).GetPreviewPageInfo()[0].Image;
+                return false;
+            });
+            profit.Close();
+            Assert.True(page.Width > page.Height);
+            var drawn = 0;
+            for (var x = 0; x < page.Width; x += 4)
+                for (var y = 100; y < page.Height; y += 4)
+                    if (page.GetPixel(x, y).ToArgb() != System.Drawing.Color.White.ToArgb()) drawn++;
+            Assert.True(drawn > 5000, drawn + " points drawn");
+        }
+
+        [Fact]
         public void Profits_AnEntryInAnotherCurrencyIsSavedAndTotalledInLocalCurrency()
         {
             var form = Open(new FrmProfits());

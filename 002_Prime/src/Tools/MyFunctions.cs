@@ -372,10 +372,14 @@ public static class MyFunctions
 
 
             Bitmap b = new Bitmap(control.Width, control.Height);
-            control.DrawToBitmap(b, new Rectangle(0, 0, control.Width, control.Height));
+            // Mono's DrawToBitmap draws these forms empty: the picture is taken from the screen, as Tools > Capture image does
+            using (var g = Graphics.FromImage(b)) g.CopyFromScreen(control.PointToScreen(Point.Empty), Point.Empty, control.Size);
 
             PrintDocument pd = new PrintDocument
             { DefaultPageSettings = { Landscape = true } }; //Set true for Landscape; False for Portriat
+            // Mono's preview and page bounds keep the paper upright whatever Landscape says: there the paper itself is turned
+            var paper = pd.DefaultPageSettings.PaperSize;
+            if (Type.GetType("Mono.Runtime") != null) pd.DefaultPageSettings = new PageSettings { PaperSize = new PaperSize(paper.PaperName, paper.Height, paper.Width) };
 
             b = (Bitmap)b.ResizeImage(pWidth, pHeight);
 
@@ -390,7 +394,8 @@ public static class MyFunctions
                 StringFormat format = new StringFormat
                 {
                     Alignment = StringAlignment.Center,
-                    LineAlignment = StringAlignment.Center
+                    LineAlignment = StringAlignment.Center,
+                    FormatFlags = StringFormatFlags.NoClip
                 }; //for align location of words in paper. 
 
                 Graphics g = e.Graphics; //graphics object       
@@ -419,6 +424,8 @@ public static class MyFunctions
                 Document = pd,
                 WindowState = FormWindowState.Maximized
             };
+            // Mono's preview shows a print button (image 0) that does nothing, and leaves its preview controller on the document
+            foreach (var bar in printPrev.Controls.OfType<ToolBar>()) bar.ButtonClick += (_, e) => { if (e.Button.ImageIndex == 0) { pd.PrintController = new StandardPrintController(); pd.Print(); } };
             printPrev.ShowDialog();
         }
         catch (Exception exception)
