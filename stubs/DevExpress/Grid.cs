@@ -270,7 +270,16 @@ namespace DevExpress.XtraGrid.Views.Base
             set { if (_grid == value) return; _grid = value; if (value != null) value.MainView = this; LayoutChanged(); }
         }
 
-        public void ShowRibbonPrintPreview() { }
+        // Raises PrintInitialize for the page settings, header and footer, then shows the rows in a preview that prints.
+        public void ShowRibbonPrintPreview()
+        {
+            var e = new PrintInitializeEventArgs();
+            PrintInitialize?.Invoke(this, e);
+            using (var preview = new PreviewForm(PrintRows(), (e.PrintingSystem as PrintingSystemBase)?.PageSettings, e.Link.PageHeaderFooter as PageHeaderFooter))
+                preview.ShowDialog();
+        }
+
+        internal virtual List<string[]> PrintRows() => new List<string[]> { new string[0] };
         public abstract void SaveLayoutToXml(string xmlFile);
         public abstract void RestoreLayoutFromXml(string xmlFile);
         public abstract void ExportToXlsx(string filePath, XlsxExportOptionsEx options);
@@ -545,6 +554,16 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             finally { Init--; }
             LayoutChanged();
+        }
+
+        // The shown columns' titles, then each row's texts as the grid shows them.
+        internal override List<string[]> PrintRows()
+        {
+            var columns = Shown.ToList();
+            var rows = new List<string[]> { columns.Select(c => c.Title).ToArray() };
+            for (var h = 0; h < _order.Length; h++)
+                rows.Add(columns.Select(c => GetRowCellValue(h, c) is var v && v != null ? Values.Format(v, c.DisplayFormat.FormatString) ?? v.ToString() : "").ToArray());
+            return rows;
         }
 
         // Writes the shown columns and rows, in the order shown, to a workbook.

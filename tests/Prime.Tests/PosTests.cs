@@ -160,7 +160,7 @@ namespace Prime.Tests
         private static void NoPrint(FrmPayments p) => Ui.Field<CheckBox>(p, "chkPrint").Checked = false;
 
         /// <summary>The text the receipt printer last wrote into its file, one PostScript page.</summary>
-        private static string Printed()
+        internal static string Printed()
         {
             string ps = null;
             Until(() => File.Exists(ReceiptFile) && (ps = File.ReadAllText(ReceiptFile)).Contains("%%EOF"));

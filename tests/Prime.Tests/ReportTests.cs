@@ -445,6 +445,37 @@ namespace Prime.Tests
         }
 
         [Fact]
+        public void ListPrint_PreviewsTheShownRowsWithTitleCountAndTotal_AndPrintsThem()
+        {
+            var day = new DateTime(2010, 10, 10);
+            Sell(1, 5300001, 7010001, day, "LP-" + Guid.NewGuid().ToString("N").Substring(0, 8), 3, 4);
+            List<string> shown = null;
+            List<string> seen;
+            using (var list = new UcInvoice(MyTypes.State.View))
+            {
+                Ui.Field<DateTimePicker>(list, "dteFrom").Value = Ui.Field<DateTimePicker>(list, "dteTo").Value = day;
+                Ui.Click(list, "btnSearch_Click");
+                var print = Ui.Field<DevExpress.XtraGrid.GridControl>(list, "gridControl1").ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Print list");
+                seen = Ui.Run(print.PerformClick, f =>
+                {
+                    shown = f.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value).ToList();
+                    File.Delete("/tmp/receipt.prn");
+                    f.Controls.OfType<Panel>().Single().Controls.OfType<Button>().Single().PerformClick();
+                    return false;
+                });
+                // printed again, the footer holds the total once
+                Assert.Equal(2, Ui.Run(print.PerformClick).Single().Split('$').Length);
+            }
+            Assert.Equal(new[] { day.ToString("d") }, shown);
+            Assert.Contains("Invoices", seen.Single());
+            Assert.Contains("1 rows    $12.00", seen.Single());
+            var printed = PosTests.Printed();
+            Assert.StartsWith("Invoices", printed);
+            Assert.Contains(day.ToString("d"), printed);
+            Assert.EndsWith("1 rows$12.00Page 1 of 1", printed);
+        }
+
+        [Fact]
         public void Profits_AnEntryInAnotherCurrencyIsSavedAndTotalledInLocalCurrency()
         {
             var form = Open(new FrmProfits());

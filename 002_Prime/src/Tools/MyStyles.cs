@@ -823,7 +823,7 @@ namespace Prime.Tools
         #endregion Office2010Form
 
         #region DevExpress GridView v22
-        public static void ApplyGridStyle(this GridView gridView, string fileName, string caption, bool editable = false, bool append = false, bool showSearch = true, bool showTitle = true, bool showGroupBox = true, bool allowDelete = true, BindingSource bindingSource = null, bool showFooter = false)
+        public static void ApplyGridStyle(this GridView gridView, string fileName, string caption, bool editable = false, bool append = false, bool showSearch = true, bool showTitle = true, bool showGroupBox = true, bool allowDelete = true, BindingSource bindingSource = null, bool showFooter = false, Func<double> printTotal = null)
         {
             if (bindingSource != null)
             {
@@ -942,6 +942,9 @@ namespace Prime.Tools
                 gridView.GridControl.ContextMenuStrip.Items.Add(new ToolStripSeparator());
 
             gridView.GridControl.ContextMenuStrip.Items.Add(toExcel);
+            // Lists given their total print through SetPrintParameters, with their title and row count.
+            if (printTotal != null)
+                gridView.GridControl.ContextMenuStrip.Items.Add(new ToolStripMenuItem(@"Print list", Resources.img_Print, (a, b) => gridView.SetPrintParameters(printTotal(), gridView.RowCount, caption)));
             gridView.GridControl.ContextMenuStrip.Items.Add(new ToolStripSeparator());
             gridView.GridControl.ContextMenuStrip.Items.Add(toFit);
             gridView.GridControl.ContextMenuStrip.Items.Add(toLayoutSave);
@@ -954,9 +957,9 @@ namespace Prime.Tools
         /// </summary>
         public static void SetPrintParameters(this GridView gridView, double totalAmount, double totalRows, string title)
         {
-            gridView.PrintInitialize -= OnPrintInitialize;
             gridView.PrintInitialize += OnPrintInitialize;
             gridView.ShowRibbonPrintPreview();
+            gridView.PrintInitialize -= OnPrintInitialize;
 
             void OnPrintInitialize(object s, PrintInitializeEventArgs e)
             {

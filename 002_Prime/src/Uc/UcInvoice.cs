@@ -26,7 +26,7 @@ namespace Prime.Uc
         {
             InitializeComponent();
             MyStyles.UserControlStyle(this);
-            MyStyles.ApplyGridStyle(gridView1, "UcInvoice", "Invoices");
+            MyStyles.ApplyGridStyle(gridView1, "UcInvoice", "Invoices", printTotal: () => viewinvoicesBindingSource.List.Cast<view_invoices>().Sum(s => s.TotalLC));
             // A PastDetailsMonths of 0 starts with every date, as Clear does.
             _all = Settings.Default.PastDetailsMonths == 0;
             dteFrom.Value = DateTime.Today.AddMonths(-Settings.Default.PastDetailsMonths);

@@ -21,7 +21,7 @@ namespace Prime.Uc
         {
             InitializeComponent();
             MyStyles.UserControlStyle(this);
-            MyStyles.ApplyGridStyle(gridView1, "UcStock", Properties.Resources.msg_Items);
+            MyStyles.ApplyGridStyle(gridView1, "UcStock", Properties.Resources.msg_Items, printTotal: () => viewstockBindingSource.List.Cast<view_stock>().Sum(s => s.Qty * s.Cost1));
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace Prime.Uc
         {
             InitializeComponent();
             MyStyles.UserControlStyle(this);
-            MyStyles.ApplyGridStyle(gridView1, "UcVouchers", "Vouchers");
+            MyStyles.ApplyGridStyle(gridView1, "UcVouchers", "Vouchers", printTotal: () => viewvouchersBindingSource.List.Cast<view_vouchers>().Sum(s => s.AmountLC));
             // A PastDetailsMonths of 0 starts with every date, as Clear does.
             _all = Settings.Default.PastDetailsMonths == 0;
             dteFrom.Value = DateTime.Today.AddMonths(-Settings.Default.PastDetailsMonths);
