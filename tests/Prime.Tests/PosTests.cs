@@ -159,15 +159,14 @@ namespace Prime.Tests
 
         private static void NoPrint(FrmPayments p) => Ui.Field<CheckBox>(p, "chkPrint").Checked = false;
 
-        /// <summary>The text the receipt printer last wrote into its file, one PostScript page. (Mono's PostScript
-        /// output keeps the receipt's title but drops most text drawn into small boxes.)</summary>
-        private static string Printed()
+        /// <summary>The text the receipt printer last wrote into its file, one PostScript page.</summary>
+        internal static string Printed()
         {
             string ps = null;
             Until(() => File.Exists(ReceiptFile) && (ps = File.ReadAllText(ReceiptFile)).Contains("%%EOF"));
             File.Delete(ReceiptFile);
             Assert.Contains("%%Pages: 1", ps);
-            return string.Concat(Regex.Matches(ps, @"\[(.*)\]\s*TJ").Cast<Match>().Select(m => Regex.Replace(m.Groups[1].Value, @"\)-?\d*\(", "").Trim('(', ')')));
+            return string.Concat(Regex.Matches(ps, @"\[(\([^\[]*?)\]\s*TJ").Cast<Match>().Select(m => Regex.Replace(m.Groups[1].Value, @"\)\s*-?\d*\s*\(", "").Trim().Trim('(', ')')));
         }
 
         /// <summary>Starts the PIN login as Program.Main does.</summary>
@@ -353,7 +352,10 @@ namespace Prime.Tests
                 Scan(pos, a, a);
                 File.Delete(ReceiptFile);
                 Assert.Empty(Pay(pos));
-                Assert.StartsWith(MyInformation.Settings.Company, Printed());
+                var printed = Printed();
+                Assert.StartsWith(MyInformation.Settings.Company, printed);
+                Assert.Contains("Item " + a + "210Total10.00 LBP", printed);
+                Assert.EndsWith("Cash Tendered10.00 LBPCash Change0.00 LBP", printed);
                 Assert.Empty(Ui.Run(() => Ui.Click(pos, "btnDrawer_Click")));
                 Assert.Empty(Printed());
             }
@@ -416,9 +418,10 @@ namespace Prime.Tests
         }
 
         [Fact]
-        public void PosInvoices_ListTheSales_AndPreviewAReceipt()
+        public void PosInvoices_ListTheSales_AndReprintAReceiptFromItsPreview()
         {
             var a = Item(10, 5);
+            MyInformation.SettingsPos.Printer1 = "receipt";
             var myRef = NextRef();
             List<view_invoices> list = null;
             string total = null;
@@ -426,15 +429,22 @@ namespace Prime.Tests
             {
                 Scan(pos, a, a);
                 Pay(pos, NoPrint);
-                var seen = Ui.Run(() => Ui.Click(pos, "btnInvoices_Click"), f => f is RptPosInvoices r && Later(r, () =>
+                var seen = Ui.Run(() => Ui.Click(pos, "btnInvoices_Click"), f => f is RptPosInvoices r ? Later(r, () =>
                 {
                     list = (List<view_invoices>)Ui.Field<BindingSource>(r, "bindingSource1").DataSource;
                     total = Ui.Field<Label>(r, "lblTotal").Text;
                     Ui.Click(r, "btnPrint_Click");
                     r.Close();
+                }) : f is PrintPreviewDialog p && Later(p, () =>
+                {
+                    File.Delete(ReceiptFile);
+                    var bar = p.Controls.OfType<ToolBar>().Single();
+                    Call(bar, "OnButtonClick", new ToolBarButtonClickEventArgs(bar.Buttons[0]));
+                    p.Close();
                 }));
                 seen.ForEach(_out.WriteLine);
                 Assert.Equal(2, seen.Count);
+                Assert.Contains("Item " + a + "210Total10.00 LBP", Printed());
             }
             Assert.Equal((myRef, 10.0), (list[0].Ref, list[0].TotalLC));
             Assert.StartsWith(list.Count + " invoices, total " + list.Sum(s => s.TotalLC).SetCommas(MyInformation.Options.CurrencyDecimalDigit), total);
