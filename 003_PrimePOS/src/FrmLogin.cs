@@ -133,6 +133,8 @@ namespace PrimePOS
                 }
 
                 MyDb.LoadStartUpData();
+                // the number and date formats of Prime's language setting, as Prime sets them
+                MyFunctions.SetCulture();
                 MyInformation.IsRegistered = CodeTecSerials.CheckRegistration(MyInformation.AppId, MyInformation.SettingsGeneral.Key, MyInformation.SettingsGeneral.Encryption, true, "1992");
             }
             catch (Exception ex)

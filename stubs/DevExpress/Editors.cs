@@ -228,6 +228,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public class Localizer
     {
+        public static Localizer Active { get; set; } = new Localizer();
         public virtual string Language => "English";
         public virtual string GetLocalizedString(StringId id) => Words(id);
 

@@ -218,6 +218,7 @@ namespace DevExpress.XtraGrid.Localization
 
     public class GridLocalizer
     {
+        public static GridLocalizer Active { get; set; } = new GridLocalizer();
         public virtual string Language => "English";
         public virtual string GetLocalizedString(GridStringId id) => Localizer.Words(id);
     }

@@ -421,8 +421,16 @@ namespace Prime.Tests
             try
             {
                 using (var main = new FrmMain())
-                    Assert.Contains("restart", Ui.Run(() => Ui.Click(main, "mnuLangFrench_Click")).Single());
-                Assert.Equal("fr", Prime.Properties.Settings.Default.CultureUI);
+                {
+                    // the main window is built again in French, and the question is asked in French
+                    Assert.Contains("redémarrer", Ui.Run(() => Ui.Click(main, "mnuLangFrench_Click")).Single());
+                    Assert.Equal("fr", Prime.Properties.Settings.Default.CultureUI);
+                    Assert.Equal("Fichier", Ui.Field<ToolStripMenuItem>(main, "menuFile").Text);
+
+                    Ui.Run(() => Ui.Click(main, "mnuLangArabic_Click"));
+                    Assert.Equal(RightToLeft.Yes, main.RightToLeft);
+                    Assert.True(main.RightToLeftLayout);
+                }
             }
             finally
             {

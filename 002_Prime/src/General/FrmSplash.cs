@@ -379,6 +379,8 @@ namespace Prime.General
             try
             {
                 LoadInfo();
+                // the number and date formats read the options LoadInfo has just loaded
+                MyFunctions.SetCulture();
 
                 var frmLogin = new FrmLogin();
                 frmLogin.Show();
