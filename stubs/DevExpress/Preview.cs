@@ -32,9 +32,13 @@ namespace DevExpress.XtraPrinting
             foreach (var row in rows.Skip(1)) grid.Rows.Add(row);
             var print = new Button { Text = "Print", Dock = DockStyle.Right };
             print.Click += (s, e) => Print();
+            var close = new Button { Text = "Close", Dock = DockStyle.Right };
+            close.Click += (s, e) => Close();
+            CancelButton = close;
             var top = new Panel { Dock = DockStyle.Top, Height = 28 };
             top.Controls.Add(new Label { Text = Line(_page.Header), Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft });
             top.Controls.Add(print);
+            top.Controls.Add(close);
             Controls.Add(grid);
             Controls.Add(top);
             Controls.Add(new Label { Text = Line(_page.Footer).Replace(Pages, ""), Dock = DockStyle.Bottom, Height = 24 });

@@ -462,7 +462,7 @@ namespace Prime.Tests
                 {
                     shown = f.Controls.OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value).ToList();
                     File.Delete("/tmp/receipt.prn");
-                    f.Controls.OfType<Panel>().Single().Controls.OfType<Button>().Single().PerformClick();
+                    f.Controls.OfType<Panel>().Single().Controls.OfType<Button>().Single(b => b.Text == "Print").PerformClick();
                     return false;
                 });
                 // printed again, the footer holds the total once
