@@ -54,8 +54,11 @@ namespace FastReport
                 Base o = e.Name.LocalName == "TextObject" ? new TextObject() : e.Name.LocalName == "TableCell" ? new TableCell()
                     : e.Name.LocalName == "TableObject" ? new TableObject() : new ReportComponentBase();
                 o.Name = name;
-                if (o is ReportComponentBase c) c.Visible = (string)e.Attribute("Visible") != "false";
-                if (o is ReportComponentBase v) v.VisibleExpression = (string)e.Attribute("VisibleExpression");
+                if (o is ReportComponentBase c)
+                {
+                    c.Visible = (string)e.Attribute("Visible") != "false";
+                    c.VisibleExpression = (string)e.Attribute("VisibleExpression");
+                }
                 if (o is TextObject t) t.Text = (string)e.Attribute("Text") ?? "";
                 Objects.Add(o);
             }

@@ -83,8 +83,7 @@ namespace Prime.Reports
                         document.PrintPage += (o, args) => receipt.InvoicePosType1Main(args, inv.Ref, inv.InvID, items, invoice, customer);
                         using (var preview = new PrintPreviewDialog { Document = document })
                         {
-                            // Mono's preview shows a print button (image 0) that does nothing, and leaves its preview controller on the document
-                            foreach (var bar in preview.Controls.OfType<ToolBar>()) bar.ButtonClick += (o, args) => { if (args.Button.ImageIndex == 0) { document.PrintController = new StandardPrintController(); document.Print(); } };
+                            MyFunctions.PrintFromPreview(preview, document);
                             preview.ShowDialog();
                         }
                     }

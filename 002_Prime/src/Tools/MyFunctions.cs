@@ -424,8 +424,7 @@ public static class MyFunctions
                 Document = pd,
                 WindowState = FormWindowState.Maximized
             };
-            // Mono's preview shows a print button (image 0) that does nothing, and leaves its preview controller on the document
-            foreach (var bar in printPrev.Controls.OfType<ToolBar>()) bar.ButtonClick += (_, e) => { if (e.Button.ImageIndex == 0) { pd.PrintController = new StandardPrintController(); pd.Print(); } };
+            PrintFromPreview(printPrev, pd);
             printPrev.ShowDialog();
         }
         catch (Exception exception)
@@ -1384,6 +1383,32 @@ public static class MyFunctions
     }
 
     #endregion
+
+    /// <summary>
+    /// Where a program starts: an exception a handler leaves is logged and shown, and the program goes on, as on
+    /// .NET Framework (shown once Mono has left its handling, as it ends the program on an exception raised while
+    /// it handles one); and the program ends once no window is left, as Mono leaves nested dialog loops running
+    /// after Application.Exit/Restart.
+    /// </summary>
+    public static void SetApplicationEvents()
+    {
+        Application.ThreadException += (sender, e) =>
+        {
+            MyInformation.Msg.ShowErrorMessageWithLog(e.Exception, false);
+            SynchronizationContext.Current.Post(state => MyInformation.Msg.ShowErrorMessage(e.Exception.Message), null);
+        };
+        Application.Idle += (sender, e) => { if (Application.OpenForms.Count == 0) Environment.Exit(0); };
+    }
+
+    /// <summary>
+    /// Mono's print preview shows a print button (image 0) that does nothing, and leaves its preview controller on
+    /// the document: the button prints the document here.
+    /// </summary>
+    public static void PrintFromPreview(PrintPreviewDialog preview, PrintDocument document)
+    {
+        foreach (var bar in preview.Controls.OfType<ToolBar>())
+            bar.ButtonClick += (_, e) => { if (e.Button.ImageIndex == 0) { document.PrintController = new StandardPrintController(); document.Print(); } };
+    }
 
     #region Culture
 

@@ -30,7 +30,7 @@ namespace Prime.Tools
         /// A fixed absolute folder, unlike the other paths, which are relative to the startup
         /// folder. The product name keeps logs of different builds apart.
         /// </summary>
-        public static string LogFilePath = $"C:/logs/{Application.ProductName}/logfile_{Application.ProductName}.txt";
+        public static string LogFilePath = Msg.LogFilePath;
         public static NorviLin.CodeTecMail CodeTecMail = new NorviLin.CodeTecMail(40000);
         public static string DbPassword = "";
         public static string GridStylePath = Application.StartupPath + @"\Styles\";
