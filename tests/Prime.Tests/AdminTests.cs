@@ -232,6 +232,46 @@ namespace Prime.Tests
             }
         }
 
+        /// <summary>Change runs mysql.exe (stubs/host) by name: a wrong old password changes nothing, the right one does.</summary>
+        [Fact]
+        public void Wizard_ChangesTheMySqlPasswordOnlyWithTheRightOldOne()
+        {
+            using (var frm = new FrmWizard(false))
+            {
+                Ui.Click(frm, "FrmWizard_Load");
+                Ui.Field<TextBox>(frm, "txtPort").Text = "3306";
+                var old = Ui.Field<TextBox>(frm, "txtlblMySqlOldPassword");
+                var password = Ui.Field<TextBox>(frm, "txtMySqlNewPassword");
+                Func<string, string> test = typed =>
+                {
+                    MySql.Data.MySqlClient.MySqlConnection.ClearAllPools();
+                    password.Text = typed;
+                    return Ui.Run(() => Ui.Click(frm, "BtnTestConnection_Click")).Single();
+                };
+                try
+                {
+                    old.Text = "wrong";
+                    password.Text = "root2";
+                    Ui.Run(() => Ui.Click(frm, "BtnMySqlChangePassword_Click"));
+                    Assert.Contains("Cannot connect to MySQL server", test("root2"));
+                    Assert.Contains("successfully", test("root"));
+
+                    old.Text = "root";
+                    password.Text = "root2";
+                    Ui.Run(() => Ui.Click(frm, "BtnMySqlChangePassword_Click"));
+                    Assert.Contains("successfully", test("root2"));
+                    Assert.Contains("Cannot connect to MySQL server", test("root"));
+                }
+                finally
+                {
+                    old.Text = "root2";
+                    password.Text = "root";
+                    Ui.Run(() => Ui.Click(frm, "BtnMySqlChangePassword_Click"));
+                    MySql.Data.MySqlClient.MySqlConnection.ClearAllPools();
+                }
+            }
+        }
+
         [Fact]
         public void ChooseDb_ListsPrimeDatabasesAndMakesTheChoiceTheProgramsDatabase()
         {
