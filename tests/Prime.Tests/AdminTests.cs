@@ -466,11 +466,16 @@ namespace Prime.Tests
                 Type(grid, row, "colId", "632");
                 Pick(grid, row, Prime.Properties.Resources.TypeExpense_msg);
                 Pick(grid, saved, Prime.Properties.Resources.TypeBank_msg);
+                // clicked into a group and away, picking none: the group stays
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (int)r.Cells["colId"].Value == 401).Cells["colGroup"];
+                grid.BeginEdit(true);
+                grid.CurrentCell = grid.Rows[saved].Cells["colName"];
                 Assert.Equal("", grid.Rows[row].ErrorText);
                 Assert.Empty(Ui.Run(() => Ui.Click(form, "tlSave_Click")));
             }
             Assert.Equal(8, PrimeDatabase.Scalar<int>("SELECT AccountGroupId FROM type_acc WHERE TID=632"));
             Assert.Equal(6, PrimeDatabase.Scalar<int>("SELECT AccountGroupId FROM type_acc WHERE TID=212"));
+            Assert.Equal(4, PrimeDatabase.Scalar<int>("SELECT AccountGroupId FROM type_acc WHERE TID=401"));
             MyConnection.ExecuteQuery(MyConnection.ConString(), "DELETE FROM type_acc WHERE TID=632; UPDATE type_acc SET AccountGroupId=0 WHERE TID=212");
         }
 

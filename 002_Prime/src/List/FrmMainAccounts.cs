@@ -145,6 +145,15 @@ public partial class FrmMainAccounts : Office2010Form
         dataGridView1.CancelEdit();
     }
 
+    /// <summary>
+    /// Mono's group editor opens on the group picked last (or the first): it is set to the row's
+    /// own group, so leaving the cell without a pick keeps it.
+    /// </summary>
+    private void dataGridView1_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+    {
+        if (e.Control is ComboBox combo && dataGridView1.CurrentCell.ColumnIndex == colGroup.Index) combo.SelectedValue = dataGridView1.CurrentCell.Value;
+    }
+
     private void FrmMainAccounts_KeyDown(object sender, KeyEventArgs e)
     {
         if (e.Control && e.KeyCode == Keys.S) tlSave_Click(sender, e);
