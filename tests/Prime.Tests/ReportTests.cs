@@ -475,6 +475,9 @@ namespace Prime.Tests
             Assert.StartsWith("Invoices", printed);
             Assert.Contains(day.ToString("d"), printed);
             Assert.EndsWith("1 rows$12.00Page 1 of 1", printed);
+            // the list of every account prints under its own title
+            using (var all = new UcAccounts(MyTypes.TypeAccountGroup.None))
+                Assert.StartsWith("Print preview - All Accounts All Accounts ", Ui.Run(Ui.Field<DevExpress.XtraGrid.GridControl>(all, "gridControl1").ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Print list").PerformClick).Single());
         }
 
         [Fact]

@@ -27,7 +27,7 @@ namespace Prime.Uc
             InitializeComponent();
             _group = group;
             MyStyles.UserControlStyle(this);
-            var caption = MySeeds.ListAccountGroups().FirstOrDefault(s => s.Id == (int)group)?.Name ?? group.ToString();
+            var caption = group == MyTypes.TypeAccountGroup.None ? "All Accounts" : MySeeds.ListAccountGroups().FirstOrDefault(s => s.Id == (int)group)?.Name ?? group.ToString();
             MyStyles.ApplyGridStyle(gridView1, "UcAccounts" + group, caption, printTotal: () => viewaccountsBindingSource.List.Cast<view_accounts>().Sum(s => s.Balance));
             // The report items are left out while the settings ask for the simple context menu, and
             // the tool bar shows only when they ask for the options.
