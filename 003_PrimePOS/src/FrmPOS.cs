@@ -103,6 +103,8 @@ namespace PrimePOS
                     return;
                 }
 
+                // A scale label adds the weight its amount buys, to stock check and grouped row alike.
+                if (isPlu) qty = price / itemPrice;
                 if (qty > item.Qty && !MyInformation.SettingsPos.AllowPosZeroQty)
                 {
                     MyInformation.Msg.ShowWarningMessage(Resources.msg_Qty + @" > " + Resources.msg_Stock);

@@ -299,7 +299,8 @@ namespace Prime.Tests
         [Fact]
         public void ScaleLabel_SellsTheWeightItsAmountBuysAtTheItemPrice()
         {
-            var a = Item(10, 10000);
+            // 0.8 kg in stock: each label's weight is checked against it, and a second label adds its weight
+            var a = Item(0.8, 10000);
             using (var db = new DbContext())
             {
                 db.stocks.First(s => s.Item == a).Code = "12345";
@@ -307,12 +308,12 @@ namespace Prime.Tests
             }
             using (var pos = Open(new FrmPos()))
             {
-                Assert.Empty(Scan(pos, "2012345050000"));
+                Assert.Empty(Scan(pos, "2012345050000", "2012345025000"));
                 var row = Grid(pos).Rows.Cast<DataGridViewRow>().Single();
-                Assert.Equal((0.5, 10000.0), (row.Cells["colMyQty"].Value.GetDoubleNumber(), row.Cells["colUnit_Price"].Value.GetDoubleNumber()));
+                Assert.Equal((0.75, 10000.0), (row.Cells["colMyQty"].Value.GetDoubleNumber(), row.Cells["colUnit_Price"].Value.GetDoubleNumber()));
                 Assert.Empty(Pay(pos, NoPrint));
             }
-            Assert.Equal(9.5, Qty(a));
+            Assert.Equal(0.05, Math.Round(Qty(a), 3));
         }
 
         [Fact]
