@@ -277,6 +277,27 @@ namespace Prime.Tests
         }
 
         [Fact]
+        public void SalesInvoice_InArabic_PricesTheLineByTheChosenPriceType()
+        {
+            var item = Item(10, 1000.25, 1234.5);
+            var customer = Account(411);
+            Prime.Properties.Settings.Default.CultureUI = "ar";
+            try
+            {
+                var form = Invoice(1, customer, 7010001);
+                Line(form, item, 1);
+                Save(form);
+                form.Close();
+            }
+            finally
+            {
+                Prime.Properties.Settings.Default.CultureUI = "en";
+            }
+            using (var db = new DbContext())
+                Assert.Equal(1234.5, LastInvoice(db, customer).items.Single().UnitPrice);
+        }
+
+        [Fact]
         public void StockDocuments_OpeningAdjustInOutTransferAndProduction_MoveQuantities()
         {
             var item = Item(0, 4, 10);

@@ -49,7 +49,7 @@ namespace Prime.Tools
         {
             public static string GetName(int id)
             {
-                string lngUI = Properties.Settings.Default.CultureUI;
+                string lngUI = MyInformation.SettingsOptions.EnglishTranslations ? "en" : "ar";
 
                 return
                     lngUI == "ar"
