@@ -297,9 +297,8 @@ namespace Prime.General
                 // The list is materialised before the context is disposed, so the binding does not
                 // need the context.
                 cbxTypes.DataSource = ctx.type_tranx.ToList();
-                // The display column is named by the UI culture setting. type_tranx needs a
-                // property with exactly that name.
-                cbxTypes.DisplayMember = Properties.Settings.Default.CultureUI;
+                // The display column is "en" or "ar", by the English translations setting.
+                cbxTypes.DisplayMember = MyInformation.SettingsOptions.EnglishTranslations ? "en" : "ar";
                 cbxTypes.ValueMember = "TranxID";
             }
         }

@@ -566,7 +566,7 @@ CONCAT(UCASE(LEFT(Description, 1)), SUBSTRING(Description, 2));";
             try
             {
                 cbxPriceType.DataSource = _ctx.type_price.ToList();
-                cbxPriceType.DisplayMember = Prime.Properties.Settings.Default.CultureUI;
+                cbxPriceType.DisplayMember = SettingsOptions.EnglishTranslations ? "en" : "ar";
                 cbxPriceType.ValueMember = "PID";
             }
             catch (Exception ex)

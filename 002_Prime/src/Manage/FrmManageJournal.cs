@@ -826,7 +826,7 @@ namespace Prime.Manage
                 cbxJob.ValueMember = "ID";
                 
                 cbxType.DataSource = _ctx.type_tranx.ToList();
-                cbxType.DisplayMember = Settings.Default.CultureUI;
+                cbxType.DisplayMember = MyInformation.SettingsOptions.EnglishTranslations ? "en" : "ar";
                 cbxType.ValueMember = "TranxID";
                 rtcNotes.Text = "Ctrl+S: Save          F2: First Row\r\nCtrl+A: Add account     F4: Last Row\r\nCtrl+C: Close balance";
                 // The key filter is registered only when the setting is on, and FormClosed removes
