@@ -392,33 +392,53 @@ namespace Prime.Tests
             return path;
         }
 
-        [Fact]
-        public void ChangeTransactionType_ReSaved_LeavesEachAccountEqualToItsLines()
+        [Theory]
+        [InlineData(new[] { 2 }, false, 1, 0)]     // Sales → Return Sales
+        [InlineData(new[] { 2, 3 }, false, 1, 10)] // with VAT → Return Sales → Purchase: the VAT leaves Sales Vat
+        public void ChangeTransactionType_ReSaved_LeavesEachAccountEqualToItsLines(int[] types, bool toDefaultAaid, int accountByCurrency, double vat)
         {
-            // Each account's totals less the sums of its lines: unchanged by a change of type.
-            string Off(int aid) => PrimeDatabase.Scalar<string>($"SELECT CONCAT(a.Debit - SUM(s.DebitCurrency), '/', a.Credit - SUM(s.CreditCurrency)) FROM accounts a JOIN saccount s ON s.AID = a.AID WHERE a.AID={aid}");
-            var item = Item(10, 5, 100);
-            var customer = Account(411);
-            var form = Invoice(1, customer, 7010001);
-            Line(form, item, 2);
-            Save(form);
-            form.Close();
-            var before = new[] { Off(customer), Off(7010001) };
-            int jid;
-            using (var db = new DbContext()) jid = LastInvoice(db, customer).JID;
-            var change = Open(new Others.FrmChangeTransactionType(jid, MyTransactions.Invoice.Sales));
-            Ui.Field<ComboBox>(change, "cbxToType").SelectedValue = (int)MyTransactions.Invoice.ReturnSales;
-            Ui.Field<DevExpress.XtraEditors.CheckEdit>(change, "chkReSaveInvoiceForm").Checked = true;
-            Ui.Run(() => Ui.Click(change, "BtnSave_Click"), f =>
+            // Every account's totals, which must stay as MyDb.CheckAccounts sets them from the lines.
+            string Totals() => PrimeDatabase.Scalar<string>("SELECT GROUP_CONCAT(CONCAT(AID, ':', ROUND(Debit, 2), '/', ROUND(Credit, 2)) ORDER BY AID) FROM accounts");
+            var byCurrency = MyInformation.Options.AccountByCurrency;
+            MyInformation.Options.AccountByCurrency = accountByCurrency;
+            try
             {
-                if (!(f is FrmManageInvoice resave)) return false;
-                Save(resave);
-                resave.Close();
-                return true;
-            });
-            change.Close();
-            Assert.Equal(before, new[] { Off(customer), Off(7010001) });
-            Assert.Equal(-200, Balance(customer));
+                var item = Item(10, 5, 100, vat);
+                var customer = Account(411);
+                var form = Invoice(1, customer, 7010001);
+                Line(form, item, 2);
+                Save(form);
+                form.Close();
+                MyDb.CheckAccounts(false);
+                int jid;
+                using (var db = new DbContext()) jid = LastInvoice(db, customer).JID;
+                var from = MyTransactions.Invoice.Sales;
+                foreach (var to in types)
+                {
+                    var change = Open(new Others.FrmChangeTransactionType(jid, from));
+                    Ui.Field<ComboBox>(change, "cbxToType").SelectedValue = to;
+                    Ui.Field<DevExpress.XtraEditors.CheckEdit>(change, "chkChangeToDefaultAAid").Checked = toDefaultAaid;
+                    Ui.Field<DevExpress.XtraEditors.CheckEdit>(change, "chkReSaveInvoiceForm").Checked = true;
+                    Ui.Run(() => Ui.Click(change, "BtnSave_Click"), f =>
+                    {
+                        if (!(f is FrmManageInvoice resave)) return false;
+                        Save(resave);
+                        resave.Close();
+                        return true;
+                    });
+                    change.Close();
+                    from = (MyTransactions.Invoice)to;
+                }
+                var totals = Totals();
+                MyDb.CheckAccounts(false);
+                Assert.Equal(Totals(), totals);
+                Assert.Equal(-200, Balance(customer));
+                Assert.Equal(12, Qty(item));
+            }
+            finally
+            {
+                MyInformation.Options.AccountByCurrency = byCurrency;
+            }
         }
 
         [Fact]

@@ -78,7 +78,10 @@ namespace Prime.Manage
                 // A null selection is mapped to id 0 so that the lookup below yields no VAT
                 // account instead of throwing.
                 var vatId = (cbxVatAccount.SelectedValue ?? 0).GetIntegerNumber();
-                _vatOld = _vat = _vatList.FirstOrDefault(s => s.AID == vatId);
+                _vat = _vatList.FirstOrDefault(s => s.AID == vatId);
+                // _vatOld stays the invoice's own VAT account (set in Load), from which its old
+                // posting is reversed; a new invoice, or one without it, takes this one.
+                _vatOld ??= _vat;
 
                 lblType.Text = !MyInformation.SettingsOptions.EnglishTranslations ? _tranx.ar : _tranx.en;
                 txtRate.Text = @"1";
