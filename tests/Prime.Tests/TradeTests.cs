@@ -395,6 +395,7 @@ namespace Prime.Tests
         [Theory]
         [InlineData(new[] { 2 }, false, 1, 0)]     // Sales → Return Sales
         [InlineData(new[] { 2, 3 }, false, 1, 10)] // with VAT → Return Sales → Purchase: the VAT leaves Sales Vat
+        [InlineData(new[] { 3 }, true, 1, 0)]      // → Purchase on the default Purchases account
         public void ChangeTransactionType_ReSaved_LeavesEachAccountEqualToItsLines(int[] types, bool toDefaultAaid, int accountByCurrency, double vat)
         {
             // Every account's totals, which must stay as MyDb.CheckAccounts sets them from the lines.

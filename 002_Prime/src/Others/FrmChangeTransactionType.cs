@@ -126,6 +126,12 @@ namespace Prime.Others
                 // One SaveChanges commits the account and type changes together; an exception here
                 // is logged and the dialog stays open.
                 context.SaveChanges();
+                // The moved entries take their amounts from the old account's totals to the new one's.
+                if (chkChangeToDefaultAAid.Checked)
+                {
+                    MyDb.CheckAccounts(false, oldAaid);
+                    MyDb.CheckAccounts(false, aaid);
+                }
 
                 if (!chkReSaveInvoiceForm.Checked)
                 {
