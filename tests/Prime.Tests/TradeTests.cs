@@ -396,6 +396,7 @@ namespace Prime.Tests
         [InlineData(new[] { 2 }, false, 1, 0)]     // Sales → Return Sales
         [InlineData(new[] { 2, 3 }, false, 1, 10)] // with VAT → Return Sales → Purchase: the VAT leaves Sales Vat
         [InlineData(new[] { 3 }, true, 1, 0)]      // → Purchase on the default Purchases account
+        [InlineData(new[] { 2 }, false, 0, 0)]     // Sales → Return Sales, accounts in local currency
         public void ChangeTransactionType_ReSaved_LeavesEachAccountEqualToItsLines(int[] types, bool toDefaultAaid, int accountByCurrency, double vat)
         {
             // Every account's totals, which must stay as MyDb.CheckAccounts sets them from the lines.

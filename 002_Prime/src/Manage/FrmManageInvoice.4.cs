@@ -190,14 +190,16 @@ namespace Prime.Manage
                                     }
                                     else
                                     {
-                                        // In local-currency mode, the old posting is rebuilt from
-                                        // the stored _invoice.Total, Vat and CurrRate rather than
-                                        // from the journal lines. Those invoice fields must not be
-                                        // overwritten until after this reversal, which is why
-                                        // _invoice is only filled further down.
-                                        _account1.Credit -= MyFunctions.GetLocalCurrencyAmount(_invoice.Total, _invoice.CurrRate, 3);
-                                        _account2Old.Debit -= MyFunctions.GetLocalCurrencyAmount(_invoice.Total - _invoice.Vat, _invoice.CurrRate, 3);
-                                        if (_vatOld != null) _vatOld.Debit -= MyFunctions.GetLocalCurrencyAmount(_invoice.Vat, _invoice.CurrRate, 3);
+                                        // In local-currency mode, the old posting is taken from
+                                        // the journal lines in local currency (amount × rate), on
+                                        // the sides they were posted on (the type may have been
+                                        // changed since).
+                                        _account1.Credit -= MyFunctions.GetLocalCurrencyAmount(_sAccount1.Credit, _sAccount1.CurrRate, 3);
+                                        _account2Old.Debit -= MyFunctions.GetLocalCurrencyAmount(_sAccount2.Debit, _sAccount2.CurrRate, 3);
+                                        if (_vatOld != null && oldVat != null) _vatOld.Debit -= MyFunctions.GetLocalCurrencyAmount(oldVat.Debit, oldVat.CurrRate, 3);
+                                        _account1.Debit -= MyFunctions.GetLocalCurrencyAmount(_sAccount1.Debit, _sAccount1.CurrRate, 3);
+                                        _account2Old.Credit -= MyFunctions.GetLocalCurrencyAmount(_sAccount2.Credit, _sAccount2.CurrRate, 3);
+                                        if (_vatOld != null && oldVat != null) _vatOld.Credit -= MyFunctions.GetLocalCurrencyAmount(oldVat.Credit, oldVat.CurrRate, 3);
                                         _account1.Credit += MyFunctions.GetLocalCurrencyAmount(recordSum, curr, 3);
                                         _account2New.Debit += MyFunctions.GetLocalCurrencyAmount(recordSum - vat, curr, 3);
                                         if (_vat != null) _vat.Debit += MyFunctions.GetLocalCurrencyAmount(vat, curr, 3);
@@ -220,9 +222,12 @@ namespace Prime.Manage
                                     }
                                     else
                                     {
-                                        _account1.Debit -= MyFunctions.GetLocalCurrencyAmount(_invoice.Total, _invoice.CurrRate, 3);
-                                        _account2Old.Credit -= MyFunctions.GetLocalCurrencyAmount(_invoice.Total - _invoice.Vat, _invoice.CurrRate, 3);
-                                        if (_vatOld != null) _vatOld.Credit -= MyFunctions.GetLocalCurrencyAmount(_invoice.Vat, _invoice.CurrRate, 3);
+                                        _account1.Debit -= MyFunctions.GetLocalCurrencyAmount(_sAccount1.Debit, _sAccount1.CurrRate, 3);
+                                        _account2Old.Credit -= MyFunctions.GetLocalCurrencyAmount(_sAccount2.Credit, _sAccount2.CurrRate, 3);
+                                        if (_vatOld != null && oldVat != null) _vatOld.Credit -= MyFunctions.GetLocalCurrencyAmount(oldVat.Credit, oldVat.CurrRate, 3);
+                                        _account1.Credit -= MyFunctions.GetLocalCurrencyAmount(_sAccount1.Credit, _sAccount1.CurrRate, 3);
+                                        _account2Old.Debit -= MyFunctions.GetLocalCurrencyAmount(_sAccount2.Debit, _sAccount2.CurrRate, 3);
+                                        if (_vatOld != null && oldVat != null) _vatOld.Debit -= MyFunctions.GetLocalCurrencyAmount(oldVat.Debit, oldVat.CurrRate, 3);
                                         _account1.Debit += MyFunctions.GetLocalCurrencyAmount(recordSum, curr, 3);
                                         _account2New.Credit += MyFunctions.GetLocalCurrencyAmount(recordSum - vat, curr, 3);
                                         if (_vat != null) _vat.Credit += MyFunctions.GetLocalCurrencyAmount(vat, curr, 3);
