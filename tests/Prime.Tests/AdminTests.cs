@@ -187,6 +187,8 @@ namespace Prime.Tests
             var invoices = Rows($"SELECT * FROM journals JOIN invoices USING (JID) WHERE invoices.AID={customer}");
             var receipts = Rows($"SELECT * FROM vouchers WHERE AID={customer}");
             var lines = Rows($"SELECT * FROM items WHERE Item IN ('{a}','{b}') ORDER BY Item");
+            // the journals' entries with their VAT flag, contact, category and job
+            var entries = Rows($"SELECT * FROM saccount WHERE JID>={jid} ORDER BY AutoNb, AID");
             var file = Path.Combine(Dir, "transactions.db");
             File.Delete(file);
             using (var frm = new FrmBackup())
@@ -204,6 +206,7 @@ namespace Prime.Tests
                 Assert.Equal(invoices, Rows($"SELECT * FROM journals JOIN invoices USING (JID) WHERE invoices.AID={customer}"));
                 Assert.Equal(receipts, Rows($"SELECT * FROM vouchers WHERE AID={customer}"));
                 Assert.Equal(lines, Rows($"SELECT * FROM items WHERE Item IN ('{a}','{b}') ORDER BY Item"));
+                Assert.Equal(entries, Rows($"SELECT * FROM saccount WHERE JID>={jid} ORDER BY AutoNb, AID"));
                 // the second import of the same file adds nothing
                 seen = Ui.Run(() => Ui.Click(frm, "btnRTransactions_Click"), Answer(file));
                 Assert.Contains(seen, s => s.Contains("successfully"));

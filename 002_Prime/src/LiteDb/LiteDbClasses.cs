@@ -105,7 +105,8 @@ namespace Prime.LiteDb
                             AutoNb = j.AutoNb,
                             Ref = j.Ref,
                             // the other columns of journals, so the journal comes back as saved
-                            AutoRef = j.AutoRef, IsTVA = j.IsTVA, DueDate = j.DueDate, CurrRate2 = j.CurrRate2, CurrRate3 = j.CurrRate3
+                            AutoRef = j.AutoRef, IsTVA = j.IsTVA, DueDate = j.DueDate, CurrRate2 = j.CurrRate2, CurrRate3 = j.CurrRate3,
+                            NoAutoCalculate = j.NoAutoCalculate
                         };
 
                         j.saccounts.ToList().ForEach(s =>
@@ -128,7 +129,9 @@ namespace Prime.LiteDb
                                 Notes = string.IsNullOrEmpty(s.Notes) ? "" : s.Notes,
                                 Ref = s.Ref,
                                 AutoNb = s.AutoNb,
-                                DeptID = s.DeptID
+                                DeptID = s.DeptID,
+                                // the other columns of saccount, so the entry comes back as saved
+                                IsTVA = s.IsTVA, Contact_ID = s.Contact_ID, Category_ID = s.Category_ID, Job_ID = s.Job_ID
                             };
                             dBJournal.SAccounts.Add(dbSAccounts);
                         });
@@ -349,7 +352,8 @@ namespace Prime.LiteDb
                                 UID = j.UID,
                                 AutoNb = j.AutoNb ?? "",
                                 Ref = j.Ref,
-                                AutoRef = j.AutoRef, IsTVA = j.IsTVA, DueDate = j.DueDate, CurrRate2 = j.CurrRate2, CurrRate3 = j.CurrRate3
+                                AutoRef = j.AutoRef, IsTVA = j.IsTVA, DueDate = j.DueDate, CurrRate2 = j.CurrRate2, CurrRate3 = j.CurrRate3,
+                                NoAutoCalculate = j.NoAutoCalculate
                             };
 
                             j.SAccounts.ToList().ForEach(s =>
@@ -371,7 +375,8 @@ namespace Prime.LiteDb
                                     Notes = s.Notes ?? "",
                                     Ref = s.Ref,
                                     AutoNb = s.AutoNb ?? "",
-                                    DeptID = s.DeptID
+                                    DeptID = s.DeptID,
+                                    IsTVA = s.IsTVA, Contact_ID = s.Contact_ID, Category_ID = s.Category_ID, Job_ID = s.Job_ID
                                 };
 
                                 dbJournal.saccounts.Add(dbSAccount);
@@ -609,6 +614,7 @@ namespace Prime.LiteDb
             public int AAID { get; set; }
             public int UID { get; set; }
             public string AutoNb { get; set; }
+            public bool? NoAutoCalculate { get; set; }
             public ICollection<Invoice> Invoices { get; set; }
             public ICollection<SAccount> SAccounts { get; set; }
             public ICollection<Voucher> Vouchers { get; set; }
@@ -640,6 +646,10 @@ namespace Prime.LiteDb
             public double CurrRate3 { get; set; }
             public int DeptID { get; set; }
             public string AutoNb { get; set; }
+            public int IsTVA { get; set; }
+            public int Contact_ID { get; set; }
+            public int? Category_ID { get; set; }
+            public int? Job_ID { get; set; }
             public Journal Journals { get; set; }
 
         }
