@@ -190,11 +190,15 @@ namespace Prime.Tests
             // the journals' entries with their VAT flag, contact, category and job
             var entries = Rows($"SELECT * FROM saccount WHERE JID>={jid} ORDER BY AutoNb, AID");
             var file = Path.Combine(Dir, "transactions.db");
+            var log = Path.Combine(Dir, "transactions-log.db");
             File.Delete(file);
+            File.Delete(log);
             using (var frm = new FrmBackup())
             {
                 var seen = Ui.Run(() => Ui.Click(frm, "btnBTransactions_Click"), Answer(file));
                 Assert.Contains(seen, s => s.Contains("successfully"));
+                // the file is whole alone: no LiteDB "-log" file is left beside it to be carried too
+                Assert.False(File.Exists(log));
                 MyConnection.ExecuteQuery(MyConnection.ConString(), $"DELETE FROM items WHERE InvID IN (SELECT InvID FROM invoices WHERE JID>{jid}); DELETE FROM invoices WHERE JID>{jid}; " +
                     $"DELETE FROM payments WHERE VID IN (SELECT VID FROM vouchers WHERE JID>{jid}); DELETE FROM vouchers WHERE JID>{jid}; DELETE FROM saccount WHERE JID>={jid}; DELETE FROM journals WHERE JID>={jid}");
                 Assert.Equal(before - 3, Journals());

@@ -274,6 +274,11 @@ namespace Prime.LiteDb
                     db.FileStorage.Upload(FileName, FileString);
                 }
 
+                // Writes LiteDB's "-log" file into the file, so the file is handed on alone. Opened
+                // once more because under Mono the last page written stays out of the "-log" file
+                // until the database is closed, and the checkpoint must read it.
+                using (LiteDatabase db = new LiteDatabase(LiteDbConnectionString(path))) db.Checkpoint();
+
 
                 if (withProgress) MyInformation.Msg.ShowOkMessage();
 
