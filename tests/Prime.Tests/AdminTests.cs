@@ -187,12 +187,18 @@ namespace Prime.Tests
             var invoices = Rows($"SELECT * FROM journals JOIN invoices USING (JID) WHERE invoices.AID={customer}");
             var receipts = Rows($"SELECT * FROM vouchers WHERE AID={customer}");
             var lines = Rows($"SELECT * FROM items WHERE Item IN ('{a}','{b}') ORDER BY Item");
+            // the journals' entries with their VAT flag, contact, category and job
+            var entries = Rows($"SELECT * FROM saccount WHERE JID>={jid} ORDER BY AutoNb, AID");
             var file = Path.Combine(Dir, "transactions.db");
+            var log = Path.Combine(Dir, "transactions-log.db");
             File.Delete(file);
+            File.Delete(log);
             using (var frm = new FrmBackup())
             {
                 var seen = Ui.Run(() => Ui.Click(frm, "btnBTransactions_Click"), Answer(file));
                 Assert.Contains(seen, s => s.Contains("successfully"));
+                // the file is whole alone: no LiteDB "-log" file is left beside it to be carried too
+                Assert.False(File.Exists(log));
                 MyConnection.ExecuteQuery(MyConnection.ConString(), $"DELETE FROM items WHERE InvID IN (SELECT InvID FROM invoices WHERE JID>{jid}); DELETE FROM invoices WHERE JID>{jid}; " +
                     $"DELETE FROM payments WHERE VID IN (SELECT VID FROM vouchers WHERE JID>{jid}); DELETE FROM vouchers WHERE JID>{jid}; DELETE FROM saccount WHERE JID>={jid}; DELETE FROM journals WHERE JID>={jid}");
                 Assert.Equal(before - 3, Journals());
@@ -204,6 +210,7 @@ namespace Prime.Tests
                 Assert.Equal(invoices, Rows($"SELECT * FROM journals JOIN invoices USING (JID) WHERE invoices.AID={customer}"));
                 Assert.Equal(receipts, Rows($"SELECT * FROM vouchers WHERE AID={customer}"));
                 Assert.Equal(lines, Rows($"SELECT * FROM items WHERE Item IN ('{a}','{b}') ORDER BY Item"));
+                Assert.Equal(entries, Rows($"SELECT * FROM saccount WHERE JID>={jid} ORDER BY AutoNb, AID"));
                 // the second import of the same file adds nothing
                 seen = Ui.Run(() => Ui.Click(frm, "btnRTransactions_Click"), Answer(file));
                 Assert.Contains(seen, s => s.Contains("successfully"));

@@ -105,7 +105,8 @@ namespace Prime.LiteDb
                             AutoNb = j.AutoNb,
                             Ref = j.Ref,
                             // the other columns of journals, so the journal comes back as saved
-                            AutoRef = j.AutoRef, IsTVA = j.IsTVA, DueDate = j.DueDate, CurrRate2 = j.CurrRate2, CurrRate3 = j.CurrRate3
+                            AutoRef = j.AutoRef, IsTVA = j.IsTVA, DueDate = j.DueDate, CurrRate2 = j.CurrRate2, CurrRate3 = j.CurrRate3,
+                            NoAutoCalculate = j.NoAutoCalculate
                         };
 
                         j.saccounts.ToList().ForEach(s =>
@@ -128,7 +129,9 @@ namespace Prime.LiteDb
                                 Notes = string.IsNullOrEmpty(s.Notes) ? "" : s.Notes,
                                 Ref = s.Ref,
                                 AutoNb = s.AutoNb,
-                                DeptID = s.DeptID
+                                DeptID = s.DeptID,
+                                // the other columns of saccount, so the entry comes back as saved
+                                IsTVA = s.IsTVA, Contact_ID = s.Contact_ID, Category_ID = s.Category_ID, Job_ID = s.Job_ID
                             };
                             dBJournal.SAccounts.Add(dbSAccounts);
                         });
@@ -271,6 +274,11 @@ namespace Prime.LiteDb
                     db.FileStorage.Upload(FileName, FileString);
                 }
 
+                // Writes LiteDB's "-log" file into the file, so the file is handed on alone. Opened
+                // once more because under Mono the last page written stays out of the "-log" file
+                // until the database is closed, and the checkpoint must read it.
+                using (LiteDatabase db = new LiteDatabase(LiteDbConnectionString(path))) db.Checkpoint();
+
 
                 if (withProgress) MyInformation.Msg.ShowOkMessage();
 
@@ -349,7 +357,8 @@ namespace Prime.LiteDb
                                 UID = j.UID,
                                 AutoNb = j.AutoNb ?? "",
                                 Ref = j.Ref,
-                                AutoRef = j.AutoRef, IsTVA = j.IsTVA, DueDate = j.DueDate, CurrRate2 = j.CurrRate2, CurrRate3 = j.CurrRate3
+                                AutoRef = j.AutoRef, IsTVA = j.IsTVA, DueDate = j.DueDate, CurrRate2 = j.CurrRate2, CurrRate3 = j.CurrRate3,
+                                NoAutoCalculate = j.NoAutoCalculate
                             };
 
                             j.SAccounts.ToList().ForEach(s =>
@@ -371,7 +380,8 @@ namespace Prime.LiteDb
                                     Notes = s.Notes ?? "",
                                     Ref = s.Ref,
                                     AutoNb = s.AutoNb ?? "",
-                                    DeptID = s.DeptID
+                                    DeptID = s.DeptID,
+                                    IsTVA = s.IsTVA, Contact_ID = s.Contact_ID, Category_ID = s.Category_ID, Job_ID = s.Job_ID
                                 };
 
                                 dbJournal.saccounts.Add(dbSAccount);
@@ -609,6 +619,7 @@ namespace Prime.LiteDb
             public int AAID { get; set; }
             public int UID { get; set; }
             public string AutoNb { get; set; }
+            public bool? NoAutoCalculate { get; set; }
             public ICollection<Invoice> Invoices { get; set; }
             public ICollection<SAccount> SAccounts { get; set; }
             public ICollection<Voucher> Vouchers { get; set; }
@@ -640,6 +651,10 @@ namespace Prime.LiteDb
             public double CurrRate3 { get; set; }
             public int DeptID { get; set; }
             public string AutoNb { get; set; }
+            public int IsTVA { get; set; }
+            public int Contact_ID { get; set; }
+            public int? Category_ID { get; set; }
+            public int? Job_ID { get; set; }
             public Journal Journals { get; set; }
 
         }
