@@ -821,7 +821,14 @@ namespace Prime.Tests
             Ui.Click(stock, "btnOK_Click");
             stock.Close();
             Assert.Equal("RP-PICK", item);
-            var design = Ui.Run(() => Open(new FrmReportDesign(MyReports.GetReportPath(MyReports.RepJournal))).Close());
+            // shown without Open: its own Ui.Run would race this one for the preview the designer opens
+            var design = Ui.Run(() =>
+            {
+                var designer = new FrmReportDesign(MyReports.GetReportPath(MyReports.RepJournal));
+                designer.Show();
+                Application.DoEvents();
+                designer.Close();
+            });
             Assert.Contains(design, t => t.StartsWith("Preview - Journal"));
         }
     }

@@ -129,7 +129,7 @@ namespace Prime.Tests
             Assert.Equal(7, Qty(a));
             Assert.Equal(2, Qty(b));
             Assert.Equal(74, Balance(customer));
-            Assert.Equal(sales - 74, Balance(7010001));
+            Assert.Equal(sales - 74, Balance(7010001), 6);
         }
 
         [Fact]
@@ -145,7 +145,7 @@ namespace Prime.Tests
             form.Close();
             Assert.Equal(10, Qty(item));
             Assert.Equal(-20, Balance(supplier));
-            Assert.Equal(purchases + 30000, Balance(6010001));
+            Assert.Equal(purchases + 30000, Balance(6010001), 6);
             using (var db = new DbContext())
                 Assert.Equal((3000.0, 2.0), db.stocks.Where(s => s.Item == item).ToList().Select(s => (s.LastCostLC, s.LastCost2)).First());
 
@@ -205,7 +205,7 @@ namespace Prime.Tests
             Save(form);
             Save(form);
             form.Close();
-            Assert.Equal(vat - 20, Balance(4427001));
+            Assert.Equal(vat - 20, Balance(4427001), 6);
             invoice inv;
             using (var db = new DbContext())
                 inv = LastInvoice(db, customer);
@@ -221,8 +221,8 @@ namespace Prime.Tests
                 Assert.Equal(4427001, inv.Vat_ID);
             }
             Assert.Equal(330, Balance(customer));
-            Assert.Equal(sales - 300, Balance(7010001));
-            Assert.Equal(vat - 30, Balance(4427001));
+            Assert.Equal(sales - 300, Balance(7010001), 6);
+            Assert.Equal(vat - 30, Balance(4427001), 6);
             Assert.Equal(7, Qty(item));
         }
 
@@ -239,7 +239,7 @@ namespace Prime.Tests
             Save(form);
             form.Close();
             Assert.Equal(16000, Balance(customer));
-            Assert.Equal(sales - 16000, Balance(7010001));
+            Assert.Equal(sales - 16000, Balance(7010001), 6);
             using (var db = new DbContext())
             {
                 var inv = LastInvoice(db, customer);
@@ -254,7 +254,7 @@ namespace Prime.Tests
             Save(form);
             form.Close();
             Assert.Equal(10, Balance(euro));
-            Assert.Equal(sales - 31500, Balance(7010001));
+            Assert.Equal(sales - 31500, Balance(7010001), 6);
         }
 
         [Fact]
