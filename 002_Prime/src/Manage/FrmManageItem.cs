@@ -69,7 +69,11 @@ namespace Prime.Manage
             {
                 if(withCtx) _ctx = new DbContext();
                 _ctx.stocks.Where(s => s.Item == _itemId).Load();
+                // Plain barcodes, no proxies: Mono's grid reads every row, loaded or added, as the
+                // type of its first row.
+                _ctx.Configuration.ProxyCreationEnabled = false;
                 _ctx.barcodes.Where(s => s.Item == _itemId).Load();
+                _ctx.Configuration.ProxyCreationEnabled = true;
                 _ctx.next_barcode.Load();
                 // In Update mode the item must exist, or First throws and the error is shown.
                 // Insert mode always starts from a new stock.
@@ -194,7 +198,7 @@ namespace Prime.Manage
                     _item.Item = txtItem.Text;
 
                 List<barcode> barcodes = new List<barcode>();
-                foreach (DataGridViewRow row in dataGridView1.Rows)
+                foreach (DataGridViewRow row in dataGridView1.Rows.Cast<DataGridViewRow>().ToList())
                 {
                     // Rows left with an empty barcode are removed and not saved.
                     if(row.IsNewRow) continue;
@@ -399,6 +403,9 @@ namespace Prime.Manage
                     }
                     _ctx.barcodes.Local.Remove(current);
                     _ctx.SaveChanges();
+                    // The grid leaves the row first, or Mono's grid writes the row's open edit into
+                    // another row.
+                    dataGridView1.CurrentCell = null;
                     barcodeBindingSource.Remove(barcodeBindingSource.Current);
                 }
             }
@@ -609,7 +616,7 @@ namespace Prime.Manage
 
         /// <summary>
         /// Handles the edit-barcode button. It acts only on rows whose barcode was changed after
-        /// loading, which is when CellParsing filled the old-barcode cell. The rename is refused if
+        /// loading, which is when CellValidating filled the old-barcode cell. The rename is refused if
         /// the new value is already an item code.
         /// </summary>
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -651,7 +658,7 @@ namespace Prime.Manage
         /// Before a barcode cell takes its edited value, the previous value is kept in the
         /// old-barcode column so the edit button knows what to rename.
         /// </summary>
-        private void dataGridView1_CellParsing(object sender, DataGridViewCellParsingEventArgs e)
+        private void dataGridView1_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             try
             {
@@ -675,19 +682,14 @@ namespace Prime.Manage
         }
 
         /// <summary>
-        /// New grid rows start with an empty old barcode, so the edit button ignores them (see
-        /// CellClick). Pack defaults to 1 and prices to 0.
+        /// Adds a row through the binding source and puts the cursor in its barcode. New rows start
+        /// with an empty old barcode, so the edit button ignores them (see CellClick). Pack defaults
+        /// to 1 and prices to 0.
         /// </summary>
-        private void dataGridView1_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
+        private void bdgAdd_Click(object sender, EventArgs e)
         {
-            e.Row.Cells[colBarcode.Index].Value = "";
-            e.Row.Cells[colOldBarcode.Index].Value = "";
-            e.Row.Cells[colPrice1.Index].Value = 0;
-            e.Row.Cells[colPrice2.Index].Value = 0;
-            e.Row.Cells[colCostPrice1.Index].Value = 0;
-            e.Row.Cells[colCostPrice2.Index].Value = 0;
-            e.Row.Cells[colPack.Index].Value = 1;
-            e.Row.Cells[colEditBarcode.Index].Value = Resources.EditBarcode_msg;
+            int index = barcodeBindingSource.Add(new barcode { Barcode1 = "", Pack = 1 });
+            dataGridView1.CurrentCell = dataGridView1.Rows[index].Cells[colBarcode.Index];
         }
 
         #endregion
