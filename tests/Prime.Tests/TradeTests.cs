@@ -530,6 +530,45 @@ namespace Prime.Tests
         }
 
         [Fact]
+        public void StockItem_ExtraBarcodeTypedIntoTheItemForm_IsSaved_ThenRenamedWithEditBarcode()
+        {
+            void Type(DataGridView grid, DataGridViewRow row, string column, string text)
+            {
+                grid.CurrentCell = row.Cells[column];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = text;
+                grid.NotifyCurrentCellDirty(true);
+                grid.EndEdit();
+            }
+            var item = Item(10, 5, 8);
+            using (var db = new DbContext())
+            {
+                db.barcodes.Add(new barcode { Barcode1 = "A" + item, Item = item, Pack = 12 });
+                db.SaveChanges();
+            }
+            var form = Open(new FrmManageItem(MyTypes.State.Update, null, item));
+            var grid = Grid(form);
+            Ui.Click(form, "bdgAdd_Click");
+            Type(grid, grid.CurrentRow, "colBarcode", "B" + item);
+            Type(grid, grid.CurrentRow, "colPack", "6");
+            Type(grid, grid.CurrentRow, "colPrice1", "14000");
+            // a row left empty is dropped
+            Ui.Click(form, "bdgAdd_Click");
+            Assert.Empty(Save(form, "btnSaveAndClose_Click"));
+            Assert.Equal("6 14000", PrimeDatabase.Scalar<string>($"SELECT CONCAT(Pack, ' ', Sale_Price1) FROM barcodes WHERE Barcode='B{item}' AND Item='{item}'"));
+            Assert.Equal(2, PrimeDatabase.Scalar<int>($"SELECT COUNT(*) FROM barcodes WHERE Item='{item}'"));
+
+            form = Open(new FrmManageItem(MyTypes.State.Update, null, item));
+            grid = Grid(form);
+            var row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colBarcode"].Value == "B" + item);
+            Type(grid, row, "colBarcode", "C" + item);
+            var click = new DataGridViewCellEventArgs(grid.Columns["colEditBarcode"].Index, row.Index);
+            Assert.Empty(Ui.Run(() => typeof(FrmManageItem).GetMethod("dataGridView1_CellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { grid, click })));
+            form.Close();
+            Assert.Equal(item, PrimeDatabase.Scalar<string>($"SELECT Item FROM barcodes WHERE Barcode='C{item}'"));
+        }
+
+        [Fact]
         public void UpdateStock_AddsItemsFromAFileWithAutoCodes_ThenUpdatesTheirQuantities()
         {
             var next = PrimeDatabase.Scalar<int>("SELECT NextBarcode FROM next_barcode");
