@@ -1196,6 +1196,7 @@ namespace Prime.Manage
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.Controls.Add(this.tabControl1);
+            this.CancelButton = this.btnClose;
             this.Controls.Add(this.tblNavigation);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
             this.Name = "FrmManageItem";
