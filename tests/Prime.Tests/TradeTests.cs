@@ -607,8 +607,12 @@ namespace Prime.Tests
             Type(grid, row, "colBarcode", "C" + item);
             var click = new DataGridViewCellEventArgs(grid.Columns["colEditBarcode"].Index, row.Index);
             Assert.Empty(Ui.Run(() => typeof(FrmManageItem).GetMethod("dataGridView1_CellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { grid, click })));
-            form.Close();
             Assert.Equal(item, PrimeDatabase.Scalar<string>($"SELECT Item FROM barcodes WHERE Barcode='C{item}'"));
+            // the form goes on saving the item after the rename
+            Ui.Field<TextBox>(form, "txtDescription").Text = "Renamed " + item;
+            Assert.Empty(Save(form, "btnSaveAndClose_Click"));
+            Assert.Equal("Renamed " + item, PrimeDatabase.Scalar<string>($"SELECT Description FROM stock WHERE Item='{item}'"));
+            Assert.Equal("A" + item + " C" + item, PrimeDatabase.Scalar<string>($"SELECT GROUP_CONCAT(Barcode ORDER BY Barcode SEPARATOR ' ') FROM barcodes WHERE Item='{item}'"));
         }
 
         [Fact]

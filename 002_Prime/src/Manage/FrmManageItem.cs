@@ -640,12 +640,13 @@ namespace Prime.Manage
 
                 _ctx.UpdateBarcode(oldBarcode, newBarcode);
 
-                // After the rename, the context is replaced and every stock and barcode row is
-                // loaded, so later duplicate checks see all barcodes.
-                _ctx = new DbContext();
+                // After the rename, the item and its barcodes are loaded in a new context, which Save
+                // and Delete then act on, and every stock and barcode row, so later duplicate
+                // checks see all barcodes.
+                LoadItem(true);
                 _ctx.stocks.Load();
                 _ctx.barcodes.Load();
-                _ctx.next_barcode.Load();
+                barcodeBindingSource.DataSource = _item.barcodes.ToList();
 
             }
             catch (Exception ex)
