@@ -613,6 +613,12 @@ namespace Prime.Tests
             Assert.Empty(Save(form, "btnSaveAndClose_Click"));
             Assert.Equal("Renamed " + item, PrimeDatabase.Scalar<string>($"SELECT Description FROM stock WHERE Item='{item}'"));
             Assert.Equal("A" + item + " C" + item, PrimeDatabase.Scalar<string>($"SELECT GROUP_CONCAT(Barcode ORDER BY Barcode SEPARATOR ' ') FROM barcodes WHERE Item='{item}'"));
+
+            // Add New starts the next item without the saved item's extra barcodes
+            form = Open(new FrmManageItem(MyTypes.State.Update, null, item));
+            Assert.Empty(Save(form, "btnAddNew_Click"));
+            Assert.Equal(0, Grid(form).Rows.Count);
+            form.Close();
         }
 
         [Fact]

@@ -457,6 +457,8 @@ namespace Prime.Manage
                 _state = MyTypes.State.Insert;
                 _item = new stock();
                 _ctx.stocks.Local.Add(_item);
+                // The new item starts without extra barcodes.
+                barcodeBindingSource.DataSource = _item.barcodes.ToList();
                 ElveVoFunctions.ClearAllTextBoxes(tblInfo);
                 ElveVoFunctions.ClearAllTextBoxes(tblGeneral);
                 // Pack and weight restart at 1, matching the designer defaults.
