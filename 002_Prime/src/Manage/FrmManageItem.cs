@@ -205,13 +205,14 @@ namespace Prime.Manage
                     string barcode = row.Cells[colBarcode.Index].Value.ToString().Trim();
                     if (string.IsNullOrEmpty(barcode)) {dataGridView1.Rows.Remove(row); continue;}
                     // An extra barcode may not equal the item's own main code.
-                    if (barcode == txtItem.Text) { tabControl1.SelectedTab = tabOtherBarcodesAndPacks; row.ErrorText = Resources.BarcodeCannotBeEqualToMainCode_msg; return false;}
+                    if (barcode == txtItem.Text) { tabControl1.SelectedTab = tabOtherBarcodesAndPacks; row.ErrorText = Resources.BarcodeCannotBeEqualToMainCode_msg; dataGridView1.InvalidateRow(row.Index); return false;}
                     // Only barcodes already loaded into the context are checked. A row is rejected
                     // if another item uses it as an extra barcode or as its main code.
                     if (_ctx.barcodes.Local.Any(s => s.stock.Item!= txtItem.Text && (s.Barcode1 == barcode || s.stock.Item == barcode))) 
                     { 
                         tabControl1.SelectedTab = tabOtherBarcodesAndPacks; 
                         row.ErrorText = Resources.msg_Exists;  
+                        dataGridView1.InvalidateRow(row.Index);
                         return false;
                     }
                     barcodes.Add(new Prime.Data.barcode
