@@ -656,10 +656,15 @@ namespace Prime.Tests
         public void Barcodes_AddedForAnItem_GeneratedFromCost_AndPrintedAsLabels()
         {
             var item = Item(0, 12.3, 20);
+            // Add on an empty list leaves the new row's barcode cell current, to type into
+            MyConnection.ExecuteQuery(MyConnection.ConString(), "DELETE FROM barcodes");
             var form = Open(new List.FrmBarcodes());
             Ui.Click(form, "tlAdd_Click");
+            Assert.True(Grid(form).BeginEdit(true));
+            Grid(form).EditingControl.Text = "L" + item;
+            Grid(form).NotifyCurrentCellDirty(true);
+            Grid(form).EndEdit();
             var row = (barcode)Ui.Field<BindingSource>(form, "bindingSource1").Current;
-            row.Barcode1 = "L" + item;
             row.Item = item;
             row.Pack = 12;
             Save(form, "tlSave_Click");

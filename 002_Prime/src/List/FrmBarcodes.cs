@@ -49,8 +49,8 @@ public partial class FrmBarcodes : Office2010Form
 
     private void tlAdd_Click(object sender, EventArgs e)
     {
-        bindingSource1.Position = bindingSource1.IndexOf(_ctx.barcodes.Add(new barcode { Barcode1 = "", Item = "", Pack = 1 }));
-        dataGridView1.CurrentCell = dataGridView1.CurrentRow?.Cells[colBarcode.Index];
+        int index = bindingSource1.Add(new barcode { Barcode1 = "", Item = "", Pack = 1 });
+        dataGridView1.CurrentCell = dataGridView1.Rows[index].Cells[colBarcode.Index];
     }
 
     /// <summary>
