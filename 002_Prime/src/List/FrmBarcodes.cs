@@ -49,8 +49,9 @@ public partial class FrmBarcodes : Office2010Form
 
     private void tlAdd_Click(object sender, EventArgs e)
     {
-        int index = bindingSource1.Add(new barcode { Barcode1 = "", Item = "", Pack = 1 });
-        dataGridView1.CurrentCell = dataGridView1.Rows[index].Cells[colBarcode.Index];
+        bindingSource1.Position = bindingSource1.IndexOf(_ctx.barcodes.Add(new barcode { Barcode1 = "", Item = "", Pack = 1 }));
+        // The row at Position: Mono's grid has no current row yet when the list was empty.
+        dataGridView1.CurrentCell = dataGridView1.Rows[bindingSource1.Position].Cells[colBarcode.Index];
     }
 
     /// <summary>
