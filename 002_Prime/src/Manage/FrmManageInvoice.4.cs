@@ -163,43 +163,49 @@ namespace Prime.Manage
                             // amounts.
                             if (!hasStock)
                             {
+                                // The amounts the previous save posted are subtracted from
+                                // the old accounts before the new totals are added. Saving
+                                // the same invoice twice therefore leaves each account
+                                // changed only once. This relies on _sAccount1, _sAccount2
+                                // and _sAccountVat still holding the values from that
+                                // previous save. Each line is reversed on the sides it was
+                                // posted on (the type may have been changed since).
+                                if (_accByCurrency)
+                                {
+                                    _account1.Credit -= _sAccount1.CreditCurrency;
+                                    _account2Old.Debit -= _sAccount2.DebitCurrency;
+                                    // _sAccountVat was just replaced with a new, empty
+                                    // saccount whenever VAT is present, so the VAT posted
+                                    // before is taken from the replaced line.
+                                    if (_vatOld != null && oldVat != null)
+                                        _vatOld.Debit -= oldVat.DebitCurrency;
+                                    _account1.Debit -= _sAccount1.DebitCurrency;
+                                    _account2Old.Credit -= _sAccount2.CreditCurrency;
+                                    if (_vatOld != null && oldVat != null)
+                                        _vatOld.Credit -= oldVat.CreditCurrency;
+                                }
+                                else
+                                {
+                                    // In local-currency mode, the old posting is taken from
+                                    // the journal lines in local currency (amount × rate).
+                                    _account1.Credit -= MyFunctions.GetLocalCurrencyAmount(_sAccount1.Credit, _sAccount1.CurrRate, 3);
+                                    _account2Old.Debit -= MyFunctions.GetLocalCurrencyAmount(_sAccount2.Debit, _sAccount2.CurrRate, 3);
+                                    if (_vatOld != null && oldVat != null) _vatOld.Debit -= MyFunctions.GetLocalCurrencyAmount(oldVat.Debit, oldVat.CurrRate, 3);
+                                    _account1.Debit -= MyFunctions.GetLocalCurrencyAmount(_sAccount1.Debit, _sAccount1.CurrRate, 3);
+                                    _account2Old.Credit -= MyFunctions.GetLocalCurrencyAmount(_sAccount2.Credit, _sAccount2.CurrRate, 3);
+                                    if (_vatOld != null && oldVat != null) _vatOld.Credit -= MyFunctions.GetLocalCurrencyAmount(oldVat.Credit, oldVat.CurrRate, 3);
+                                }
+
                                 if (!debit)
                                 {
                                     if (_accByCurrency)
                                     {
-                                        // The amounts the previous save posted are subtracted from
-                                        // the old accounts before the new totals are added. Saving
-                                        // the same invoice twice therefore leaves each account
-                                        // changed only once. This relies on _sAccount1, _sAccount2
-                                        // and _sAccountVat still holding the values from that
-                                        // previous save.
-                                        _account1.Credit -= _sAccount1.CreditCurrency;
-                                        _account2Old.Debit -= _sAccount2.DebitCurrency;
-                                        // _sAccountVat was just replaced with a new, empty
-                                        // saccount whenever VAT is present, so the VAT posted
-                                        // before is taken from the replaced line.
-                                        if (_vatOld != null && oldVat != null)
-                                            _vatOld.Debit -= oldVat.DebitCurrency;
-                                        // Lines posted on the other sides (the type was changed since) are reversed there.
-                                        _account1.Debit -= _sAccount1.DebitCurrency;
-                                        _account2Old.Credit -= _sAccount2.CreditCurrency;
-                                        if (_vatOld != null && oldVat != null) _vatOld.Credit -= oldVat.CreditCurrency;
                                         _account1.Credit += total1Curr;
                                         _account2New.Debit += total2Curr;
                                         if (_vat != null) _vat.Debit += totalVatCurr;
                                     }
                                     else
                                     {
-                                        // In local-currency mode, the old posting is taken from
-                                        // the journal lines in local currency (amount × rate), on
-                                        // the sides they were posted on (the type may have been
-                                        // changed since).
-                                        _account1.Credit -= MyFunctions.GetLocalCurrencyAmount(_sAccount1.Credit, _sAccount1.CurrRate, 3);
-                                        _account2Old.Debit -= MyFunctions.GetLocalCurrencyAmount(_sAccount2.Debit, _sAccount2.CurrRate, 3);
-                                        if (_vatOld != null && oldVat != null) _vatOld.Debit -= MyFunctions.GetLocalCurrencyAmount(oldVat.Debit, oldVat.CurrRate, 3);
-                                        _account1.Debit -= MyFunctions.GetLocalCurrencyAmount(_sAccount1.Debit, _sAccount1.CurrRate, 3);
-                                        _account2Old.Credit -= MyFunctions.GetLocalCurrencyAmount(_sAccount2.Credit, _sAccount2.CurrRate, 3);
-                                        if (_vatOld != null && oldVat != null) _vatOld.Credit -= MyFunctions.GetLocalCurrencyAmount(oldVat.Credit, oldVat.CurrRate, 3);
                                         _account1.Credit += MyFunctions.GetLocalCurrencyAmount(recordSum, curr, 3);
                                         _account2New.Debit += MyFunctions.GetLocalCurrencyAmount(recordSum - vat, curr, 3);
                                         if (_vat != null) _vat.Debit += MyFunctions.GetLocalCurrencyAmount(vat, curr, 3);
@@ -209,25 +215,12 @@ namespace Prime.Manage
                                 {
                                     if (_accByCurrency)
                                     {
-                                        _account1.Debit -= _sAccount1.DebitCurrency;
-                                        _account2Old.Credit -= _sAccount2.CreditCurrency;
-                                        if (_vatOld != null && oldVat != null)
-                                            _vatOld.Credit -= oldVat.CreditCurrency;
-                                        _account1.Credit -= _sAccount1.CreditCurrency;
-                                        _account2Old.Debit -= _sAccount2.DebitCurrency;
-                                        if (_vatOld != null && oldVat != null) _vatOld.Debit -= oldVat.DebitCurrency;
                                         _account1.Debit += total1Curr;
                                         _account2New.Credit += total2Curr;
                                         if (_vat != null) _vat.Credit += totalVatCurr;
                                     }
                                     else
                                     {
-                                        _account1.Debit -= MyFunctions.GetLocalCurrencyAmount(_sAccount1.Debit, _sAccount1.CurrRate, 3);
-                                        _account2Old.Credit -= MyFunctions.GetLocalCurrencyAmount(_sAccount2.Credit, _sAccount2.CurrRate, 3);
-                                        if (_vatOld != null && oldVat != null) _vatOld.Credit -= MyFunctions.GetLocalCurrencyAmount(oldVat.Credit, oldVat.CurrRate, 3);
-                                        _account1.Credit -= MyFunctions.GetLocalCurrencyAmount(_sAccount1.Credit, _sAccount1.CurrRate, 3);
-                                        _account2Old.Debit -= MyFunctions.GetLocalCurrencyAmount(_sAccount2.Debit, _sAccount2.CurrRate, 3);
-                                        if (_vatOld != null && oldVat != null) _vatOld.Debit -= MyFunctions.GetLocalCurrencyAmount(oldVat.Debit, oldVat.CurrRate, 3);
                                         _account1.Debit += MyFunctions.GetLocalCurrencyAmount(recordSum, curr, 3);
                                         _account2New.Credit += MyFunctions.GetLocalCurrencyAmount(recordSum - vat, curr, 3);
                                         if (_vat != null) _vat.Credit += MyFunctions.GetLocalCurrencyAmount(vat, curr, 3);
