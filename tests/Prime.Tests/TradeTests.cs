@@ -591,12 +591,12 @@ namespace Prime.Tests
             }
             var form = Open(new FrmManageItem(MyTypes.State.Update, null, item));
             var grid = Grid(form);
+            // a row left empty is dropped, the rows after it are saved
+            Ui.Click(form, "bdgAdd_Click");
             Ui.Click(form, "bdgAdd_Click");
             Type(grid, grid.CurrentRow, "colBarcode", "B" + item);
             Type(grid, grid.CurrentRow, "colPack", "6");
             Type(grid, grid.CurrentRow, "colPrice1", "14000");
-            // a row left empty is dropped
-            Ui.Click(form, "bdgAdd_Click");
             Assert.Empty(Save(form, "btnSaveAndClose_Click"));
             Assert.Equal("6 14000", PrimeDatabase.Scalar<string>($"SELECT CONCAT(Pack, ' ', Sale_Price1) FROM barcodes WHERE Barcode='B{item}' AND Item='{item}'"));
             Assert.Equal(2, PrimeDatabase.Scalar<int>($"SELECT COUNT(*) FROM barcodes WHERE Item='{item}'"));
@@ -614,8 +614,30 @@ namespace Prime.Tests
             Assert.Equal("Renamed " + item, PrimeDatabase.Scalar<string>($"SELECT Description FROM stock WHERE Item='{item}'"));
             Assert.Equal("A" + item + " C" + item, PrimeDatabase.Scalar<string>($"SELECT GROUP_CONCAT(Barcode ORDER BY Barcode SEPARATOR ' ') FROM barcodes WHERE Item='{item}'"));
 
-            // Add New starts the next item without the saved item's extra barcodes
+            // a new item saved with ">" stays in the form: Edit Barcode and Delete act on its saved rows
+            form = Open(new FrmManageItem(MyTypes.State.Insert));
+            var code = Ui.Field<TextBox>(form, "txtItem").Text;
+            Ui.Field<TextBox>(form, "txtDescription").Text = "New " + item;
+            grid = Grid(form);
+            foreach (var barcode in new[] { "D", "E" })
+            {
+                Ui.Click(form, "bdgAdd_Click");
+                Type(grid, grid.CurrentRow, "colBarcode", barcode + item);
+            }
+            Assert.Empty(Save(form, "btnNextItems_Click"));
+            row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colBarcode"].Value == "D" + item);
+            Type(grid, row, "colBarcode", "F" + item);
+            click = new DataGridViewCellEventArgs(grid.Columns["colEditBarcode"].Index, row.Index);
+            Assert.Empty(Ui.Run(() => typeof(FrmManageItem).GetMethod("dataGridView1_CellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { grid, click })));
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colBarcode"].Value == "E" + item).Cells["colBarcode"];
+            Ui.Run(() => Ui.Click(form, "bdgDelete_Click"), Ui.Yes);
+            Assert.Empty(Save(form, "btnSaveAndClose_Click"));
+            Assert.Equal("F" + item, PrimeDatabase.Scalar<string>($"SELECT GROUP_CONCAT(Barcode) FROM barcodes WHERE Item='{code}'"));
+
+            // Add New, even from a new row's open cell, starts the next item without the saved item's extra barcodes
             form = Open(new FrmManageItem(MyTypes.State.Update, null, item));
+            Ui.Click(form, "bdgAdd_Click");
+            Grid(form).BeginEdit(true);
             Assert.Empty(Save(form, "btnAddNew_Click"));
             Assert.Equal(0, Grid(form).Rows.Count);
             form.Close();

@@ -200,10 +200,11 @@ namespace Prime.Manage
                 List<barcode> barcodes = new List<barcode>();
                 foreach (DataGridViewRow row in dataGridView1.Rows.Cast<DataGridViewRow>().ToList())
                 {
-                    // Rows left with an empty barcode are removed and not saved.
+                    // Rows left with an empty barcode are not saved; the grid drops them when it shows
+                    // the saved rows (removing a bound row here left Mono's later rows reading it).
                     if(row.IsNewRow) continue;
                     string barcode = row.Cells[colBarcode.Index].Value.ToString().Trim();
-                    if (string.IsNullOrEmpty(barcode)) {dataGridView1.Rows.Remove(row); continue;}
+                    if (string.IsNullOrEmpty(barcode)) continue;
                     // An extra barcode may not equal the item's own main code.
                     if (barcode == txtItem.Text) { tabControl1.SelectedTab = tabOtherBarcodesAndPacks; row.ErrorText = Resources.BarcodeCannotBeEqualToMainCode_msg; dataGridView1.InvalidateRow(row.Index); return false;}
                     // Only barcodes already loaded into the context are checked. A row is rejected
@@ -276,7 +277,12 @@ namespace Prime.Manage
                 }
 
                 _ctx.SaveChanges();
-                LoadItem(false);
+                // The form now stands on the saved item, and the grid on its saved barcodes, which Edit
+                // Barcode and Delete act on. The list goes back to its first row first: Mono's grid
+                // looks for the old position in the new list.
+                _itemId = _item.Item;
+                barcodeBindingSource.Position = 0;
+                barcodeBindingSource.DataSource = _item.barcodes.ToList();
 
                 // The caller's list is updated only when one was passed in, the saved item is
                 // found in view_stock and UseChooseItem2 is off. Inserts append; updates replace
@@ -669,7 +675,8 @@ namespace Prime.Manage
                 if (e.ColumnIndex == colBarcode.Index)
                 {
                     DataGridViewRow row = dataGridView1.Rows[e.RowIndex];
-                    if (!row.Cells[colBarcode.Index].Value.ToString().Equals(row.Cells[colBarcode.Index].EditedFormattedValue.ToString()))
+                    // A row that leaves its list while being edited (Add New) has no value left.
+                    if (!Convert.ToString(row.Cells[colBarcode.Index].Value).Equals(Convert.ToString(row.Cells[colBarcode.Index].EditedFormattedValue)))
                         row.Cells[colOldBarcode.Index].Value = row.Cells[colBarcode.Index].Value;
                 }
             }
