@@ -86,6 +86,9 @@ namespace Prime.Tests
 
         private static double Balance(int aid) => PrimeDatabase.Scalar<double>($"SELECT Balance FROM accounts WHERE AID={aid}");
 
+        /// <summary>Every account's totals, which must stay as MyDb.CheckAccounts sets them from the lines.</summary>
+        private static string Totals() => PrimeDatabase.Scalar<string>("SELECT GROUP_CONCAT(CONCAT(AID, ':', ROUND(Debit, 2), '/', ROUND(Credit, 2), '=', ROUND(Balance, 2)) ORDER BY AID) FROM accounts");
+
         private static double Qty(string item) => PrimeDatabase.Scalar<double>($"SELECT Qty FROM stock WHERE Item='{item}'");
 
         private static invoice LastInvoice(DbContext db, int aid) => db.invoices.Include(s => s.items).Include(s => s.journal.saccounts).Where(s => s.AID == aid).OrderByDescending(s => s.InvID).First();
@@ -224,6 +227,46 @@ namespace Prime.Tests
             Assert.Equal(sales - 300, Balance(7010001), 6);
             Assert.Equal(vat - 30, Balance(4427001), 6);
             Assert.Equal(7, Qty(item));
+        }
+
+        [Theory]
+        [InlineData("cbxAccount2", 7780001, 1)]   // Account 2 → Other Incomes, saved, then a quantity changed and saved again
+        [InlineData("cbxAccount2", 7780001, 0)]   // the same with accounts in local currency
+        [InlineData("cbxVatAccount", 4426001, 1)] // Sales Vat → Purchase Vat
+        [InlineData("cbxVatAccount", 4426001, 0)]
+        [InlineData("colVatPerc", 0, 1)]          // the line's VAT % set to 0: the old VAT line leaves
+        [InlineData("colVatPerc", 0, 0)]
+        public void Vat_InvoiceReopened_AccountOrVatChanged_SavedTwice_LeavesEachAccountEqualToItsLines(string change, int value, int accountByCurrency)
+        {
+            var byCurrency = MyInformation.Options.AccountByCurrency;
+            MyInformation.Options.AccountByCurrency = accountByCurrency;
+            try
+            {
+                var item = Item(10, 50, 110, vat: 10);
+                var customer = Account(411);
+                var form = Invoice(1, customer, 7010001);
+                Line(form, item, 2);
+                Save(form);
+                form.Close();
+                MyDb.CheckAccounts(false);
+                invoice inv;
+                using (var db = new DbContext()) inv = LastInvoice(db, customer);
+                form = Open(new FrmManageInvoice(MyTypes.State.Update, 1, customer, 7010001, inv.JID, inv.InvID));
+                if (change == "colVatPerc") Grid(form).Rows[0].Cells[change].Value = value;
+                else Ui.Field<ComboBox>(form, change).SelectedValue = value;
+                Save(form);
+                Grid(form).Rows[0].Cells["colMyQty"].Value = 5;
+                Save(form);
+                form.Close();
+                var totals = Totals();
+                MyDb.CheckAccounts(false);
+                Assert.Equal(Totals(), totals);
+                Assert.Equal(0, PrimeDatabase.Scalar<double>($"SELECT ROUND(SUM(Debit1 - Credit1), 6) FROM saccount WHERE JID={inv.JID}"));
+            }
+            finally
+            {
+                MyInformation.Options.AccountByCurrency = byCurrency;
+            }
         }
 
         [Fact]
@@ -420,8 +463,6 @@ namespace Prime.Tests
         [InlineData(new[] { 2 }, false, 0, 0)]     // Sales → Return Sales, accounts in local currency
         public void ChangeTransactionType_ReSaved_LeavesEachAccountEqualToItsLines(int[] types, bool toDefaultAaid, int accountByCurrency, double vat)
         {
-            // Every account's totals, which must stay as MyDb.CheckAccounts sets them from the lines.
-            string Totals() => PrimeDatabase.Scalar<string>("SELECT GROUP_CONCAT(CONCAT(AID, ':', ROUND(Debit, 2), '/', ROUND(Credit, 2)) ORDER BY AID) FROM accounts");
             var byCurrency = MyInformation.Options.AccountByCurrency;
             MyInformation.Options.AccountByCurrency = accountByCurrency;
             try

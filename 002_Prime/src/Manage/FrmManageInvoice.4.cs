@@ -142,17 +142,16 @@ namespace Prime.Manage
                     {
                         try
                         {
-                            // Existing lines whose account has TID 442 are replaced by one new VAT
-                            // line. This happens only when VAT is above zero. The lines of a new
-                            // journal have no account yet. The replaced line is kept in oldVat for
+                            // Existing lines whose account has TID 442 are removed, and one new VAT
+                            // line is added only when VAT is above zero. The lines of a new
+                            // journal have no account yet. The removed line is kept in oldVat for
                             // the reversal below.
-                            saccount oldVat = null;
+                            var ace = _journal.saccounts.Where(s => s.account?.TID == 442).ToList();
+                            saccount oldVat = ace.FirstOrDefault();
+                            if (ace.Count > 0)
+                                _ctx.saccounts.RemoveRange(ace);
                             if (_vat != null && txtVat.DecimalValue > 0)
                             {
-                                var ace = _journal.saccounts.Where(s => s.account?.TID == 442).ToList();
-                                oldVat = ace.FirstOrDefault();
-                                if (ace.Count > 0)
-                                    _ctx.saccounts.RemoveRange(ace);
                                 _sAccountVat = new saccount();
                                 _journal.saccounts.Add(_sAccountVat);
                             }
@@ -229,12 +228,13 @@ namespace Prime.Manage
                             }
 
                             // Balance is always recomputed as Debit minus Credit, after both the
-                            // reversal and the new posting. The old and new account 2 are
-                            // recomputed separately because they can be different accounts.
+                            // reversal and the new posting. The old and new account 2 (and VAT
+                            // account) are recomputed separately because they can be different accounts.
                             _account1.Balance = _account1.Debit - _account1.Credit;
                             _account2Old.Balance = _account2Old.Debit - _account2Old.Credit;
                             _account2New.Balance = _account2New.Debit - _account2New.Credit;
                             if (_vat != null) _vat.Balance = _vat.Debit - _vat.Credit;
+                            if (_vatOld != null) _vatOld.Balance = _vatOld.Debit - _vatOld.Credit;
 
                             string autoNb;
                             int autoRef;
@@ -636,6 +636,9 @@ namespace Prime.Manage
                             // The saved rows become the baseline that the next save reverses from
                             // stock.
                             _items = _invoice.items.ToList();
+                            // The accounts just posted to are the ones the next save reverses.
+                            _account2Old = _account2New;
+                            _vatOld = _vat;
                             // After the first save, the form switches to update mode. Later saves
                             // reuse the same invoice, numbers and journal.
                             if (_state == MyTypes.State.Insert)

@@ -21,7 +21,7 @@ namespace Prime.Manage
     {
         private readonly bool _accByCurrency;
         private readonly string _accCurrencyName;
-        private readonly account _account2Old;
+        private account _account2Old;
         private readonly DbContext _ctx;
         private readonly int _jid;
         private readonly type_tranx _tranx;
@@ -75,8 +75,8 @@ namespace Prime.Manage
             _account1 = _ctx.accounts.FirstOrDefault(s => s.AID == aid);
             _account2Old = _ctx.accounts.FirstOrDefault(s => s.AID == aAid);
             // _account2Old and _account2New are loaded by the same query, so both start as the
-            // same tracked entity from this context. The old one is readonly and used to find the
-            // existing saccount line of the journal.
+            // same tracked entity from this context. The old one is used to find the existing
+            // saccount line of the journal, and each save moves it on to the account it posted to.
             _account2New = _ctx.accounts.FirstOrDefault(s => s.AID == aAid);
             _tranx = _ctx.type_tranx.FirstOrDefault(s => s.TranxID == _tranxId);
             // Close() inside the constructor doesn't stop construction; the remaining lines still
