@@ -162,6 +162,7 @@ namespace Prime.Tests
         {
             AddJournal();
             var jid = PrimeDatabase.Scalar<int>("SELECT MAX(JID) FROM journals");
+            var counter = PrimeDatabase.Scalar<int>("SELECT NextAutoNb FROM next");
             // a sales invoice of two items, one with VAT, as the invoice form saves it
             var a = TradeTests.Item(10, 5, 8);
             var b = TradeTests.Item(10, 50, 110, vat: 10);
@@ -200,7 +201,9 @@ namespace Prime.Tests
                 // the file is whole alone: no LiteDB "-log" file is left beside it to be carried too
                 Assert.False(File.Exists(log));
                 MyConnection.ExecuteQuery(MyConnection.ConString(), $"DELETE FROM items WHERE InvID IN (SELECT InvID FROM invoices WHERE JID>{jid}); DELETE FROM invoices WHERE JID>{jid}; " +
-                    $"DELETE FROM payments WHERE VID IN (SELECT VID FROM vouchers WHERE JID>{jid}); DELETE FROM vouchers WHERE JID>{jid}; DELETE FROM saccount WHERE JID>={jid}; DELETE FROM journals WHERE JID>={jid}");
+                    $"DELETE FROM payments WHERE VID IN (SELECT VID FROM vouchers WHERE JID>{jid}); DELETE FROM vouchers WHERE JID>{jid}; DELETE FROM saccount WHERE JID>={jid}; DELETE FROM journals WHERE JID>={jid}; " +
+                    // as on another installation, whose counter has not drawn the numbers the file holds
+                    $"UPDATE next SET NextAutoNb={counter}");
                 Assert.Equal(before - 3, Journals());
                 // as on another installation: the master-data backup comes out of the file
                 File.Delete(MyInformation.SettingsGeneral.BackupPath + "stock_accounts.codetec");
@@ -221,6 +224,12 @@ namespace Prime.Tests
             Assert.Equal(expenses, Balance(6260001));
             Assert.Equal(balance, Balance(customer));
             Assert.Equal(stock, Rows($"SELECT Item, Qty FROM stock WHERE Item IN ('{a}','{b}')"));
+            // the next receipt draws a number the imported journals do not hold
+            using (var receipt = Open(new Prime.Manage.FrmManageVoucher(MyTypes.State.Insert, 22, customer, 5300001)))
+            {
+                receipt.txtAmount.DecimalValue = 100;
+                Assert.Contains("successfully", Ui.Run(() => Ui.Click(receipt, "btnSave_Click")).Single());
+            }
         }
 
         [Fact]

@@ -511,6 +511,11 @@ namespace Prime.LiteDb
 
 
                    
+                    // The counter moves past the highest number the added journals hold after the
+                    // letter, so the next journal, voucher or invoice draws a free one.
+                    var letter = MyInformation.Options.AutoNbLetter;
+                    var next = _ctx.nexts.First();
+                    allJournals.ForEach(s => { if (s.AutoNb.StartsWith(letter) && int.TryParse(s.AutoNb.Substring(letter.Length), out var nb) && nb >= next.NextAutoNb) next.NextAutoNb = nb + 1; });
                     _ctx.journals.AddRange(allJournals); _ctx.SaveChanges();
                 }
                       
