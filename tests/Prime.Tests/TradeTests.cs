@@ -89,6 +89,17 @@ namespace Prime.Tests
         /// <summary>Every account's totals, which must stay as MyDb.CheckAccounts sets them from the lines.</summary>
         private static string Totals() => PrimeDatabase.Scalar<string>("SELECT GROUP_CONCAT(CONCAT(AID, ':', ROUND(Debit, 2), '/', ROUND(Credit, 2), '=', ROUND(Balance, 2)) ORDER BY AID) FROM accounts");
 
+        /// <summary>A sales invoice of two of the item to the customer, saved, with the accounts then rebuilt from the lines.</summary>
+        private invoice SavedSale(string item, int customer)
+        {
+            var form = Invoice(1, customer, 7010001);
+            Line(form, item, 2);
+            Save(form);
+            form.Close();
+            MyDb.CheckAccounts(false);
+            using (var db = new DbContext()) return LastInvoice(db, customer);
+        }
+
         private static double Qty(string item) => PrimeDatabase.Scalar<double>($"SELECT Qty FROM stock WHERE Item='{item}'");
 
         private static invoice LastInvoice(DbContext db, int aid) => db.invoices.Include(s => s.items).Include(s => s.journal.saccounts).Where(s => s.AID == aid).OrderByDescending(s => s.InvID).First();
@@ -244,14 +255,8 @@ namespace Prime.Tests
             {
                 var item = Item(10, 50, 110, vat: 10);
                 var customer = Account(411);
-                var form = Invoice(1, customer, 7010001);
-                Line(form, item, 2);
-                Save(form);
-                form.Close();
-                MyDb.CheckAccounts(false);
-                invoice inv;
-                using (var db = new DbContext()) inv = LastInvoice(db, customer);
-                form = Open(new FrmManageInvoice(MyTypes.State.Update, 1, customer, 7010001, inv.JID, inv.InvID));
+                var inv = SavedSale(item, customer);
+                var form = Open(new FrmManageInvoice(MyTypes.State.Update, 1, customer, 7010001, inv.JID, inv.InvID));
                 if (change == "colVatPerc") Grid(form).Rows[0].Cells[change].Value = value;
                 else Ui.Field<ComboBox>(form, change).SelectedValue = value;
                 Save(form);
@@ -469,13 +474,7 @@ namespace Prime.Tests
             {
                 var item = Item(10, 5, 100, vat);
                 var customer = Account(411);
-                var form = Invoice(1, customer, 7010001);
-                Line(form, item, 2);
-                Save(form);
-                form.Close();
-                MyDb.CheckAccounts(false);
-                int jid;
-                using (var db = new DbContext()) jid = LastInvoice(db, customer).JID;
+                var jid = SavedSale(item, customer).JID;
                 var from = MyTransactions.Invoice.Sales;
                 foreach (var to in types)
                 {
