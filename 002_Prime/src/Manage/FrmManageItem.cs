@@ -198,7 +198,7 @@ namespace Prime.Manage
                     _item.Item = txtItem.Text;
 
                 List<barcode> barcodes = new List<barcode>();
-                foreach (DataGridViewRow row in dataGridView1.Rows.Cast<DataGridViewRow>().ToList())
+                foreach (DataGridViewRow row in dataGridView1.Rows)
                 {
                     // Rows left with an empty barcode are not saved; the grid drops them when it shows
                     // the saved rows (removing a bound row here left Mono's later rows reading it).
