@@ -168,6 +168,12 @@ namespace Prime.Tests
             {
                 form = Invoice(type, customer, other);
                 Line(form, item, 4, 1000);
+                // an order with VAT posts no VAT either
+                if (type == 12)
+                {
+                    Ui.Field<ComboBox>(form, "cbxVatAccount").SelectedValue = 4427001;
+                    Grid(form).Rows[0].Cells["colVatPerc"].Value = 11;
+                }
                 Save(form);
                 form.Close();
             }
@@ -184,7 +190,7 @@ namespace Prime.Tests
             Assert.Equal(-4000, Balance(customer));
             Assert.Equal(-18, Balance(supplier));
             using (var db = new DbContext())
-                Assert.Equal(0, db.saccounts.Where(s => s.AID == customer && s.TranxID == 12).Sum(s => s.Debit + s.Credit));
+                Assert.Equal(0, LastInvoice(db, customer).journal.saccounts.Sum(s => s.Debit + s.Credit));
         }
 
         [Fact]
@@ -247,6 +253,7 @@ namespace Prime.Tests
         [InlineData("cbxVatAccount", 4426001, 0)]
         [InlineData("colVatPerc", 0, 1)]          // the line's VAT % set to 0: the old VAT line leaves
         [InlineData("colVatPerc", 0, 0)]
+        [InlineData("FrmChangeAccount", 4426001, 1)] // the VAT line moved to Purchase Vat by All Journals > Change Account first
         public void Vat_InvoiceReopened_AccountOrVatChanged_SavedTwice_LeavesEachAccountEqualToItsLines(string change, int value, int accountByCurrency)
         {
             var byCurrency = MyInformation.Options.AccountByCurrency;
@@ -256,13 +263,27 @@ namespace Prime.Tests
                 var item = Item(10, 50, 110, vat: 10);
                 var customer = Account(411);
                 var inv = SavedSale(item, customer);
+                if (change == "FrmChangeAccount")
+                {
+                    var move = Open(new Others.FrmChangeAccount(4427001, inv.journal.saccounts.Single(s => s.AID == 4427001).ID));
+                    Ui.Run(() => Ui.Click(move, "btnChoose_Click"), TransactionTests.Choose(value.ToString()));
+                    Ui.Run(() => Ui.Click(move, "btnOK_Click"));
+                }
                 var form = Open(new FrmManageInvoice(MyTypes.State.Update, 1, customer, 7010001, inv.JID, inv.InvID));
                 if (change == "colVatPerc") Grid(form).Rows[0].Cells[change].Value = value;
-                else Ui.Field<ComboBox>(form, change).SelectedValue = value;
+                else if (change != "FrmChangeAccount") Ui.Field<ComboBox>(form, change).SelectedValue = value;
                 Save(form);
                 Grid(form).Rows[0].Cells["colMyQty"].Value = 5;
                 Save(form);
                 form.Close();
+                // reopened, the invoice shows, and keeps, the VAT account it was saved on
+                var vatAccount = value == 4426001 ? 4426001 : 4427001;
+                form = Open(new FrmManageInvoice(MyTypes.State.Update, 1, customer, 7010001, inv.JID, inv.InvID));
+                Assert.Equal(vatAccount, Ui.Field<ComboBox>(form, "cbxVatAccount").SelectedValue);
+                Grid(form).Rows[0].Cells["colMyQty"].Value = 4;
+                Save(form);
+                form.Close();
+                Assert.Equal(vatAccount, PrimeDatabase.Scalar<int>($"SELECT Vat_ID FROM invoices WHERE InvID={inv.InvID}"));
                 var totals = Totals();
                 MyDb.CheckAccounts(false);
                 Assert.Equal(Totals(), totals);

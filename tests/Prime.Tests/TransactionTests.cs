@@ -73,7 +73,7 @@ namespace Prime.Tests
         }
 
         /// <summary>An answer for Ui.Run: in the account or invoice chooser, searches text and chooses.</summary>
-        private static Func<Form, bool> Choose(string text) => form =>
+        internal static Func<Form, bool> Choose(string text) => form =>
         {
             if (!(form is FrmChooseAccount) && !(form is FrmChooseInvoice)) return false;
             Ui.Field<TextBox>(form, "txtSearch").Text = text;

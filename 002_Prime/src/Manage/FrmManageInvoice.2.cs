@@ -75,6 +75,8 @@ namespace Prime.Manage
                 cbxVatAccount.SelectedIndex = -1;
                 if (_tranxId == 1 || _tranxId == 2) cbxVatAccount.SelectedValue = MyInformation.Defaults.SalesVatID;
                 else if (_tranxId == 3 || _tranxId == 4) cbxVatAccount.SelectedValue = MyInformation.Defaults.PurchaseVatID;
+                // A saved invoice shows, and keeps, the VAT account it was saved with.
+                if (_vatOld != null) cbxVatAccount.SelectedValue = _vatOld.AID;
                 // A null selection is mapped to id 0 so that the lookup below yields no VAT
                 // account instead of throwing.
                 var vatId = (cbxVatAccount.SelectedValue ?? 0).GetIntegerNumber();

@@ -346,14 +346,14 @@ namespace Prime.Manage
                             {
                                 _sAccountVat.AID = _vat.AID;
                                 _sAccountVat.IsTVA = chkIsTVA.Checked ? 1 : 0;
-                                _sAccountVat.Debit = debit ? 0 : vat;
-                                _sAccountVat.Credit = debit ? vat : 0;
-                                _sAccountVat.Debit1 = debit ? 0 : vat * curr;
-                                _sAccountVat.Credit1 = debit ? vat * curr : 0;
-                                _sAccountVat.Debit2 = debit ? 0 : vat * curr / usd;
-                                _sAccountVat.Credit2 = debit ? vat * curr / usd : 0;
-                                _sAccountVat.DebitCurrency = debit ? 0 : totalVatCurr;
-                                _sAccountVat.CreditCurrency = debit ? totalVatCurr : 0;
+                                _sAccountVat.Debit = !debit && !hasStock ? vat : 0;
+                                _sAccountVat.Credit = debit && !hasStock ? vat : 0;
+                                _sAccountVat.Debit1 = !debit && !hasStock ? vat * curr : 0;
+                                _sAccountVat.Credit1 = debit && !hasStock ? vat * curr : 0;
+                                _sAccountVat.Debit2 = !debit && !hasStock ? vat * curr / usd : 0;
+                                _sAccountVat.Credit2 = debit && !hasStock ? vat * curr / usd : 0;
+                                _sAccountVat.DebitCurrency = !debit && !hasStock ? totalVatCurr : 0;
+                                _sAccountVat.CreditCurrency = debit && !hasStock ? totalVatCurr : 0;
                                 _sAccountVat.CurrID = curId;
                                 _sAccountVat.CurrRate = curr;
                                 _sAccountVat.CurrRate2 = usd;

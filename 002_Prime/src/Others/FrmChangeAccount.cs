@@ -87,6 +87,8 @@ namespace Prime.Others
                         iv.AID = _newAccount.AID;
                     else if (iv.AAID == _oldAccount.AID)
                         iv.AAID = _newAccount.AID;
+                    else if (iv.Vat_ID == _oldAccount.AID)
+                        iv.Vat_ID = _newAccount.AID;
                     // Only invoice lines and schedules that point at the old account are moved.
                     // Lines on other accounts keep theirs. ToList is needed because ForEach is a
                     // List method.
