@@ -484,7 +484,7 @@ namespace Prime.Tests
 
         [Theory]
         [InlineData(new[] { 2 }, false, 1, 0)]     // Sales → Return Sales
-        [InlineData(new[] { 2, 3 }, false, 1, 10)] // with VAT → Return Sales → Purchase: the VAT leaves Sales Vat
+        [InlineData(new[] { 2, 3 }, false, 1, 10)] // with VAT → Return Sales → Purchase: the VAT line stays on its own VAT account
         [InlineData(new[] { 3 }, true, 1, 0)]      // → Purchase on the default Purchases account
         [InlineData(new[] { 2 }, false, 0, 0)]     // Sales → Return Sales, accounts in local currency
         public void ChangeTransactionType_ReSaved_LeavesEachAccountEqualToItsLines(int[] types, bool toDefaultAaid, int accountByCurrency, double vat)
