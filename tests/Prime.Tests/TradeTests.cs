@@ -681,6 +681,22 @@ namespace Prime.Tests
             Assert.Empty(Save(form, "btnAddNew_Click"));
             Assert.Equal(0, Grid(form).Rows.Count);
             form.Close();
+
+            // ">" from the stock list, after an empty first row and a barcode left open, saves the row and reaches the next item
+            var first = Item(1, 1, 1);
+            var list = new BindingSource { DataSource = new DbContext().view_stock.Where(s => s.Item == item || s.Item == first).ToList().OrderBy(s => s.Item == item).ToList() };
+            form = Open(new FrmManageItem(MyTypes.State.Update, list, first));
+            grid = Grid(form);
+            Ui.Click(form, "bdgAdd_Click");
+            Ui.Click(form, "bdgAdd_Click");
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "G" + item;
+            Assert.Empty(Save(form, "btnNextItems_Click"));
+            Assert.Equal(item, Ui.Field<TextBox>(form, "txtItem").Text);
+            Assert.Equal(2, grid.Rows.Count);
+            Assert.Empty(Save(form, "btnSaveAndClose_Click"));
+            Assert.Equal("G" + item, PrimeDatabase.Scalar<string>($"SELECT GROUP_CONCAT(Barcode) FROM barcodes WHERE Item='{first}'"));
+            Assert.Equal("A" + item + " C" + item, PrimeDatabase.Scalar<string>($"SELECT GROUP_CONCAT(Barcode ORDER BY Barcode SEPARATOR ' ') FROM barcodes WHERE Item='{item}'"));
         }
 
         [Fact]

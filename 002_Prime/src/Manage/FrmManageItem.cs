@@ -123,7 +123,8 @@ namespace Prime.Manage
                 // IsService holds 1 when checked and 0 otherwise.
                 chkIsAssembly.Checked = _item.IsService == 1;
                 // The grid is bound to a copied list. Rows added there reach _item.barcodes only
-                // when DataSet rebuilds them.
+                // when DataSet rebuilds them. The grid leaves its cell first, as in DataSet.
+                dataGridView1.CurrentCell = null;
                 barcodeBindingSource.DataSource = _item.barcodes.ToList();
                 // DataGet relies on _myEditor, which exists only after Load.
                 _myEditor.DocumentRtf = _item.Details;
@@ -278,10 +279,12 @@ namespace Prime.Manage
 
                 _ctx.SaveChanges();
                 // The form now stands on the saved item, and the grid on its saved barcodes, which Edit
-                // Barcode and Delete act on. The list goes back to its first row first: Mono's grid
-                // looks for the old position in the new list.
+                // Barcode and Delete act on. The list goes back to its first row and the grid leaves
+                // its cell first: Mono's grid looks for the old position in the new list and writes
+                // the open edit of the cell into the new list's first row.
                 _itemId = _item.Item;
                 barcodeBindingSource.Position = 0;
+                dataGridView1.CurrentCell = null;
                 barcodeBindingSource.DataSource = _item.barcodes.ToList();
 
                 // The caller's list is updated only when one was passed in, the saved item is
@@ -369,17 +372,19 @@ namespace Prime.Manage
         }
 
         /// <summary>
-        /// Loads the item that the caller's list now points at. It does nothing if that entry is
-        /// not a view_stock or the item is not in the context.
+        /// Loads the item that the caller's list now points at into the context. It does nothing if
+        /// that entry is not a view_stock or the item is not found.
         /// </summary>
         private void GetItem()
         {
             var current = _bindingSource.Current;
             if (!(current is view_stock view)) return;
+            _itemId = view.Item;
             LoadItem(false);
             _item = _ctx.stocks.Local.FirstOrDefault(s => s.Item == view.Item);
             if (_item == null) return;
-            _itemId = view.Item;
+            // An item added in this form is no proxy, so its supplier account is loaded here.
+            _ctx.Entry(_item).Reference(s => s.account).Load();
             DataGet();
             txtItem.Focus();
         }
