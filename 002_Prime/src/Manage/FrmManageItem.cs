@@ -656,10 +656,13 @@ namespace Prime.Manage
 
                 // After the rename, the item and its barcodes are loaded in a new context, which Save
                 // and Delete then act on, and every stock and barcode row, so later duplicate
-                // checks see all barcodes.
+                // checks see all barcodes. The barcodes are plain, as in LoadItem, for the grid
+                // after '<' or '>'.
                 LoadItem(true);
                 _ctx.stocks.Load();
+                _ctx.Configuration.ProxyCreationEnabled = false;
                 _ctx.barcodes.Load();
+                _ctx.Configuration.ProxyCreationEnabled = true;
                 barcodeBindingSource.DataSource = _item.barcodes.ToList();
 
             }
