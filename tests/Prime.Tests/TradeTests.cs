@@ -278,7 +278,7 @@ namespace Prime.Tests
                 form.Close();
                 // reopened, the invoice shows, and keeps, the VAT account it was saved on
                 var vatAccount = value == 4426001 ? 4426001 : 4427001;
-                form = Open(new FrmManageInvoice(MyTypes.State.Update, 1, customer, 7010001, inv.JID, inv.InvID));
+                form = Open(new FrmManageInvoice(MyTypes.State.Update, 1, customer, change == "cbxAccount2" ? value : 7010001, inv.JID, inv.InvID));
                 Assert.Equal(vatAccount, Ui.Field<ComboBox>(form, "cbxVatAccount").SelectedValue);
                 Grid(form).Rows[0].Cells["colMyQty"].Value = 4;
                 Save(form);
