@@ -692,7 +692,12 @@ namespace Prime.Tests
             Assert.Empty(Ui.Run(() => typeof(FrmManageItem).GetMethod("dataGridView1_CellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { grid, click })));
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colBarcode"].Value == "E" + item).Cells["colBarcode"];
             Ui.Run(() => Ui.Click(form, "bdgDelete_Click"), Ui.Yes);
+            // the item added next, after Edit Barcode, moves the code counter on
+            Assert.Empty(Save(form, "btnAddNew_Click"));
+            var next = Ui.Field<TextBox>(form, "txtItem").Text;
+            Ui.Field<TextBox>(form, "txtDescription").Text = "Next " + item;
             Assert.Empty(Save(form, "btnSaveAndClose_Click"));
+            Assert.Equal(int.Parse(next) + 1, PrimeDatabase.Scalar<int>("SELECT NextBarcode FROM next_barcode"));
             Assert.Equal("F" + item, PrimeDatabase.Scalar<string>($"SELECT GROUP_CONCAT(Barcode) FROM barcodes WHERE Item='{code}'"));
 
             // Add New, even from a new row's open cell, starts the next item without the saved item's extra barcodes

@@ -78,6 +78,8 @@ namespace Prime.Manage
                 // In Update mode the item must exist, or First throws and the error is shown.
                 // Insert mode always starts from a new stock.
                 _item = _state == MyTypes.State.Update ? _ctx.stocks.Local.First(s => s.Item == _itemId) : new stock();
+                // A new context holds its own counter row, which the next insert must move on.
+                if (withCtx) _nextBarcode = _ctx.next_barcode.Local.First();
             }
             catch (Exception ex)
             {
