@@ -487,7 +487,8 @@ namespace Prime.Tests
         [InlineData(new[] { 2, 3 }, false, 1, 10)] // with VAT → Return Sales → Purchase: the VAT line stays on its own VAT account
         [InlineData(new[] { 3 }, true, 1, 0)]      // → Purchase on the default Purchases account
         [InlineData(new[] { 2 }, false, 0, 0)]     // Sales → Return Sales, accounts in local currency
-        public void ChangeTransactionType_ReSaved_LeavesEachAccountEqualToItsLines(int[] types, bool toDefaultAaid, int accountByCurrency, double vat)
+        [InlineData(new[] { 12 }, false, 1, 10, 0, 10)] // with VAT → Sales Order: what the sale posted leaves every account, its stock comes back
+        public void ChangeTransactionType_ReSaved_LeavesEachAccountEqualToItsLines(int[] types, bool toDefaultAaid, int accountByCurrency, double vat, double balance = -200, double qty = 12)
         {
             var byCurrency = MyInformation.Options.AccountByCurrency;
             MyInformation.Options.AccountByCurrency = accountByCurrency;
@@ -516,8 +517,8 @@ namespace Prime.Tests
                 var totals = Totals();
                 MyDb.CheckAccounts(false);
                 Assert.Equal(Totals(), totals);
-                Assert.Equal(-200, Balance(customer));
-                Assert.Equal(12, Qty(item));
+                Assert.Equal(balance, Balance(customer));
+                Assert.Equal(qty, Qty(item));
             }
             finally
             {

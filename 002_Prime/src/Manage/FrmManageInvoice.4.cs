@@ -158,9 +158,9 @@ namespace Prime.Manage
 
 
                             // Types 12 and 13 carry stock only. No account debit or credit is
-                            // reversed or posted for them, and their journal lines below get zero
-                            // amounts.
-                            if (!hasStock)
+                            // posted for them, and their journal lines below get zero amounts; what
+                            // an earlier save posted is still reversed, as a sale changed into an
+                            // order has posted.
                             {
                                 // The amounts the previous save posted are subtracted from
                                 // the old accounts before the new totals are added. Saving
@@ -195,7 +195,7 @@ namespace Prime.Manage
                                     if (_vatOld != null && oldVat != null) _vatOld.Credit -= MyFunctions.GetLocalCurrencyAmount(oldVat.Credit, oldVat.CurrRate, 3);
                                 }
 
-                                if (!debit)
+                                if (!hasStock && !debit)
                                 {
                                     if (_accByCurrency)
                                     {
@@ -210,7 +210,7 @@ namespace Prime.Manage
                                         if (_vat != null) _vat.Debit += MyFunctions.GetLocalCurrencyAmount(vat, curr, 3);
                                     }
                                 }
-                                else
+                                else if (!hasStock)
                                 {
                                     if (_accByCurrency)
                                     {
