@@ -116,15 +116,13 @@ namespace Prime.Details
 
                 tlName.Text = $"{current.AID}: {current.Name}";
 
-                using (var db = new DbContext())
-                {
                     {
                         // Ledger rows for the current account. Transaction types 12 and 13 are
                         // left out here and in every other tab's query, so any change to that
                         // exclusion should be made in all of them. An empty date editor drops that
                         // bound; a set one compares only the date part. Ordering by Date, then JID
                         // keeps entries on the same day in a stable order for the running balance.
-                        var query = db.view_saccounts.Where(s => s.AID == current.AID && s.TranxID != 13 && s.TranxID != 12 && (String.IsNullOrEmpty(dteFrom.Text) || s.Date >= dteFrom.DateTime.Date) && (String.IsNullOrEmpty(dteTo.Text) || s.Date <= dteTo.DateTime.Date)).OrderBy(s => s.Date).ThenBy(s => s.JID).AsQueryable();
+                        var query = _ctx.view_saccounts.AsNoTracking().Where(s => s.AID == current.AID && s.TranxID != 13 && s.TranxID != 12 && (String.IsNullOrEmpty(dteFrom.Text) || s.Date >= dteFrom.DateTime.Date) && (String.IsNullOrEmpty(dteTo.Text) || s.Date <= dteTo.DateTime.Date)).OrderBy(s => s.Date).ThenBy(s => s.JID).AsQueryable();
 
                         // Server mode fetches rows on demand, so the query must stay an
                         // IQueryable. KeyExpression must name a unique column of the view.
@@ -142,7 +140,7 @@ namespace Prime.Details
                         // day totals into Year and Month columns. Balance converts each line by
                         // its CurrRate, so a debit of 10 at rate 1500 adds 15000 and a credit of 4
                         // at the same rate subtracts 6000. This query goes through the form-wide
-                        // _ctx, not the local db context, and is run at once by ToList.
+                        // _ctx and is run at once by ToList.
                         var balancePerMonthList = _ctx.saccounts.Where(s => s.AID == current.AID && s.TranxID != 13 && s.TranxID != 12 && (String.IsNullOrEmpty(dteFrom.Text) || s.Date >= dteFrom.DateTime.Date) && (String.IsNullOrEmpty(dteTo.Text) || s.Date <= dteTo.DateTime.Date)).GroupBy(s => new {s.TranxID, s.type_tranx.en, s.type_tranx.ar, s.Date}).Select(s => new {
                             s.Key.TranxID,
                             TypeAr = s.Key.ar,
@@ -242,7 +240,6 @@ namespace Prime.Details
 
                         BdgViewInvoicesOpen.DataSource = source;
                     }
-                }
 
             }
             catch (Exception ex)
@@ -384,7 +381,6 @@ namespace Prime.Details
         {
             try
             {
-                MessageBox.Show(tlPay.Visible.ToString() ?? "");
                 var current = BdgViewSaccounts.Current as view_saccounts;
                 if (current == null) return;
                 if (!MyFunctions.AllowAddTranx(20)) return;
