@@ -45,6 +45,7 @@ namespace Prime.Details
             MyStyles.GridGroupingControlStyle(gridQty, "ItemsQty");
 
             _bindingSource = bindingSource;
+            FormClosed += (s, e) => _bindingSource.CurrentChanged -= _bindingSource_CurrentChanged;
 
 
             // These handlers have to be attached before the first _Load, which runs from the Load
@@ -70,7 +71,7 @@ namespace Prime.Details
 
                 // TranxID 12 and 13 are left out here and in the warehouse totals below, so the
                 // last running balance matches the summed warehouse quantity.
-                var grid = _ctx.view_items.Where(s => s.Item == obj.Item && s.TranxID != 13 && s.TranxID != 12).OrderBy(s => s.Date).ThenBy(s => s.InvID).ToList();
+                var grid = _ctx.view_items.AsNoTracking().Where(s => s.Item == obj.Item && s.TranxID != 13 && s.TranxID != 12).OrderBy(s => s.Date).ThenBy(s => s.InvID).ToList();
 
                 // Only the column for the chosen language stays visible.
                 gridItems.TableDescriptor.VisibleColumns.Remove(MyInformation.SettingsOptions.EnglishTranslations ? "TypeAR" : "TypeEN");
