@@ -22,7 +22,7 @@ namespace Prime.General
             InitializeComponent();
             MyStyles.Office2010FormStyle(this, false, false, true);
             
-            _ctx = new DbContext();
+            _ctx = new Entities();
             // Only the first row is used. If the table is empty this is null, and the load and
             // save handlers end in their catch blocks.
             _default = _ctx.defaults.FirstOrDefault();
