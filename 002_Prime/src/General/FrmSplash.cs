@@ -91,15 +91,16 @@ namespace Prime.General
                 // The trailing backslash matters: the copy loop cuts this many characters off each
                 // full path to get the bare file name, e.g. "C:\App\frx\a.frx" becomes "a.frx".
                 var defaultReportsPath = Application.StartupPath + "\\frx\\";
-                var ReportsPath = SettingsGeneral.ReportPath;
-
-                if (!Directory.Exists(ReportsPath)) Directory.CreateDirectory(ReportsPath);
 
                 if (string.IsNullOrEmpty(SettingsGeneral.ReportPath))
                 {
                     SettingsGeneral.ReportPath = defaultReportsPath;
                     MyFunctions.XmlWrite(SettingsGeneral);
                 }
+
+                var ReportsPath = SettingsGeneral.ReportPath;
+
+                if (!Directory.Exists(ReportsPath)) Directory.CreateDirectory(ReportsPath);
 
                 // copy default report files to user's report path if they don't exist
                 if (!defaultReportsPath.Equals(ReportsPath))
@@ -185,16 +186,18 @@ namespace Prime.General
         {
             // A WinForms timer keeps ticking while a modal box is open, so it is paused here so
             // that login does not open behind the question.
+            var timerWasRunning = timer1.Enabled;
             timer1.Stop();
 
             var result = Msg.ShowQuestionMessage("Download?", MessageBoxButtons.YesNo);
             if (result == DialogResult.Yes)
                 Process.Start("http://downloads.vendor.example/Apps/Prime_Setup.msi");
 
-            timer1.Start();
+            if (timerWasRunning) timer1.Start();
         }
         private void imgSendErrors_Click(object sender, EventArgs e)
         {
+            var timerWasRunning = timer1.Enabled;
             timer1.Stop();
 
             var busyIndicator = new BusyIndicator();
@@ -215,7 +218,7 @@ namespace Prime.General
                 Cursor.Current = Cursors.Default;
 
                 // Restarted in finally, so the countdown resumes even when sending fails.
-                timer1.Start();
+                if (timerWasRunning) timer1.Start();
             }
         }
         private void imgWizard_Click(object sender, EventArgs e)
@@ -251,8 +254,8 @@ namespace Prime.General
                 {
                     if (!File.Exists(MyInformation.MySqlBinPath))
                     {
-                        var frmWizard = new FrmWizard(startUp: true);
-                        frmWizard.ShowDialog();
+                        Invoke((MethodInvoker)(() => { var frmWizard = new FrmWizard(startUp: true); frmWizard.ShowDialog(); }));
+                        e.Cancel = true;
                         return;
                     }
 
@@ -261,8 +264,8 @@ namespace Prime.General
                         MyInformation.MySqlPath = mySqlPath;
                     else
                     {
-                        var frmWizard = new FrmWizard(startUp: true);
-                        frmWizard.ShowDialog();
+                        Invoke((MethodInvoker)(() => { var frmWizard = new FrmWizard(startUp: true); frmWizard.ShowDialog(); }));
+                        e.Cancel = true;
                         return;
                     }
                 }
