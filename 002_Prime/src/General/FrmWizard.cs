@@ -213,8 +213,9 @@ public class FrmWizard : Form
             if (radAutomatic.Checked)
             {
                 // Automatic mode stops here if no MySQL install is found, and it always turns the
-                // service option on.
+                // primary and service options on.
                 if (!GetMySqlPath()) return;
+                chkIsPrimaryServer.Checked = true;
                 chkMySQLService.Checked = true;
             }
 
