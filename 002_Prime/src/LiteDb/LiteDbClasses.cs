@@ -31,7 +31,7 @@ namespace Prime.LiteDb
         /// One context per instance, shared by export and by the duplicate check and save during
         /// import.
         /// </summary>
-        readonly Data.Entities _ctx = new DbContext();
+        readonly Data.Entities _ctx = new Data.Entities();
 
 
         /// <summary>
@@ -522,7 +522,7 @@ namespace Prime.LiteDb
 
                 //  again fill new payments.Inv_ID based on payment.AutoNb
 
-                using (var context = new DbContext())
+                using (var context = new Data.Entities())
                 {
                     // Covers the widened date range from the file's Info record, so payments near
                     // the edges are also relinked.
