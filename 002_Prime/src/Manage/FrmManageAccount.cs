@@ -442,17 +442,19 @@ namespace Prime.Manage
                         {
                             transaction.Rollback();
                             Msg.ShowErrorMessageWithLog(ex);
+                            Cursor.Current = Cursors.Default;
+                            return;
                         }
                     }
                 }
-                // The fresh context is created even after a rollback. First then throws when toAcc
+                // The fresh context is created only after a commit. First then throws when toAcc
                 // does not exist, and the outer catch restores the cursor.
                 _ctx = new DbContext();
                 _account = _ctx.accounts.First(s => s.AID == toAcc);
                 DataGet(_account);
                 errorProvider1.Clear();
                 // The cursor is reset here on success and in the catch on failure. The early
-                // returns above skip both.
+                // existence-check returns above skip both.
                 Cursor.Current = Cursors.Default;
             }
             catch (Exception ex)
