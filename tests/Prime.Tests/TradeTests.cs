@@ -411,6 +411,17 @@ namespace Prime.Tests
             production.Close();
             Assert.Equal(12, Qty(item));
             Assert.Equal(2, Qty(made));
+
+            // the refresh button brings back the last production's lines, which can then be repriced
+            production = Invoice(14, stock, options.AccountProduction);
+            Ui.Field<Syncfusion.Windows.Forms.Tools.TextBoxExt>(production, "txtMainItem").Text = made;
+            Assert.Empty(Ui.Run(() =>
+            {
+                Ui.Click(production, "btnRefresh_Click");
+                Ui.Click(production, "btnRefreshCurrencyAndPrice_Click");
+            }));
+            Assert.Equal(item, Grid(production).Rows[0].Cells["colBarcode"].Value);
+            production.Close();
         }
 
         [Fact]

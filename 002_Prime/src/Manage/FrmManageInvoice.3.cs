@@ -374,6 +374,7 @@ namespace Prime.Manage
                   dataGridView1.Rows.Add();
                   var row = dataGridView1.Rows[dataGridView1.Rows.Count - 1];
                   row.Cells[colItem.Index].Value = item.Item1;
+                  row.Cells[colBarcode.Index].Value = item.Barcode;
                   row.Cells[colDescription.Index].Value = item.stock.Description;
                   row.Cells[colDescription2.Index].Value = item.stock.Description2;
                   row.Cells[colNotes.Index].Value = item.Notes;
@@ -439,13 +440,13 @@ namespace Prime.Manage
                else
                {
                   // Non-base barcodes take the stored cost for transactions 3, 4, 14 and 15 and
-                  // Sale_Price1 otherwise. These values are not divided by the rate, and a row
+                  // Sale_Price1 otherwise. These values are divided by the rate, and a row
                   // whose barcode is not found keeps its old price.
                   var isCostRow = _tranxId is 3 or 4 or 14 or 15;
                   var b = _ctx.barcodes.Local.FirstOrDefault(s => s.Barcode1 == myBarcode);
                   if (b != null)
                   {
-                     myCost = isCostRow ? b.Cost_Price : b.Sale_Price1;
+                     myCost = Math.Round((isCostRow ? b.Cost_Price : b.Sale_Price1) / myRate, 3);
                      row.Cells[colUnit_Price.Index].Value = myCost;
                   }
                }
