@@ -104,6 +104,11 @@ namespace Prime.Tests
                 Assert.Equal(1000.0, grid.Rows[1].Cells["colCreditLC"].Value);
                 Ui.Run(() => Ui.Click(frm, "btnSave_Click"));
                 jid = Ui.Field<journal>(frm, "_journal").JID;
+                // saved again with auto-calculate off, the old lines are taken off before they are posted again
+                Ui.Field<CheckBox>(frm, "chkNoAutoCalculate").Checked = true;
+                Ui.Run(() => Ui.Click(frm, "btnSave_Click"));
+                // an empty reference box took the journals table's next number, which the next save keeps
+                Assert.Equal(jid, Ui.Field<journal>(frm, "_journal").Ref);
             }
             using (var db = new DbContext())
             {
@@ -295,10 +300,13 @@ namespace Prime.Tests
         public void WorkerSalaries_FromTheChosenDates_AccrueAgainstTheSalaryAccount()
         {
             AddAccount(4280091, 428, 1);
+            AddAccount(4280092, 428, 1);
             AddAccount(6310091, 631, 1);
             using (var db = new DbContext())
             {
                 db.journals.Add(DataLayerTests.Journal(4280091, 5300001, 300));
+                // a worker owed more than all the rest makes the lines debit-heavy: the salary account then takes a credit
+                db.journals.Add(DataLayerTests.Journal(5300001, 4280092, 1000000));
                 db.SaveChanges();
             }
             var salary = MyInformation.SettingsOptions.AccountSalary;

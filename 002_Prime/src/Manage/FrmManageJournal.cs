@@ -483,12 +483,13 @@ namespace Prime.Manage
                     // Taxed and untaxed entries draw from separate per-type counters. The
                     // post-increment returns the value before it was bumped.
                     jautoRef = chkIsTVA.Checked ? type.NextNb++ : type.NextNbNoVat++;
-                    // A counter that was still 0 is skipped so no journal gets reference 0. Only
-                    // NextNb is advanced again here, even when the untaxed counter supplied the 0.
+                    // A counter that was still 0 is skipped so no journal gets reference 0. The
+                    // counter that supplied the 0 is advanced again here.
                     if (jautoRef == 0)
                     {
                         jautoRef = 1;
-                        type.NextNb++;
+                        if (chkIsTVA.Checked) type.NextNb++;
+                        else type.NextNbNoVat++;
                     }
                 }
                 // save update
@@ -498,16 +499,12 @@ namespace Prime.Manage
                     jautoRef = _journal.AutoRef;
                     // On update, each old line's effect on its account is reversed before the line
                     // is deleted. The lines are re-added from the grid below, and the balances are
-                    // applied again after saving. With auto-calculate off, only the lines are
-                    // removed.
+                    // applied again after saving.
                     _journal.saccounts.ToList()
                         .ForEach(s =>
                         {
-                            if (!chkNoAutoCalculate.Checked)
-                            {
-                                s.account.Debit -= s.Debit * s.CurrRate;
-                                s.account.Credit -= s.Credit * s.CurrRate;
-                            }
+                            s.account.Debit -= s.Debit * s.CurrRate;
+                            s.account.Credit -= s.Credit * s.CurrRate;
 
                             _ctx.saccounts.Remove(s);
                         });
@@ -545,9 +542,9 @@ namespace Prime.Manage
                     var curId = row.Cells[colId.Index].Value?.GetIntegerNumber() ?? 0;
                     var rate1 = row.Cells[colRate1.Index].Value?.GetDoubleNumber() ?? 0;
                     var rate2 = row.Cells[colRate2.Index].Value?.GetDoubleNumber() ?? 0;
-                    // Notes cells are never null here because RowsAdded fills every new cell with
-                    // an empty string.
-                    var notes = row.Cells[colNotes.Index].Value.ToString();
+                    // A notes cell can be null when a loaded line has no notes; it is then saved
+                    // as an empty string.
+                    var notes = row.Cells[colNotes.Index].Value?.ToString() ?? "";
 
                     // save
                     var ent = new saccount
@@ -602,6 +599,8 @@ namespace Prime.Manage
                 _ctx.SaveChanges();
 
                 txtAutoNb.Text = _journal.AutoRef.ToString();
+                if (txtRef.Text.Trim().Length == 0)
+                    txtRef.Text = _journal.Ref.ToString();
                 // After the first save the form switches to update mode. Saving again reverses and
                 // replaces the lines instead of creating a second journal.
                 _state = MyTypes.State.Update;
@@ -1026,7 +1025,7 @@ namespace Prime.Manage
                     row.Cells[colRate1.Index].Value = rate;
                     row.Cells[colRate2.Index].Value = rate2;
                     // A positive old balance is placed as a debit in the local and account columns
-                    // alike. A negative one is multiplied by the rate first.
+                    // alike. A negative one is placed as a credit the same way.
                     if (s.Balance > 0)
                     {
                         row.Cells[colDebit.Index].Value = Math.Round(Math.Abs(s.Balance), 8);
@@ -1034,8 +1033,8 @@ namespace Prime.Manage
                     }
                     else
                     {
-                        row.Cells[colCredit.Index].Value = Math.Round(Math.Abs(s.Balance * rate), 8);
-                        row.Cells[colCreditLC.Index].Value = Math.Round(Math.Abs(s.Balance * rate), 8);
+                        row.Cells[colCredit.Index].Value = Math.Round(Math.Abs(s.Balance), 8);
+                        row.Cells[colCreditLC.Index].Value = Math.Round(Math.Abs(s.Balance), 8);
                     }
                 });
 
@@ -1160,10 +1159,9 @@ namespace Prime.Manage
                         if (expenses == null) RecordSum();
                         else
                         {
-                            // The sum is made non-negative by Math.Abs, so the contra account
-                            // always takes a credit here. Any non-zero remainder lands on the
-                            // credit side.
-                            var sum = Math.Abs(RecordSum());
+                            // A positive sum (debits exceed credits) gives the contra account a
+                            // credit; a negative one gives it a debit.
+                            var sum = RecordSum();
                             RecordAdd(expenses.AID, sum < 0 ? Math.Abs(sum) : 0, sum > 0 ? Math.Abs(sum) : 0, args.Notes);
                             RecordSum();
                         }
@@ -1231,10 +1229,10 @@ namespace Prime.Manage
                         if (expenses == null) RecordSum();
                         else
                         {
-                            var sum = Math.Abs(RecordSum());
-                            // With the sum forced non-negative, the salary account always takes
-                            // the remainder as a debit.
-                            RecordAdd(expenses.AID, sum > 0 ? Math.Abs(sum) : 0, sum < 0 ? Math.Abs(sum) : 0, args.Notes);
+                            var sum = RecordSum();
+                            // The salary account takes the remainder that closes the grid: a
+                            // credit when debits exceed credits, otherwise a debit.
+                            RecordAdd(expenses.AID, sum < 0 ? Math.Abs(sum) : 0, sum > 0 ? Math.Abs(sum) : 0, args.Notes);
                             RecordSum();
                         }
 
