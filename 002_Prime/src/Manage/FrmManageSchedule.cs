@@ -157,7 +157,7 @@ namespace Prime.Manage
             try
             {
                 lblRate2.Text= Resources.Rate_msg +" " + MyInformation.Currencies[1].CurName;
-                _ctx = new DbContext();
+                _ctx = new Entities();
                 MyExtensions.InitCbxCurrency(cbxCurrency);
                 // Insert starts at rate 1; Update replaces both rates with the stored ones.
                 txtRate.Text = "1";
