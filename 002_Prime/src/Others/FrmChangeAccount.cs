@@ -14,7 +14,7 @@ namespace Prime.Others
 {
     public partial class FrmChangeAccount : Office2010Form
     {
-        private readonly Entities _ctx = new DbContext();
+        private readonly Entities _ctx = new Entities();
         private readonly int _aid;
         private readonly int _sAccountId;
         private account _oldAccount;
@@ -111,10 +111,14 @@ namespace Prime.Others
             {
                 var formattedException = new FormattedDbEntityValidationException(validationException);
                 Msg.ShowErrorMessage(formattedException.Message);
+                Cursor.Current = Cursors.Default;
+                return;
             }
             catch (Exception ex)
             {
                 Msg.ShowErrorMessageWithLog(ex, true);
+                Cursor.Current = Cursors.Default;
+                return;
             }
             // Both balances are rechecked because the entry left one account and joined the other.
             MyDb.CheckAccounts(false, _oldAccount.AID, "");
