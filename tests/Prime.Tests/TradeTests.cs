@@ -755,6 +755,8 @@ namespace Prime.Tests
                 Assert.Equal(new[] { "Rice bag 12 12 5", "Salt box 4 4 2" }, added.Select(s => $"{s.Description} {s.Qty} {s.OpenQty} {s.Sale_Price1}"));
             }
 
+            // one salt box sold since the opening: a row saved unchanged keeps that sale
+            MyConnection.ExecuteQuery(MyConnection.ConString(), $"UPDATE stock SET Qty = Qty - 1 WHERE Item = '{next + 1}'");
             form = Open(new Others.FrmUpdateStock(true, false));
             Save(form, "btnLoad_Click");
             var row = Grid(form).Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == next.ToString());
@@ -762,6 +764,7 @@ namespace Prime.Tests
             Save(form);
             form.Close();
             Assert.Equal(20, Qty(next.ToString()));
+            Assert.Equal(3, Qty((next + 1).ToString()));
             var warehouses = Open(new List.FrmStockByWarehouse());
             var byWarehouse = ((IEnumerable<view_items>)Ui.Field<BindingSource>(warehouses, "bindingSource1").DataSource).Single(s => s.Item == next.ToString());
             warehouses.Close();

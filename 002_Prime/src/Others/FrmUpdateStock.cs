@@ -384,6 +384,9 @@ namespace Prime.Others
                         this._stocks = this._stocks.Where(s => s.Supplier_ID == supId).ToList();
                     }
 
+                    // The Qty column is saved as the opening quantity, so it shows OpenQty here.
+                    this._stocks.ForEach(s => s.Qty = s.OpenQty);
+
                     this.dataGridView1.DataSource = this._stocks;
                 }
 
