@@ -246,7 +246,7 @@ namespace Prime.Reports
             try
             {
                 // LoadData reads _ctx, so the context must be created before the first load.
-                _ctx = new DbContext();
+                _ctx = new Entities();
                 // cbxType must be filled before LoadData, because the type filter is read from its
                 // SelectedValue.
                 cbxType.DataSource = _ctx.type_acc.OrderBy(s => s.TID).ToList();
