@@ -39,7 +39,7 @@ namespace Prime.Reports
         Syncfusion.Windows.Forms.Tools.CurrencyEdit edtClose;
 
         Syncfusion.Windows.Forms.Tools.CurrencyEdit edtProfit;
-        readonly Entities _ctx = new DbContext();
+        readonly Entities _ctx = new Entities();
         System.ComponentModel.IContainer components = null;
 
         double CloseAmount
@@ -71,8 +71,8 @@ namespace Prime.Reports
                     // The inner join drops any shift whose cashier has no user_login row, both
                     // from the grid and from the totals. Both ends of the range count, and picker
                     // times are cut to whole days.
-                    var q = from b in _ctx.balances
-                            join u in _ctx.user_login on b.Cashier equals u.UID
+                    var q = from b in _ctx.balances.AsNoTracking()
+                            join u in _ctx.user_login.AsNoTracking() on b.Cashier equals u.UID
                             where b.Date >= dteFrom.Value.Date &&
                             b.Date <= dteTo.Value.Date
                             orderby b.Date, u.Username
