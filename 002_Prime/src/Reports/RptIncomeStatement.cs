@@ -29,7 +29,7 @@ namespace Prime.Reports
         {
             try
             {
-                _ctx = new DbContext();
+                _ctx = new Entities();
                 Cursor.Current = Cursors.WaitCursor;
                 // The cases below add onto the boxes with +=, so this reset must run before the
                 // loop or a repeated search would stack totals.
