@@ -33,7 +33,7 @@ namespace Prime.Reports
             {
                 // Each run uses a new context, so lines saved since the previous run are read from
                 // the database rather than from the old context's cache.
-                _ctx = new DbContext();
+                _ctx = new Entities();
 
                 Cursor.Current = Cursors.WaitCursor;
 
