@@ -232,12 +232,22 @@ private System.Windows.Forms.Label label2;
                 let Debit2 = g.Sum((s) => s.Debit2)
                 let Credit2 = g.Sum((s) => s.Credit2)
                 let Balance2 = g.Sum((s) => s.Debit2 - s.Credit2)
-                let Y1 = dteFrom.Checked ? ctx.saccounts.Where(s => s.AID == g.Key.AID)
-                    .Where(s => s.Date < dteFrom.Value.Date).ToList()
-                    .Sum((s) => (double?)((s.Debit - s.Credit) * s.CurrRate)) ?? 0 : 0
-                let Y2 = dteFrom.Checked ? ctx.saccounts.Where(s => s.AID == g.Key.AID)
-                    .Where(s => s.Date < dteFrom.Value.Date).ToList()
-                    .Sum((s) => (double?)((s.Debit - s.Credit) * s.CurrRate / s.CurrRate2)) ?? 0 : 0
+                let Y1 = dteFrom.Checked ? ctx.view_saccounts.Where(s => s.AID == g.Key.AID)
+                    .Where(s => s.Date < dteFrom.Value.Date)
+                    .Where(s => !chkDep.Checked || s.DeptID == g.Key.DeptID)
+                    .Where(s => !chkCon.Checked || s.Contact_ID == g.Key.Contact_ID)
+                    .Where(s => !chkCat.Checked || s.Category_ID == g.Key.Category_ID)
+                    .Where(s => !chkJob.Checked || s.Job_ID == g.Key.Job_ID)
+                    .Where(s => s.TranxID != 13 && s.TranxID != 12).ToList()
+                    .Sum((s) => (double?)(s.Debit1 - s.Credit1)) ?? 0 : 0
+                let Y2 = dteFrom.Checked ? ctx.view_saccounts.Where(s => s.AID == g.Key.AID)
+                    .Where(s => s.Date < dteFrom.Value.Date)
+                    .Where(s => !chkDep.Checked || s.DeptID == g.Key.DeptID)
+                    .Where(s => !chkCon.Checked || s.Contact_ID == g.Key.Contact_ID)
+                    .Where(s => !chkCat.Checked || s.Category_ID == g.Key.Category_ID)
+                    .Where(s => !chkJob.Checked || s.Job_ID == g.Key.Job_ID)
+                    .Where(s => s.TranxID != 13 && s.TranxID != 12).ToList()
+                    .Sum((s) => (double?)(s.Debit2 - s.Credit2)) ?? 0 : 0
                 select new
                 {
                     Debit = Debit1,
