@@ -64,15 +64,15 @@ namespace Prime.Tools {
 
 					// The schema and table names are bound as parameters, not concatenated, so any
 					// tableName string is only compared and never run as SQL.
-					string str = @"SELECT AUTO_INCREMENT FROM INFORMATION_SCHEMA.TABLES
+					string str = @"SELECT CAST(AUTO_INCREMENT AS SIGNED) FROM INFORMATION_SCHEMA.TABLES
 						WHERE TABLE_SCHEMA = @schemaName AND TABLE_NAME = @tableName";
 
-					List<int> counts = db.Database.SqlQuery<int>(str,
+					List<long?> counts = db.Database.SqlQuery<long?>(str,
 						new MySqlParameter("@schemaName", DbName),
 						new MySqlParameter("@tableName", tableName)).ToList();
 
 					// An unknown table yields no rows, and FirstOrDefault turns that into 0.
-					return counts.FirstOrDefault();
+					return (int)(counts.FirstOrDefault() ?? 0);
 				}
 			} catch {
 				// Errors are swallowed with no message, unlike ExecuteQuery. Callers only see the
@@ -88,7 +88,7 @@ namespace Prime.Tools {
 		/// </summary>
 		public static int ExecuteQuery(string connection, string query) {
 			try {
-				var mycon = new MySqlConnection(connection);
+				using (var mycon = new MySqlConnection(connection)) {
 				// A 120 second timeout. Longer scripts belong in RunTransaction, which allows 480.
 				var cmd = new MySqlCommand(query, mycon) { CommandTimeout = 120 };
 				// The connection was just created, so the state check always passes here and Open
@@ -96,6 +96,7 @@ namespace Prime.Tools {
 				if (mycon.State != ConnectionState.Open) mycon.Open();
 
 				return cmd.ExecuteNonQuery();
+				}
 			} catch (Exception e) {
 				// The error is shown to the user as well as logged. Do not call this from code
 				// that must stay silent.
