@@ -1206,7 +1206,7 @@ public static class MyFunctions
             // skipped.
             if (type == typeof(LayoutControl))
             {
-                ClearMyFields(layoutControl);
+                ClearMyFields((LayoutControl)item);
             }
             else if (type == typeof(LayoutControlItem))
             {
