@@ -135,6 +135,12 @@ AND CONSTRAINT_NAME = @keyName;
             }
         }
 
+        private static string DropForeignKeySql(string tableName, string referenceTableName, string keyName)
+        {
+            if (!TableForeignKeyExists(referenceTableName, keyName)) return "";
+            return "ALTER TABLE `" + MyConnection.DbName + "`.`" + tableName + "` DROP FOREIGN KEY `" + keyName + "`;";
+        }
+
         public static bool TableExists(string tableName)
         {
             try
@@ -535,59 +541,55 @@ DROP COLUMN `RowNb`;";
 
                 if (TableColumnExists("items", "Extras"))
                 {
-                    // Every DROP FOREIGN KEY here assumes the constraint name exists. If one is
-                    // missing, the batch throws, rolls back, and Extras stays, so the step runs
-                    // again on the next start.
+                    // Each DROP FOREIGN KEY is included only when that constraint exists, so a
+                    // missing key is simply added back by the statements below.
                     var query = @"
 
 ALTER TABLE `" + MyConnection.DbName + @"`.`items`
 DROP COLUMN `Extras`,
 DROP COLUMN `Row_Index`;
 
-ALTER TABLE `" + MyConnection.DbName + @"`.`accounts`
-DROP FOREIGN KEY `accounts_ibfk_1`;
+" + DropForeignKeySql("accounts", "type_acc", "accounts_ibfk_1") + @"
 ALTER TABLE `" + MyConnection.DbName + @"`.`accounts`
 ADD CONSTRAINT `accounts_ibfk_1` FOREIGN KEY (`TID`) REFERENCES `" + MyConnection.DbName + @"`.`type_acc` (`TID`) ON DELETE RESTRICT ON UPDATE CASCADE;
 
-ALTER TABLE `" + MyConnection.DbName + @"`.`barcodes`
-DROP FOREIGN KEY `barcodes_ibfk_1`;
+" + DropForeignKeySql("barcodes", "stock", "barcodes_ibfk_1") + @"
 ALTER TABLE `" + MyConnection.DbName + @"`.`barcodes`
 ADD CONSTRAINT `barcodes_ibfk_1` FOREIGN KEY (`Item`) REFERENCES `" + MyConnection.DbName + @"`.`stock` (`Item`) ON DELETE RESTRICT ON UPDATE CASCADE;
 
-ALTER TABLE `" + MyConnection.DbName + @"`.`invoices` DROP FOREIGN KEY `invoices_ibfk_3`;
-ALTER TABLE `" + MyConnection.DbName + @"`.`invoices` DROP FOREIGN KEY `invoices_ibfk_6`;
+" + DropForeignKeySql("invoices", "accounts", "invoices_ibfk_3") + @"
+" + DropForeignKeySql("invoices", "accounts", "invoices_ibfk_6") + @"
 
 ALTER TABLE `" + MyConnection.DbName + @"`.`invoices`
 ADD CONSTRAINT `invoices_ibfk_3` FOREIGN KEY (`AID`) REFERENCES `" + MyConnection.DbName + @"`.`accounts` (`AID`) ON DELETE RESTRICT ON UPDATE CASCADE,
 ADD CONSTRAINT `invoices_ibfk_6` FOREIGN KEY (`AAID`) REFERENCES `" + MyConnection.DbName + @"`.`accounts` (`AID`) ON DELETE RESTRICT ON UPDATE CASCADE,
 ADD COLUMN `DueDate` date NOT NULL;
 
-ALTER TABLE `" + MyConnection.DbName + @"`.`items` DROP FOREIGN KEY `items_ibfk_3`;
-ALTER TABLE `" + MyConnection.DbName + @"`.`items` DROP FOREIGN KEY `items_ibfk_5`;
+" + DropForeignKeySql("items", "stock", "items_ibfk_3") + @"
+" + DropForeignKeySql("items", "accounts", "items_ibfk_5") + @"
 
 ALTER TABLE `" + MyConnection.DbName + @"`.`items`
 ADD CONSTRAINT `items_ibfk_3` FOREIGN KEY (`Item`) REFERENCES `" + MyConnection.DbName + @"`.`stock` (`Item`) ON DELETE RESTRICT ON UPDATE CASCADE,
 ADD CONSTRAINT `items_ibfk_5` FOREIGN KEY (`AID`) REFERENCES `" + MyConnection.DbName + @"`.`accounts` (`AID`) ON DELETE RESTRICT ON UPDATE CASCADE;
 
-ALTER TABLE `" + MyConnection.DbName + @"`.`journals` DROP FOREIGN KEY `journals_ibfk_4`;
-ALTER TABLE `" + MyConnection.DbName + @"`.`journals` DROP FOREIGN KEY `journals_ibfk_5`;
+" + DropForeignKeySql("journals", "accounts", "journals_ibfk_4") + @"
+" + DropForeignKeySql("journals", "accounts", "journals_ibfk_5") + @"
 
 ALTER TABLE `" + MyConnection.DbName + @"`.`journals`
 ADD CONSTRAINT `journals_ibfk_4` FOREIGN KEY (`AID`) REFERENCES `" + MyConnection.DbName + @"`.`accounts` (`AID`) ON DELETE RESTRICT ON UPDATE CASCADE,
 ADD CONSTRAINT `journals_ibfk_5` FOREIGN KEY (`AAID`) REFERENCES `" + MyConnection.DbName + @"`.`accounts` (`AID`) ON DELETE RESTRICT ON UPDATE CASCADE;
 
-ALTER TABLE `" + MyConnection.DbName + @"`.`saccount`
-DROP FOREIGN KEY `saccount_ibfk_2`;
+" + DropForeignKeySql("saccount", "accounts", "saccount_ibfk_2") + @"
 
 ALTER TABLE `" + MyConnection.DbName + @"`.`saccount`
 ADD CONSTRAINT `saccount_ibfk_2` FOREIGN KEY (`AID`) REFERENCES `" + MyConnection.DbName + @"`.`accounts` (`AID`) ON DELETE RESTRICT ON UPDATE CASCADE;
 
-ALTER TABLE `" + MyConnection.DbName + @"`.`settings` DROP FOREIGN KEY `settings_ibfk_1`;
-ALTER TABLE `" + MyConnection.DbName + @"`.`settings` DROP FOREIGN KEY `settings_ibfk_2`;
-ALTER TABLE `" + MyConnection.DbName + @"`.`settings` DROP FOREIGN KEY `settings_ibfk_3`;
-ALTER TABLE `" + MyConnection.DbName + @"`.`settings` DROP FOREIGN KEY `settings_ibfk_4`;
-ALTER TABLE `" + MyConnection.DbName + @"`.`settings` DROP FOREIGN KEY `settings_ibfk_5`;
-ALTER TABLE `" + MyConnection.DbName + @"`.`settings` DROP FOREIGN KEY `settings_ibfk_6`;
+" + DropForeignKeySql("settings", "accounts", "settings_ibfk_1") + @"
+" + DropForeignKeySql("settings", "accounts", "settings_ibfk_2") + @"
+" + DropForeignKeySql("settings", "accounts", "settings_ibfk_3") + @"
+" + DropForeignKeySql("settings", "accounts", "settings_ibfk_4") + @"
+" + DropForeignKeySql("settings", "accounts", "settings_ibfk_5") + @"
+" + DropForeignKeySql("settings", "accounts", "settings_ibfk_6") + @"
 
 ALTER TABLE `" + MyConnection.DbName + @"`.`settings`
 ADD CONSTRAINT `settings_ibfk_1` FOREIGN KEY (`CashID`) REFERENCES `" + MyConnection.DbName + @"`.`accounts` (`AID`) ON DELETE RESTRICT ON UPDATE CASCADE,
