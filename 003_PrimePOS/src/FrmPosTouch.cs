@@ -34,6 +34,7 @@ namespace PrimePOS
 		private int _invoiceIdAfterInsert = -1;
 		private stock _item;
 		private Entities _ctx;
+		private readonly object _ctxLock = new object();
 		private IPagedList<category> _listCategories;
 		private IPagedList<stock> _listItems;
 		private MyInvoices _myInvoice;
@@ -324,9 +325,9 @@ namespace PrimePOS
 
 		private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
 		{
-			// Only quantity edits retotal here. Edits in other columns are picked up by the next
+			// Quantity and discount edits retotal here. Edits in other columns are picked up by the next
 			// recalculation.
-			if (e.ColumnIndex == colMyQty.Index) _Get_Total();
+			if (e.ColumnIndex == colMyQty.Index || e.ColumnIndex == colDiscount.Index) _Get_Total();
 		}
 
 		private void dataGridView1_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
@@ -549,6 +550,7 @@ namespace PrimePOS
 			catch (Exception ex)
 			{
 				MyInformation.Msg.ShowErrorMessageWithLog(ex);
+				_ctx = new DbContext();
 			}
 		}
 
@@ -663,6 +665,16 @@ namespace PrimePOS
 			}
 		}
 
+		private static void ClearButtons(Control panel)
+		{
+			foreach (Control c in panel.Controls.Cast<Control>().ToList())
+			{
+				Font font = c.Font;
+				c.Dispose();
+				font.Dispose();
+			}
+		}
+
 		/// <summary>
 		/// Rebuilds the category buttons for one page and then opens the first category on that
 		/// page. An empty result shows "0/0" and leaves the item panel as it was.
@@ -672,7 +684,7 @@ namespace PrimePOS
 			try
 			{
 				_pageNumberCats = pageNumber;
-				flwCategories.Controls.Clear();
+				ClearButtons(flwCategories);
 				_listCategories = await GetPagedListCategoriesAsync(pageNumber);
 				lblCountCats.Text = $"{(_listCategories.PageCount == 0 ? 0 : _pageNumberCats)}/{_listCategories.PageCount}";
 				Navigation();
@@ -717,7 +729,7 @@ namespace PrimePOS
 			try
 			{
 				_pageNumberItems = pageNumber;
-				flwItemsForCategory.Controls.Clear();
+				ClearButtons(flwItemsForCategory);
 				_listItems = await GetPagedListItemsAsync(_chosenCatId, pageNumber);
 				lblCountItems.Text = $"{(_listItems.PageCount == 0 ? 0 : _pageNumberItems)}/{_listItems.PageCount}";
 				Navigation();
@@ -759,13 +771,17 @@ namespace PrimePOS
 		private async Task<IPagedList<category>> GetPagedListCategoriesAsync(int pageNumber = 1)
 		{
 			return await Task.Factory.StartNew(() =>
-				_ctx.categories.Where(s => s.Type == 1).OrderBy(p => p.CatName).ToPagedList(pageNumber, _pageSizeCats));
+			{
+				lock (_ctxLock) return _ctx.categories.Where(s => s.Type == 1).OrderBy(p => p.CatName).ToPagedList(pageNumber, _pageSizeCats);
+			});
 		}
 
 		private async Task<IPagedList<stock>> GetPagedListItemsAsync(int categoryId, int pageNumber = 1)
 		{
 			return await Task.Factory.StartNew(() =>
-				_ctx.stocks.OrderBy(p => p.Description).Where(s => s.Category_ID == categoryId).ToPagedList(pageNumber, _pageSizeItems));
+			{
+				lock (_ctxLock) return _ctx.stocks.OrderBy(p => p.Description).Where(s => s.Category_ID == categoryId).ToPagedList(pageNumber, _pageSizeItems);
+			});
 		}
 
 		private void ListenerCategory_Click(object sender, EventArgs e)
@@ -874,6 +890,8 @@ namespace PrimePOS
 			{
 				btnPrevItems.Enabled = _listItems.HasPreviousPage;
 				btnNextItems.Enabled = _listItems.HasNextPage;
+				btnPrevItems.Visible = true;
+				btnNextItems.Visible = true;
 			}
 
 			if (_listCategories != null)
@@ -974,9 +992,9 @@ namespace PrimePOS
 					 Price = Convert.ToString(dr.Cells[colUnitPrice.Index].Value)
 				 }).ToList();
 
-			// The customer is reloaded only when the sale was paid to an account other than the
-			// default cash account.
-			if (_paymentEvent.Aid != MyInformation.Defaults.CashID) _customer = _ctx.view_accounts.First(s => s.AID == _paymentEvent.Aid);
+			// The customer is reloaded for the account the sale was paid to, which is the default
+			// cash account for a cash sale.
+			_customer = _ctx.view_accounts.First(s => s.AID == _paymentEvent.Aid);
 			_myInvoice.InvoicePosType2Main(e, _nextInvoiceRef, _invoiceIdAfterInsert, dt, _paymentEvent, _customer);
 		}
 
@@ -1057,7 +1075,7 @@ namespace PrimePOS
 			{
 				if (dataGridView1.RowCount == 0) return;
 				DataGridViewRow row = dataGridView1.CurrentRow;
-				int qty = CodeTecNumbers.GetIntegerNumber(row.Cells[colMyQty.Index].Value);
+				double qty = CodeTecNumbers.GetDoubleNumber(row.Cells[colMyQty.Index].Value);
 				// Quantity never goes below 1 through this button; use remove to drop a row.
 				if (qty < 2) return;
 				qty = qty - 1;

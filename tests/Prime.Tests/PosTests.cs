@@ -506,10 +506,18 @@ namespace Prime.Tests
                         Ui.Field<TextBox>(touch, "txtItem").Text = code;
                         Ui.Click(touch, "btnSearch_Click");
                     }
-                    foreach (var button in new[] { "btnDown", "btnPlus", "btnPlus", "btnMinus", "btnUp", "btnPlus" })
+                    foreach (var button in new[] { "btnDown", "btnPlus", "btnPlus", "btnMinus", "btnUp", "btnPlus", "btn500", "btnMinus" })
                         Ui.Field<Button>(touch, button).PerformClick();
                 }));
-                Assert.Equal(new[] { 2.0, 2.0, 1.0 }, Grid(touch).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colMyQty"].Value.GetDoubleNumber()));
+                // minus keeps the half that btn500 added
+                Assert.Equal(new[] { 1.5, 2.0, 1.0 }, Grid(touch).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colMyQty"].Value.GetDoubleNumber()));
+                // a discount typed into a line retotals the ticket: 9 + 14 + 6 less half of 6
+                Grid(touch).CurrentCell = Grid(touch).Rows[2].Cells["colDiscount"];
+                Grid(touch).BeginEdit(true);
+                Grid(touch).EditingControl.Text = "50";
+                Grid(touch).NotifyCurrentCellDirty(true);
+                Assert.Empty(Ui.Run(() => Grid(touch).EndEdit()));
+                Assert.Equal("26.00", Ui.Field<Control>(touch, "txtTotal").Text);
             }
         }
     }
