@@ -526,7 +526,7 @@ namespace Prime.Manage
         /// </summary>
         private double RecordSum()
         {
-            double gross, sum, discount, vatAll;
+            double totalQty, sum, discountedTotal, vatAll;
             try
             {
                 // Validate and EndEdit commit the cell being edited so that the sum reads the
@@ -535,9 +535,9 @@ namespace Prime.Manage
                 dataGridView1.EndEdit();
                 dataGridView1.RefreshEdit();
 
-                gross = 0;
+                totalQty = 0;
                 sum = 0;
-                discount = 0;
+                discountedTotal = 0;
                 vatAll = 0;
 
                 foreach (DataGridViewRow row in dataGridView1.Rows)
@@ -555,7 +555,7 @@ namespace Prime.Manage
                     // added under its own item code always counts single units. Example: qty 3,
                     // pack 6, barcode differing from item gives 18 when UseQtyWithPack is 1.
                     if (!itemName.Equals(itemBarcode) && MyInformation.Options.UseQtyWithPack == 1) finalQty *= pack;
-                    gross += finalQty;
+                    totalQty += finalQty;
                     row.Cells[colTotalQty.Index].Value = finalQty;
 
                     double unitPrice = CodeTecNumbers.GetDoubleNumber(row.Cells[colUnit_Price.Index].Value.ToString(), 3, false);
@@ -568,10 +568,9 @@ namespace Prime.Manage
                     var subTotal = qty * unitPrice;
                     if (MyInformation.Options.UsePriceWithPack == 1) subTotal *= pack;
                     sum += subTotal;
-                    // After SetDiscount, "discount" accumulates the discounted line totals, not
-                    // the discount amount; lblAllTotal and the grand total are built from it.
+                    // lblAllTotal and the grand total are built from the discounted line totals.
                     double total = subTotal.SetDiscount(disc, 3);
-                    discount += total;
+                    discountedTotal += total;
 
                     row.Cells[colSubtotal.Index].Value = subTotal;
                     row.Cells[colTotal.Index].Value = total;
@@ -594,12 +593,12 @@ namespace Prime.Manage
                 }
 
                 lblAllSubtotal.Text = CodeTecNumbers.SetCommas(sum);
-                lblAllTotal.Text = CodeTecNumbers.SetCommas(discount);
+                lblAllTotal.Text = CodeTecNumbers.SetCommas(discountedTotal);
                 var disc2 = (double)txtDiscount.DecimalValue;
-                lblAllQty.Text = CodeTecNumbers.SetCommas(gross);
+                lblAllQty.Text = CodeTecNumbers.SetCommas(totalQty);
                 // The gross box shows the net amount, so when VAT is included the extracted VAT is
                 // taken back out of the summed totals.
-                txtGross.DecimalValue = _vatIncluded ? (decimal)(discount - vatAll) : (decimal)discount;
+                txtGross.DecimalValue = _vatIncluded ? (decimal)(discountedTotal - vatAll) : (decimal)discountedTotal;
                 txtVat.DecimalValue = (decimal)vatAll;
 
                 // The account's default discount percent is only applied while the invoice
@@ -607,14 +606,14 @@ namespace Prime.Manage
                 // Example: totals 200 with DiscPerc 10 fill in a discount of 20.
                 if (Math.Abs(disc2) <= 0 && Math.Abs(_account1.DiscPerc) > 0)
                 {
-                    disc2 = discount - discount.SetDiscount(_account1.DiscPerc, 3);
+                    disc2 = discountedTotal - discountedTotal.SetDiscount(_account1.DiscPerc, 3);
                     txtDiscount.Text = disc2.ToString();
                 }
 
                 // VAT is only added when it is not already inside the line totals. Others is added
                 // and the invoice-level discount is subtracted. Example: 100 + 15 VAT + 5 others -
                 // 10 discount = 110.
-                var total2 = discount + (double)((_vatIncluded ? 0 : txtVat.DecimalValue) + txtOthers.DecimalValue - txtDiscount.DecimalValue);
+                var total2 = discountedTotal + (double)((_vatIncluded ? 0 : txtVat.DecimalValue) + txtOthers.DecimalValue - txtDiscount.DecimalValue);
                 txtTotal.DecimalValue = (decimal)total2;
 
                 var curId = cbxCurr.SelectedValue.GetIntegerNumber();
@@ -647,12 +646,12 @@ namespace Prime.Manage
                 // The main item fields spread the line totals over the main quantity, in the local
                 // and second currency, so the main item's price reflects the sum of the
                 // components.
-                txtMainTotal1.DecimalValue = (decimal)(discount * curRate);
-                txtMainTotal2.DecimalValue = (decimal)(discount * curRate / curRate2);
+                txtMainTotal1.DecimalValue = (decimal)(discountedTotal * curRate);
+                txtMainTotal2.DecimalValue = (decimal)(discountedTotal * curRate / curRate2);
                 txtPrice1.DecimalValue = txtMainTotal1.DecimalValue / (decimal)txtMainQty.DoubleValue;
                 txtPrice2.DecimalValue = txtMainTotal2.DecimalValue / (decimal)txtMainQty.DoubleValue;
-                _mainTotal = discount;
-                _mainPrice = discount / txtMainQty.DoubleValue;
+                _mainTotal = discountedTotal;
+                _mainPrice = discountedTotal / txtMainQty.DoubleValue;
 
                 #endregion
 
