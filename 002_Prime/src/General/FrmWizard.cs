@@ -124,8 +124,8 @@ public class FrmWizard : Form
             // Reads back the first line written by BtnFinish_Click. Settings fields are filled
             // first, so a missing or unreadable file still leaves them populated before the error
             // is shown.
-            var language = File.ReadLines(MyInformation.MySqlBinPath).FirstOrDefault();
-            if (!string.IsNullOrEmpty(language)) rtxMySQLPath.Text = language;
+            var mySqlPath = File.ReadLines(MyInformation.MySqlBinPath).FirstOrDefault();
+            if (!string.IsNullOrEmpty(mySqlPath)) rtxMySQLPath.Text = mySqlPath;
         }
         catch (Exception ex)
         {
