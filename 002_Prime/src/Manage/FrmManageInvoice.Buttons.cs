@@ -421,21 +421,21 @@ namespace Prime.Manage
                      myRate = xRate;
                }
 
-               double myCost;
+               double myPrice;
                // For the base unit, the price type picks Sale_Price1, 2 or 3, or cost, and divides
                // it by the rate. Example: 15000 at rate 1500 gives 10.000.
                if (myItem.Equals(myBarcode))
                {
                   if (cbxPriceType.Text == ClsTypePrice.GetName(2))
-                     myCost = Math.Round(s.Sale_Price1 / myRate, 3);
+                     myPrice = Math.Round(s.Sale_Price1 / myRate, 3);
                   else if (cbxPriceType.Text == ClsTypePrice.GetName(3))
-                     myCost = Math.Round(s.Sale_Price2 / myRate, 3);
+                     myPrice = Math.Round(s.Sale_Price2 / myRate, 3);
                   else if (cbxPriceType.Text == ClsTypePrice.GetName(4))
-                     myCost = Math.Round(s.Sale_Price3 / myRate, 3);
+                     myPrice = Math.Round(s.Sale_Price3 / myRate, 3);
                   else
-                     myCost = Math.Round(s.Cost_Price / myRate, 3);
+                     myPrice = Math.Round(s.Cost_Price / myRate, 3);
 
-                  row.Cells[colUnit_Price.Index].Value = myCost;
+                  row.Cells[colUnit_Price.Index].Value = myPrice;
                }
                else
                {
@@ -446,8 +446,8 @@ namespace Prime.Manage
                   var b = _ctx.barcodes.Local.FirstOrDefault(s => s.Barcode1 == myBarcode);
                   if (b != null)
                   {
-                     myCost = Math.Round((isCostRow ? b.Cost_Price : b.Sale_Price1) / myRate, 3);
-                     row.Cells[colUnit_Price.Index].Value = myCost;
+                     myPrice = Math.Round((isCostRow ? b.Cost_Price : b.Sale_Price1) / myRate, 3);
+                     row.Cells[colUnit_Price.Index].Value = myPrice;
                   }
                }
             });
