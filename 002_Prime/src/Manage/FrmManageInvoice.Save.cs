@@ -146,10 +146,10 @@ namespace Prime.Manage
                             // line is added only when VAT is above zero. The lines of a new
                             // journal have no account yet. The removed line is kept in oldVat for
                             // the reversal below.
-                            var ace = _journal.saccounts.Where(s => s.account?.TID == 442).ToList();
-                            saccount oldVat = ace.FirstOrDefault();
-                            if (ace.Count > 0)
-                                _ctx.saccounts.RemoveRange(ace);
+                            var oldVatLines = _journal.saccounts.Where(s => s.account?.TID == 442).ToList();
+                            saccount oldVat = oldVatLines.FirstOrDefault();
+                            if (oldVatLines.Count > 0)
+                                _ctx.saccounts.RemoveRange(oldVatLines);
                             if (_vat != null && txtVat.DecimalValue > 0)
                             {
                                 _sAccountVat = new saccount();
