@@ -146,7 +146,7 @@ namespace Prime.Manage
                             // line is added only when VAT is above zero. The lines of a new
                             // journal have no account yet. The removed line is kept in oldVat for
                             // the reversal below.
-                            var oldVatLines = _journal.saccounts.Where(s => s.account?.TID == 442).ToList();
+                            var oldVatLines = _journal.saccounts.Where(s => s.account?.TID == (int)MyTypes.TypeAccount.Vat).ToList();
                             saccount oldVat = oldVatLines.FirstOrDefault();
                             if (oldVatLines.Count > 0)
                                 _ctx.saccounts.RemoveRange(oldVatLines);

@@ -157,7 +157,7 @@ namespace Prime.Manage
                 tlOpeningFromOld.Visible = _tranxId == 7 && MyInformation.SettingsOptions.AllowMultiData;
                 // VAT accounts are identified by account type TID 442 and sorted by name for the
                 // combo.
-                _vatList = _ctx.accounts.Where(s => s.TID == 442).OrderBy(s => s.Name).ToList();
+                _vatList = _ctx.accounts.Where(s => s.TID == (int)MyTypes.TypeAccount.Vat).OrderBy(s => s.Name).ToList();
 
                 if (_state == State.Update)
                 {
