@@ -97,11 +97,11 @@ namespace Prime.Tools
 
                 var showUnit = MyInformation.SettingsPos.ShowInvUnitPrice;
                 var showDiscount = MyInformation.SettingsPos.ShowInvColumnDiscount;
-                var showPirce = MyInformation.SettingsPos.ShowInvColumnPack;
+                var showPack = MyInformation.SettingsPos.ShowInvColumnPack;
                 // When no optional column is shown, the description takes 3/5 of the width and
                 // quantity moves right by one fifth. Otherwise the layout is: description 2/5,
                 // quantity 1/5, optional column 1/5, price 1/5.
-                var showNone = !showUnit && !showDiscount && !showPirce;
+                var showNone = !showUnit && !showDiscount && !showPack;
 
                 _rec = new Rectangle(_startX, _startY + _offset, _widthInvoice * (showNone ? 3 : 2) / 5, _fontBodyHeight);
                 _graphic.DrawString($"{Resources.msg_Description}",
@@ -124,7 +124,7 @@ namespace Prime.Tools
                     _graphic.DrawString($"%",
                         _fontBody, Brushes.Black, _rec, _stringFormatRight);
                 }
-                else if (showPirce)
+                else if (showPack)
                 {
                     _rec = new Rectangle(_startX + _widthInvoice * 3 / 5, _startY + _offset, _widthInvoice / 5, _fontBodyHeight);
                     _graphic.DrawString($"Pack",
@@ -168,7 +168,7 @@ namespace Prime.Tools
                         _graphic.DrawString($"{discount}",
                             _fontBody, Brushes.Black, _rec, _stringFormatRight);
                     }
-                    else if (showPirce)
+                    else if (showPack)
                     {
                         _rec = new Rectangle(_startX + _widthInvoice * (3) / 5, _startY + _offset, _widthInvoice / 5, _fontBodyHeight);
                         _graphic.DrawString($"{item.Pack}",
