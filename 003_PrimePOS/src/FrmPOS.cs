@@ -700,7 +700,7 @@ namespace PrimePOS
 
                 // First throws when e.CurId is not in MyInformation.Currencies, which ends the
                 // posting before any ledger record is built.
-                var accountCharge = MyInformation.Currencies.First(s => s.CurID == e.CurId).CurRate;
+                var paymentRate = MyInformation.Currencies.First(s => s.CurID == e.CurId).CurRate;
 
                 var accountDebit = _ctx.accounts.FirstOrDefault(s => s.AID == debitAid);
                 var accountCredit = _ctx.accounts.FirstOrDefault(s => s.AID == creditAid);
@@ -716,7 +716,7 @@ namespace PrimePOS
 
                 double debitCurrency;
                 double creditCurrency;
-                double debitVat= 0;
+                double vatCurrency= 0;
 
 
                 // Converts the paid total into the debit account's own currency. Currency 1 takes
@@ -761,14 +761,14 @@ namespace PrimePOS
                     switch (accountVat.CurId)
                     {
                         case 1:
-                            debitVat = _allVat;
+                            vatCurrency = _allVat;
                             break;
 
                         case 2:
-                            debitVat = _allVat / MyInformation.Currencies[1].CurRate;
+                            vatCurrency = _allVat / MyInformation.Currencies[1].CurRate;
                             break;
                         default:
-                            debitVat = _allVat / MyInformation.Currencies.First(s => s.CurID == accountVat.CurId)
+                            vatCurrency = _allVat / MyInformation.Currencies.First(s => s.CurID == accountVat.CurId)
                                 .CurRate;
                             break;
                     }
@@ -780,7 +780,7 @@ namespace PrimePOS
                 {
                     accountDebit.Debit += debitCurrency;
                     accountCredit.Credit += creditCurrency;
-                    if (accountVat != null) accountVat.Credit += debitVat;
+                    if (accountVat != null) accountVat.Credit += vatCurrency;
 
                 }
                 else
@@ -811,7 +811,7 @@ namespace PrimePOS
                     Ref = _nextInvoiceRef,
                     DueDate = DateTime.Now.Date,
                     CurrRate2 = MyInformation.Currencies[1].CurRate,
-                    CurrRate3 = accountCharge,
+                    CurrRate3 = paymentRate,
                     AutoRef = autoRef,
                     IsTVA = 1
 
@@ -842,7 +842,7 @@ namespace PrimePOS
                     DeptID = MyInformation.Defaults.DeptID,
                     DueDate = DateTime.Now.Date,
                     CurrRate2 = MyInformation.Currencies[1].CurRate,
-                    CurrRate3 = accountCharge,
+                    CurrRate3 = paymentRate,
                     IsTVA = 1,
                     Contact_ID = TypesDefaults.Contact,
                     Category_ID = TypesDefaults.Category,
@@ -890,7 +890,7 @@ namespace PrimePOS
                     Debit2 = 0,
                     Credit2 = _allVat / MyInformation.Currencies[1].CurRate,
                     DebitCurrency = 0,
-                    CreditCurrency = debitVat,
+                    CreditCurrency = vatCurrency,
                     Notes = "",
                     Ref = _nextInvoiceRef,
                     TranxID = 8,
