@@ -37,8 +37,8 @@ namespace Prime.Tools
                     // account1, so those sides are reversed. All other types reverse the opposite
                     // sides. Amounts are converted to local currency with the invoice's own rate
                     // so they match what was posted.
-                    bool isPurchaseInv = (invoice.TranxID == 1 || invoice.TranxID == 4 || invoice.TranxID == 5 || invoice.TranxID == 8);
-                    if (!isPurchaseInv)
+                    bool debitedAccount = (invoice.TranxID == 1 || invoice.TranxID == 4 || invoice.TranxID == 5 || invoice.TranxID == 8);
+                    if (!debitedAccount)
                     {
                         account.Credit -= MyFunctions.GetLocalCurrencyAmount(invoice.Total, invoice.CurrRate);
                         account1.Debit -= MyFunctions.GetLocalCurrencyAmount(invoice.Total, invoice.CurrRate);
@@ -178,8 +178,8 @@ namespace Prime.Tools
                     var account1 = voucher.account1;
                     // TranxIDs 20 and 24 had posted a debit to account and a credit to account1;
                     // all other voucher types are reversed on the opposite sides.
-                    bool isReceiptOrDebitNote = (voucher.TranxID == 20 || voucher.TranxID == 24);
-                    if (!isReceiptOrDebitNote)
+                    bool debitedAccount = (voucher.TranxID == 20 || voucher.TranxID == 24);
+                    if (!debitedAccount)
                     {
                         account.Credit -= MyFunctions.GetLocalCurrencyAmount(voucher.Amount, voucher.CurrRate);
                         account1.Debit -= MyFunctions.GetLocalCurrencyAmount(voucher.Amount, voucher.CurrRate);
