@@ -163,10 +163,10 @@ namespace Prime.Manage
                 dataGridView1.Rows.Add();
                 var row = dataGridView1.Rows[dataGridView1.Rows.Count - 1];
 
-                // this is balance for currency rate (1)
-                var balance = currency.CurRate;
+                // the line's currency rate (Rate 1)
+                var rate = currency.CurRate;
                 if (account.CurId == 2)
-                    balance = _rate2;
+                    rate = _rate2;
 
                 row.Cells[colAID.Index].Value = account.AID;
                 row.Cells[colAccount.Index].Value = account.Name;
@@ -177,12 +177,12 @@ namespace Prime.Manage
                 // The caller passes local-currency amounts. The account-currency columns are
                 // derived by dividing by the line's rate. Example: 15000 local at rate 1500 shows
                 // 10 in the account currency.
-                row.Cells[colDebit.Index].Value = debit / balance;
-                row.Cells[colCredit.Index].Value = credit / balance;
+                row.Cells[colDebit.Index].Value = debit / rate;
+                row.Cells[colCredit.Index].Value = credit / rate;
                 row.Cells[colDebitLC.Index].Value = debit;
                 row.Cells[colCreditLC.Index].Value = credit;
 
-                row.Cells[colRate1.Index].Value = balance;
+                row.Cells[colRate1.Index].Value = rate;
                 row.Cells[colRate2.Index].Value = _rate2;
                 bdgAidText.Clear();
                 RecordSum();
