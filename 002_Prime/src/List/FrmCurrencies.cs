@@ -134,10 +134,10 @@ public class FrmCurrencies : Office2010Form
                 else
                 {
                     var curr = row.Cells[colName.Index].EditedFormattedValue.ToString();
-                    var price = row.Cells[colRate.Index].EditedFormattedValue.ToString();
+                    var rate = row.Cells[colRate.Index].EditedFormattedValue.ToString();
                     // Example: main "L.L", row "$" at rate 1500 gives "1 $ = 1500 L.L". The column
                     // is unbound, so this text is never saved.
-                    row.Cells[colConversion.Index].Value = "1 " + curr + " = " + price + " " + mainCurr;
+                    row.Cells[colConversion.Index].Value = "1 " + curr + " = " + rate + " " + mainCurr;
                 }
             }
         }
