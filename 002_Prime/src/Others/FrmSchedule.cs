@@ -131,8 +131,8 @@ public class FrmSchedule : Syncfusion.Windows.Forms.Office2010Form
             if (dr == DialogResult.No) return;
 
             // First throws if the row is gone since the last load; the catch reports it.
-            var invoice = _ctx.schedules.First(s => s.ID == view.ID);
-            _ctx.schedules.Remove(invoice);
+            var schedule = _ctx.schedules.First(s => s.ID == view.ID);
+            _ctx.schedules.Remove(schedule);
             _ctx.SaveChanges();
             _LoadData();
         }
