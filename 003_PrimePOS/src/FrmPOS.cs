@@ -37,7 +37,7 @@ namespace PrimePOS
         private double _allTotal, _allVat;
         private bool _blink;
         private int _blinkTimes = 5;
-        private Thread _blinkThread;
+        private Thread _beepThread;
         private Entities _ctx;
         private view_accounts _customer;
         private List<discount> _discounts;
@@ -252,7 +252,7 @@ namespace PrimePOS
                 }
 
                 timer1.Enabled = true;
-                Retry();
+                StartBeep();
             }
             catch (Exception ex)
             {
@@ -1300,11 +1300,11 @@ namespace PrimePOS
             while (_blinkTimes != 0) Console.Beep(3000, 300);
         }
 
-        private void Retry()
+        private void StartBeep()
         {
             // A background thread, so a running beep loop does not keep the process alive on exit.
-            _blinkThread = new Thread(PlayBeep) { IsBackground = true };
-            _blinkThread.Start();
+            _beepThread = new Thread(PlayBeep) { IsBackground = true };
+            _beepThread.Start();
         }
 
         /// <summary>
@@ -1318,7 +1318,7 @@ namespace PrimePOS
                 if (_blinkTimes == 0)
                 {
                     timer1.Enabled = false;
-                    _blinkThread.Abort();
+                    _beepThread.Abort();
                     _blinkTimes = 5;
                 }
 
