@@ -56,10 +56,10 @@ namespace Prime.LiteDb
         /// </summary>
         public void ExportTransactions( DateTime from, DateTime to, string path, bool withProgress)
         {
-            ElveVoProgress tec = new ElveVoProgress();
+            ElveVoProgress progress = new ElveVoProgress();
             try
             {
-                if (withProgress) tec.StartProgress();
+                if (withProgress) progress.StartProgress();
 
                 // Compares dates only, so both boundary days are included whatever their time of
                 // day.
@@ -289,7 +289,7 @@ namespace Prime.LiteDb
             }
             finally
             {
-                if (withProgress) tec.StopProgress();
+                if (withProgress) progress.StopProgress();
             }
              
         }
@@ -301,10 +301,10 @@ namespace Prime.LiteDb
         /// </summary>
         public void ImportTransactions(string path, bool withProgress)
         {
-            ElveVoProgress tec = new ElveVoProgress();
+            ElveVoProgress progress = new ElveVoProgress();
             try
             {
-                if (withProgress) tec.StartProgress();
+                if (withProgress) progress.StartProgress();
 
 
                 using (var db = new LiteDatabase(LiteDbConnectionString(path)))
@@ -546,14 +546,14 @@ namespace Prime.LiteDb
 
                 if (withProgress)
                 {
-                    tec.StopProgress(); MyInformation.Msg.ShowOkMessage();
+                    progress.StopProgress(); MyInformation.Msg.ShowOkMessage();
                 }
                 
             }
             
             catch (Exception ex)
             {
-                if (withProgress) tec.StopProgress();
+                if (withProgress) progress.StopProgress();
 
                 // Entity validation errors are listed per property and value before the general
                 // error message, since the exception text alone does not name them.
