@@ -122,10 +122,10 @@ namespace Prime.Details
                     viewvouchersBindingSource.DataSource = dues;
 
                     //1
-                    var minQty = db.view_stock.Where(s => s.Qty < s.MinQty).ToList();
+                    var lowStockItems = db.view_stock.Where(s => s.Qty < s.MinQty).ToList();
                     // The test is strict, so an item whose quantity equals its minimum is not
                     // listed.
-                    viewstockBindingSource.DataSource = minQty;
+                    viewstockBindingSource.DataSource = lowStockItems;
 
                     //2
                     var emptyInvoices = db.invoices.Where(s => !s.items.Any()).ToList();
@@ -157,14 +157,14 @@ namespace Prime.Details
                     viewinvoicesBindingSource1.DataSource = wrongInvoices;
 
                     //6
-                    var wrongt = db.journals.Where(s => s.TranxID <= 15).Where(s => Math.Abs(s.invoices.ToList().Sum(t => t.Total) - s.saccounts.ToList().Sum(t => t.Debit)) > 0).ToList();
+                    var wrongJournals = db.journals.Where(s => s.TranxID <= 15).Where(s => Math.Abs(s.invoices.ToList().Sum(t => t.Total) - s.saccounts.ToList().Sum(t => t.Debit)) > 0).ToList();
                     // The query above keeps journals with TranxID up to 15 whose summed invoice
                     // totals differ from their summed account debits.
-                    journalBindingSource.DataSource = wrongt;
+                    journalBindingSource.DataSource = wrongJournals;
                     //7
-                    var fip = db.view_invoices.Where(s => s.TranxID == 15).ToList();
+                    var productionOutInvoices = db.view_invoices.Where(s => s.TranxID == 15).ToList();
                     // Every invoice with TranxID 15 is listed, with no further test.
-                    viewinvoicesBindingSource2.DataSource = fip;
+                    viewinvoicesBindingSource2.DataSource = productionOutInvoices;
                 }
             }
             catch (Exception xe) { MyInformation.Msg.ShowErrorMessageWithLog(xe); }
