@@ -200,7 +200,7 @@ namespace Prime.General
                 MyFunctions.SetControlText(this, rtxQuery, txt);
                 for (int k = 1; k <= steps; k++)
                 {
-                    var dummyItems = new List<account>();
+                    var dummyAccounts = new List<account>();
                     txt += $@"
 Step {k} of {steps}";
                     MyFunctions.SetControlText(this, rtxQuery, txt);
@@ -226,14 +226,14 @@ Step {k} of {steps}";
                             Phone = "Phone" + i,
                             PID = 1
                         };
-                        dummyItems.Add(model);
+                        dummyAccounts.Add(model);
                     }
 
                     // Each step saves through its own short-lived context, so batches already
                     // saved stay in place if a later one fails.
                     using (var ctx = new DbContext())
                     {
-                        ctx.accounts.AddRange(dummyItems);
+                        ctx.accounts.AddRange(dummyAccounts);
                         ctx.BulkSaveChanges(bulk => bulk.BatchSize = 100);
                     }
                 }
