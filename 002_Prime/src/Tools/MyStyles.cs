@@ -136,18 +136,18 @@ namespace Prime.Tools
                     xr1.Close();
                 }
 
-                var to = new ToolStripMenuItem
+                var toExcel = new ToolStripMenuItem
                 {
                     Image = Resources.img_Import,
                     Text = Resources.ExportToExcel_msg
                 };
-                to.Click += (a, b) => { ExportGridToExcel(gridGroupingControl); };
-                var tt = new ToolStripMenuItem
+                toExcel.Click += (a, b) => { ExportGridToExcel(gridGroupingControl); };
+                var toTranslation = new ToolStripMenuItem
                 {
                     Image = Resources.img_Language,
                     Text = Resources.Translation_msg
                 };
-                tt.Click += (a, b) =>
+                toTranslation.Click += (a, b) =>
                 {
                     try
                     {
@@ -185,12 +185,12 @@ namespace Prime.Tools
                         MyInformation.Msg.ShowErrorMessageWithLog(exception);
                     }
                 };
-                var tu = new ToolStripMenuItem
+                var toColumns = new ToolStripMenuItem
                 {
                     Image = Resources.img_Category,
                     Text = Resources.ColumnVisibility_msg
                 };
-                tu.Click += (a, b) =>
+                toColumns.Click += (a, b) =>
                 {
                     var frmGridColumns = new FrmGridColumns(gridGroupingControl, fileName);
                     frmGridColumns.ShowDialog();
@@ -198,12 +198,12 @@ namespace Prime.Tools
                     // without rebuilding the grid.
                     HideShowColumns(gridGroupingControl, fileName);
                 };
-                var tv = new ToolStripMenuItem
+                var toLayoutSave = new ToolStripMenuItem
                 {
                     Image = Resources.img_Transactions,
                     Text = Resources.SaveStyle_msg
                 };
-                tv.Click += (a, b) =>
+                toLayoutSave.Click += (a, b) =>
                 {
                     // Overwrites both layout files (making the Styles folder when missing). They are
                     // restored the next time this method runs for the same fileName.
@@ -215,12 +215,12 @@ namespace Prime.Tools
                     xw.Close();
                     xw1.Close();
                 };
-                var tw = new ToolStripMenuItem
+                var toLayoutReset = new ToolStripMenuItem
                 {
                     Image = Resources.img_Refresh16,
                     Text = Resources.ResetStyle_msg
                 };
-                tw.Click += (a, b) =>
+                toLayoutReset.Click += (a, b) =>
                 {
                     // Only removes the files. The grid on screen keeps its current layout until it
                     // is styled again.
@@ -237,12 +237,12 @@ namespace Prime.Tools
                 else
                     gridGroupingControl.ContextMenuStrip.Items.Add(new ToolStripSeparator());
 
-                gridGroupingControl.ContextMenuStrip.Items.Add(tt);
-                gridGroupingControl.ContextMenuStrip.Items.Add(to);
+                gridGroupingControl.ContextMenuStrip.Items.Add(toTranslation);
+                gridGroupingControl.ContextMenuStrip.Items.Add(toExcel);
                 gridGroupingControl.ContextMenuStrip.Items.Add(new ToolStripSeparator());
-                gridGroupingControl.ContextMenuStrip.Items.Add(tu);
-                gridGroupingControl.ContextMenuStrip.Items.Add(tv);
-                gridGroupingControl.ContextMenuStrip.Items.Add(tw);
+                gridGroupingControl.ContextMenuStrip.Items.Add(toColumns);
+                gridGroupingControl.ContextMenuStrip.Items.Add(toLayoutSave);
+                gridGroupingControl.ContextMenuStrip.Items.Add(toLayoutReset);
             }
             catch (Exception exception)
             {
@@ -480,12 +480,12 @@ namespace Prime.Tools
                     ElveVoFunctions.OpenInExcel(gridView);
                 };
                 // Translation
-                var tt = new ToolStripMenuItem
+                var toTranslation = new ToolStripMenuItem
                 {
                     Image = Resources.img_Language,
                     Text = @"Translation"
                 };
-                tt.Click += (a, b) =>
+                toTranslation.Click += (a, b) =>
                 {
                     try
                     {
@@ -519,22 +519,22 @@ namespace Prime.Tools
                     }
                 };
                 // Save styles
-                var tv = new ToolStripMenuItem
+                var toLayoutSave = new ToolStripMenuItem
                 {
                     Image = Resources.img_Transactions,
                     Text = Resources.SaveStyle_msg
                 };
-                tv.Click += (a, b) =>
+                toLayoutSave.Click += (a, b) =>
                 {
                     WriteGridViewSetting(gridView, fileName);
                 };
                 // Reset styles
-                var tw = new ToolStripMenuItem
+                var toLayoutReset = new ToolStripMenuItem
                 {
                     Image = Resources.img_Refresh16,
                     Text = Resources.ResetStyle_msg
                 };
-                tw.Click += (a, b) =>
+                toLayoutReset.Click += (a, b) =>
                 {
                     // Deletes the saved layout. The grid keeps its current look until it is styled
                     // again.
@@ -548,11 +548,11 @@ namespace Prime.Tools
                 else
                     gridView.ContextMenuStrip.Items.Add(new ToolStripSeparator());
 
-                gridView.ContextMenuStrip.Items.Add(tt);
+                gridView.ContextMenuStrip.Items.Add(toTranslation);
                 gridView.ContextMenuStrip.Items.Add(toExcel);
                 gridView.ContextMenuStrip.Items.Add(new ToolStripSeparator());
-                gridView.ContextMenuStrip.Items.Add(tv);
-                gridView.ContextMenuStrip.Items.Add(tw);
+                gridView.ContextMenuStrip.Items.Add(toLayoutSave);
+                gridView.ContextMenuStrip.Items.Add(toLayoutReset);
                 var columnChooser = new MyDgvColumnSelector(gridView);
             }
             catch (Exception exception)
