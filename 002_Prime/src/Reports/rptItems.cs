@@ -41,15 +41,15 @@ namespace Prime.Reports
                     // Both ends of the TranxID range are inclusive, and 12 and 13 are always
                     // excluded even when inside it. Rows are sorted newest first, then by Ref and
                     // Description.
-                    var xx = db.view_items.Where(s => s.TranxID >= _fromTranxId && s.TranxID <= _toTranxId &&
+                    var lines = db.view_items.Where(s => s.TranxID >= _fromTranxId && s.TranxID <= _toTranxId &&
                                                       s.TranxID != 12 && s.TranxID != 13).OrderByDescending(s => s.Date)
                         .ThenBy(s => s.Ref).ThenBy(s => s.Description).ToList();
                     // The date filter runs in memory after ToList, so it keeps the sort order. It
                     // compares against the date part of both pickers.
                     if (withDate)
-                        xx = xx.Where(s => s.Date >= dteFrom.Value.Date && s.Date <= dteTo.Value.Date).ToList();
+                        lines = lines.Where(s => s.Date >= dteFrom.Value.Date && s.Date <= dteTo.Value.Date).ToList();
 
-                    viewitemsBindingSource.DataSource = xx;
+                    viewitemsBindingSource.DataSource = lines;
                 }
 
                 Cursor.Current = Cursors.Default;
