@@ -418,7 +418,7 @@ namespace Prime.General
                 using (DbContext ctx = new DbContext())
                 {
                     // First throws if the table is empty, before any journal is touched.
-                    var settings = ctx.nexts.First();
+                    var next = ctx.nexts.First();
                     // The pre-increment makes the first journal get the letter followed by
                     // 1000001.
                     int lastAutoNb = 1000000;
@@ -441,7 +441,7 @@ namespace Prime.General
 
                     // This leaves the next number one past the last used one. For example, three
                     // journals get 1000001 to 1000003, and NextAutoNb becomes 1000004.
-                    settings.NextAutoNb = ++lastAutoNb;
+                    next.NextAutoNb = ++lastAutoNb;
 
                     ctx.SaveChanges();
                 }
