@@ -4,7 +4,8 @@ using System.Windows.Forms;
 namespace NorviLin
 {
     /// <summary>
-    /// The borderless "please wait" window ElveVoProgress shows on its own thread.
+    /// The borderless "please wait" window ElveVoProgress shows on its own thread. It holds no animated bar: under Mono a
+    /// marquee repainting on this second thread while the caller's thread draws too corrupts libgdiplus's memory.
     /// </summary>
     public class FrmProgress : Form
     {
@@ -15,7 +16,6 @@ namespace NorviLin
             ShowInTaskbar = false;
             TopMost = true;
             Size = new Size(260, 60);
-            Controls.Add(new ProgressBar { Style = ProgressBarStyle.Marquee, Dock = DockStyle.Bottom, Height = 20 });
             Controls.Add(new Label { Text = "Please wait...", Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter });
         }
     }
