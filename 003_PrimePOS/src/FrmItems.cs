@@ -175,7 +175,7 @@ namespace PrimePOS
                 btnPrevCat.Enabled = _listCategories.HasPreviousPage;
                 btnNextCat.Enabled = _listCategories.HasNextPage;
 
-                ClearAndDisposeButtons(flwCategories);
+                FrmPosTouch.ClearButtons(flwCategories);
 
                 // The first category of each page becomes the chosen one, and its items restart at
                 // page 1. An empty page leaves the chosen category and the shown items unchanged.
@@ -224,7 +224,7 @@ namespace PrimePOS
                 lblItemPage.Text = string.Format("{0}/{1}", _listItems.PageCount == 0 ? 0 : _pageNumberItems,
                     _listItems.PageCount);
 
-                ClearAndDisposeButtons(flwItems);
+                FrmPosTouch.ClearButtons(flwItems);
 
                 if (_listItems != null)
                 {
@@ -267,18 +267,6 @@ namespace PrimePOS
             catch (Exception ex)
             {
                 Msg.ShowErrorMessageWithLog(ex);
-            }
-        }
-
-        private static void ClearAndDisposeButtons(Control panel)
-        {
-            var old = panel.Controls.Cast<Control>().ToArray();
-            panel.Controls.Clear();
-            foreach (var c in old)
-            {
-                var font = c.Font;
-                c.Dispose();
-                font.Dispose();
             }
         }
 

@@ -665,7 +665,10 @@ namespace PrimePOS
 			}
 		}
 
-		private static void ClearButtons(Control panel)
+		/// <summary>
+		/// Disposes the buttons of a panel, with their fonts; FrmItems clears its panels the same way.
+		/// </summary>
+		internal static void ClearButtons(Control panel)
 		{
 			foreach (Control c in panel.Controls.Cast<Control>().ToList())
 			{
