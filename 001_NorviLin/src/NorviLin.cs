@@ -339,9 +339,10 @@ namespace NorviLin
                     if (!isDone)
                     { //if transalation is not done, continue...(Recursion comes in now!!)
 
-                        word = TranslateWholeNumber(number.Substring(0, pos)) + place + TranslateWholeNumber(number.Substring(pos));
-                        // A group that starts with "0" is prefixed with " and ".
-                        if (beginsZero) word = " and " + word.Trim();
+                        // A zero leading part such as the "0" of "050" names no group.
+                        word = TranslateWholeNumber(number.Substring(0, pos)) + (Convert.ToDouble(number.Substring(0, pos)) > 0 ? place : " ") + TranslateWholeNumber(number.Substring(pos));
+                        // A group that starts with "0" is prefixed with " and ", once.
+                        if (beginsZero && !word.Trim().StartsWith("and ")) word = " and " + word.Trim();
                     }
                     //ignore digit grouping names
                     if (word.Trim().Equals(place.Trim())) word = "";

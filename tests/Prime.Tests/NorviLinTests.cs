@@ -19,6 +19,9 @@ namespace Prime.Tests
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             Assert.Equal("Twelve Dollars and Fifty Cents Only", Squeeze(ElveVoNumberToWord.ChangeCurrencyToWords("12.50", "Dollars")));
             Assert.Equal("One Thousand Two Hundred Thirty Four Dollars Only", Squeeze(ElveVoNumberToWord.ChangeCurrencyToWords("1234.00", "Dollars")));
+            // an inner group that starts with zero names no hundreds, and says "and" once
+            Assert.Equal("One Thousand and Fifty Dollars Only", Squeeze(ElveVoNumberToWord.ChangeCurrencyToWords("1050.00", "Dollars")));
+            Assert.Equal("One Million and One Thousand Dollars Only", Squeeze(ElveVoNumberToWord.ChangeCurrencyToWords("1001000.00", "Dollars")));
             Assert.Equal("Three point Five", Squeeze(ElveVoNumberToWord.ChangeNumericToWords("3.5")));
         }
 
