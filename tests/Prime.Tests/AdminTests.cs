@@ -133,6 +133,9 @@ namespace Prime.Tests
                 Assert.Single(Ui.Run(() => Ui.Click(frm, "btnBStockAcc_Click"), Answer(file)));
                 Assert.True(File.Exists(file));
                 MyConnection.ExecuteQuery(MyConnection.ConString(), "UPDATE accounts SET Name='Renamed' WHERE AID=6260001");
+                // a cancelled file choice restores nothing and asks for no restart on close
+                Ui.Run(() => Ui.Click(frm, "btnRStockAcc_Click"), Answer());
+                Assert.False(Ui.Field<bool>(frm, "_restart"));
                 Assert.Equal(2, Ui.Run(() => Ui.Click(frm, "btnRStockAcc_Click"), Answer(file)).Count);
                 Assert.Equal(name, Name(6260001));
 

@@ -270,8 +270,8 @@ namespace Prime.General
                         {
                             MyDb.CheckAccounts(false, 0, "");
                             MyDb.CheckStock(false, null, "");
+                            this._restart = true;
                         }
-                        this._restart = true;
                     }
                     catch (Exception exception)
                     {
