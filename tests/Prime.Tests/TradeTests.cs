@@ -609,6 +609,14 @@ namespace Prime.Tests
             Ui.Click(form, "btnRefreshCurrencyAndPrice_Click");
             Ui.Click(form, "TlMakeQtyZero_Click");
             Assert.Equal(new[] { "0 100", "0 200" }, grid.Rows.Cast<DataGridViewRow>().Select(r => $"{r.Cells["colMyQty"].Value} {r.Cells["colUnit_Price"].Value}"));
+            // with total editing on, a total typed into a line of no quantity leaves its price
+            var allowEditTotal = MyInformation.SettingsOptions.AllowEditTotal;
+            MyInformation.SettingsOptions.AllowEditTotal = true;
+            grid.Rows[0].Cells["colTotal"].Value = 50;
+            typeof(FrmManageInvoice).GetMethod("dataGridView1_CellLeave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns["colTotal"].Index, 0) });
+            MyInformation.SettingsOptions.AllowEditTotal = allowEditTotal;
+            Assert.Equal(100.0, Convert.ToDouble(grid.Rows[0].Cells["colUnit_Price"].Value));
             Ui.Click(form, "clearAllToolStripMenuItem_Click");
             Assert.Equal(0, grid.Rows.Count);
             form.Close();

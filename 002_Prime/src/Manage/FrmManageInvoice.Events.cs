@@ -48,8 +48,8 @@ namespace Prime.Manage
                     var total = ElveVoNumbers.GetDoubleNumber(row.Cells[colTotal.Index].EditedFormattedValue, 3);
                     // Rewrites the unit price so that quantity × price gives back the total the
                     // user typed. Example: quantity 4 and total 10 give a price of 2.5. A quantity
-                    // of 0 gives Infinity or NaN, because double division does not throw.
-                    row.Cells[colUnit_Price.Index].Value = Math.Round(total / quantity, 3);
+                    // of 0 leaves the price as it is.
+                    if (quantity != 0) row.Cells[colUnit_Price.Index].Value = Math.Round(total / quantity, 3);
                 }
 
                 if (e.ColumnIndex == colSubtotal.Index && MyInformation.SettingsOptions.AllowEditSubtotal)
@@ -57,7 +57,7 @@ namespace Prime.Manage
                     var row = dataGridView1.Rows[e.RowIndex];
                     var quantity = ElveVoNumbers.GetDoubleNumber(row.Cells[colTotalQty.Index].Value, 3);
                     var subtotal = ElveVoNumbers.GetDoubleNumber(row.Cells[colSubtotal.Index].EditedFormattedValue, 3);
-                    row.Cells[colUnit_Price.Index].Value = Math.Round(subtotal / quantity, 3);
+                    if (quantity != 0) row.Cells[colUnit_Price.Index].Value = Math.Round(subtotal / quantity, 3);
                 }
 
                 // Sums are recomputed after the unit price may have been rewritten, so the totals
