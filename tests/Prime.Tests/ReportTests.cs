@@ -221,6 +221,12 @@ namespace Prime.Tests
             Post(5300001, 7780001, 500, from.AddDays(-20));
             Post(5300001, 7780001, 200, from.AddDays(2));
             Post(7780001, 5300001, 30, from.AddDays(3));
+            // an earlier sales order is left out of the opening balance as it is of the listing
+            using (var db = new DbContext())
+            {
+                db.journals.Add(Journal(12, 7780001, 5300001, 900, from.AddDays(-5)));
+                db.SaveChanges();
+            }
             var form = Open(new RptAccountBalance(7780001));
             Ui.Field<DateTimePicker>(form, "dteFrom").Value = from;
             Ui.Field<DateTimePicker>(form, "dteFrom").Checked = true;

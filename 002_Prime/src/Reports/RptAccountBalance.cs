@@ -45,10 +45,10 @@ namespace Prime.Reports
                                 .OrderBy(s => s.Date).ThenBy(s => s.JID).ToList();
                         }
 
-                        // Opening balance is summed from every earlier row of the account, with no
-                        // TranxID filter, unlike the listed rows. It is read even when the start
+                        // Opening balance is summed from every earlier row of the account, leaving
+                        // out orders as the listed rows do. It is read even when the start
                         // picker is unchecked and is then zeroed below.
-                        var oldSaccounts = db.saccounts.Where(s => s.AID == _aid && s.Date < dteFrom.Value.Date).ToList();
+                        var oldSaccounts = db.saccounts.Where(s => s.AID == _aid && s.Date < dteFrom.Value.Date && s.TranxID != 13 && s.TranxID != 12).ToList();
                         // The columns are never null, so every row counts.
                         // Rows (100, 40) and (0, 25) give 35.
                         var balance1 = oldSaccounts.Sum(s => (s.Debit1 - s.Credit1));
